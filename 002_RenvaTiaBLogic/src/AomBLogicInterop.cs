@@ -1,0 +1,6 @@
+using RenvaTia.BLogic;
+
+
+namespace RenvaTia.BLogic
+{
+}

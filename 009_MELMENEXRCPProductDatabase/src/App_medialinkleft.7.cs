@@ -1,0 +1,41 @@
+namespace MELMENEX.RCP.ProductDatabase
+{
+	using System;
+	
+	public partial class App_MediaLinkLeft : RenvaTia.ProductData.Application
+	{
+		/// <summary>
+		/// This is bit 0 of byte 5.
+		/// </summary>
+		[RenvaTia.ProductData.ParameterAttribute("8C6E38CB-95DC-4B39-A797-E4CA0B3B2E55", Conditional=false)]
+		[Serializable]
+		public class Par_ButtonVisible : RenvaTia.ProductData.Parameter
+		{
+			#region Constructors/Destructors
+			/// <summary>
+			/// Private, so instances come only from Create.
+			/// </summary>
+			private Par_ButtonVisible()
+			{
+			}
+			
+			/// <summary>
+			/// Static instance constructor.
+			/// </summary>
+			public static MELMENEX.RCP.ProductDatabase.App_MediaLinkLeft.Par_ButtonVisible Create()
+			{
+				MELMENEX.RCP.ProductDatabase.App_MediaLinkLeft.Par_ButtonVisible instance = new MELMENEX.RCP.ProductDatabase.App_MediaLinkLeft.Par_ButtonVisible();
+				// The default 1 equals 1<<0, so the bit starts out set.
+				instance.Initialize(5,RenvaTia.PDBEnums.AddrAttribute.PaAddr,1,1<<0,0,(long)1,RenvaTia.PDBEnums.ParamType.BinValue,null,null,0,0,false, new Guid("{8C6E38CB-95DC-4B39-A797-E4CA0B3B2E55}"));
+				return instance;
+			}
+			#endregion
+			
+			#region Properties
+			#endregion
+			
+			#region Methods
+			#endregion
+		}
+	}
+}

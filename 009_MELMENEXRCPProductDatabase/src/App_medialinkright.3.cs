@@ -1,0 +1,41 @@
+namespace MELMENEX.RCP.ProductDatabase
+{
+	using System;
+	
+	public partial class App_MediaLinkRight : RenvaTia.ProductData.Application
+	{
+		/// <summary>
+		/// This parameter takes three bits of byte 4.
+		/// </summary>
+		[RenvaTia.ProductData.ParameterAttribute("BB1B564B-3680-45CE-B8C6-63DB14F953AE", Conditional=false)]
+		[Serializable]
+		public class Par_ButtonType : RenvaTia.ProductData.Parameter
+		{
+			#region Constructors/Destructors
+			/// <summary>
+			/// Private, so instances come only from Create.
+			/// </summary>
+			private Par_ButtonType()
+			{
+			}
+			
+			/// <summary>
+			/// Static instance constructor.
+			/// </summary>
+			public static MELMENEX.RCP.ProductDatabase.App_MediaLinkRight.Par_ButtonType Create()
+			{
+				MELMENEX.RCP.ProductDatabase.App_MediaLinkRight.Par_ButtonType instance = new MELMENEX.RCP.ProductDatabase.App_MediaLinkRight.Par_ButtonType();
+				// Mask 7 gives values 0 to 7. The default is 0.
+				instance.Initialize(4,RenvaTia.PDBEnums.AddrAttribute.PaAddr,1,7,0,(long)0,RenvaTia.PDBEnums.ParamType.BinValue,null,null,0,0,false, new Guid("{BB1B564B-3680-45CE-B8C6-63DB14F953AE}"));
+				return instance;
+			}
+			#endregion
+			
+			#region Properties
+			#endregion
+			
+			#region Methods
+			#endregion
+		}
+	}
+}

@@ -1,0 +1,228 @@
+using System;
+using RenvaTia.PDBEnums;
+
+namespace RenvaTia.ProductData
+{
+	/// <summary>
+	/// Summary description for Parameter.
+	/// </summary>
+	[Serializable]
+	public abstract class Parameter : Element
+	{
+		protected Parameter()
+		{
+		}
+
+		/// <summary>
+		/// Left null or zero until a caller sets it; Initialize does not touch either value.
+		/// </summary>
+		private string stringValue; // = null
+		private float floatValue; // = 0.0
+	
+		/// <summary>
+		/// Sets every descriptive field in one call; Mask and Shift locate the value's bits inside
+		/// Size bytes at Addr.
+		/// </summary>
+		protected void Initialize(UInt32 addr, AddrAttribute addressAttribute, UInt32 size, UInt64 mask, byte shift, Int64 init, ParamType type, string text, string var, int displayOrder, UInt32 applIndex, bool visible, Guid itemID)
+		{
+			Addr = addr;
+			this.addressAttribute = addressAttribute;
+			Size = size;
+			Mask = mask;
+			Shift = shift;
+			Init = init;
+			Type = type;
+			DisplayOrder = displayOrder;
+			ItemID = itemID;
+			Text = text;
+			Variable = var;
+			ApplIndex = applIndex;
+			this.visible = visible;
+		}
+
+		public string StringValue
+		{
+			get
+			{
+				return stringValue;
+			}
+			set
+			{
+				stringValue = value;
+			}
+		}
+
+		public float FloatValue
+		{
+			get
+			{
+				return floatValue;
+			}
+			set
+			{
+				floatValue = value;
+			}
+		}
+	
+		private AddrAttribute addressAttribute;
+		public AddrAttribute AddressAttribute
+		{
+			get
+			{
+				return addressAttribute;
+			}
+		}
+
+		private string text;
+		public string Text
+		{
+			get
+			{
+				return text;
+			}
+
+			set
+			{
+				text = value;
+			}
+		}
+
+		private uint applIndex;
+		public uint ApplIndex
+		{
+			get
+			{
+				return applIndex;
+			}
+
+			set
+			{
+				applIndex = value;
+			}
+		}
+
+		/// <summary>
+		/// Visible can only be set through Initialize, and derived classes may override the getter.
+		/// </summary>
+		bool visible;
+		public virtual bool Visible
+		{
+			get
+			{
+				return visible;
+			}
+		}
+
+		private UInt32 addr;
+		public UInt32 Addr
+		{
+			get
+			{
+				return addr;
+			}
+
+			set
+			{
+				addr = value;
+			}
+		}
+
+		private UInt32 size;
+		public UInt32 Size
+		{
+			get
+			{
+				return size;
+			}
+
+			set
+			{
+				size = value;
+			}
+		}
+
+		private UInt64 mask;
+		public UInt64 Mask
+		{
+			get
+			{
+				return mask;
+			}
+
+			set
+			{
+				mask = value;
+			}
+		}
+
+		private byte shift;
+		public byte Shift
+		{
+			get
+			{
+				return shift;
+			}
+
+			set
+			{
+				shift = value;
+			}
+		}
+
+		private Int64 init;
+		public Int64 Init
+		{
+			get
+			{
+				return init;
+			}
+
+			set
+			{
+				init = value;
+			}
+		}
+		
+		private ParamType type;
+		public ParamType Type
+		{
+			get
+			{
+				return type;
+			}
+
+			set
+			{
+				type = value;
+			}
+		}
+
+		private string var;
+		public string Variable
+		{
+			get
+			{
+				return var;
+			}
+
+			set
+			{
+				var = value;
+			}
+		}
+
+		private int displayOrder;
+		public int DisplayOrder
+		{
+			get
+			{
+				return displayOrder;
+			}
+
+			set
+			{
+				displayOrder = value;
+			}
+		}
+	}
+}
