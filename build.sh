@@ -1,0 +1,49 @@
+#!/usr/bin/env bash
+# Build, test and start the RCP plug-in on Linux (Mono). Usage:
+#   bash build.sh test                 install what is missing, build everything, run the tests
+#   bash build.sh start [args...]      build, then start the stand-in host (stubs/Host) with args
+set -e
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+
+need=()
+command -v mono >/dev/null || need+=(mono-devel)
+command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || ls /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
+command -v gcc >/dev/null || need+=(gcc)
+command -v make >/dev/null || need+=(make)
+if [ ${#need[@]} -gt 0 ]; then
+	apt-get update -q
+	DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
+fi
+
+# Native stand-ins (stubs/*/Makefile) build into bin/.
+mkdir -p bin
+for m in stubs/*/Makefile; do
+	[ -e "$m" ] && make -s -C "$(dirname "$m")" OUT="$PWD/bin"
+done
+dotnet build RCP.sln -nologo -v q -clp:ErrorsOnly
+
+case "${1:-test}" in
+test)
+	runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+	set +e
+	xvfb-run -a mono "$runner" bin/RCP.Tests.dll -noshadow -parallel none | tee /tmp/rcp-tests.log
+	rc=${PIPESTATUS[0]}
+	set -e
+	line=$(grep -E "Total: [0-9]+" /tmp/rcp-tests.log | tail -1)
+	total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
+	failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
+	errors=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
+	skipped=$(echo "$line" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
+	echo "$((total - failed - errors - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
+	exit $rc
+	;;
+start)
+	shift
+	if [ -z "$DISPLAY" ]; then
+		exec xvfb-run -a mono bin/RCPHost.exe "$@"
+	fi
+	exec mono bin/RCPHost.exe "$@"
+	;;
+esac
