@@ -35,7 +35,9 @@ namespace RenvaTia.DeviceImage
 		}
 		protected void LinkSegmentsImpl(Device device, CreateImageContext ctxt, CreateImageData data, ChangeHint hint)
 		{
-			MaskInfo maskInfo=new MaskInfo(data.MinMaskVersion, data.MinMaskRevision);
+			// Only references into the system ROM need the mask's table, so masks without one
+			// (BCU1 0x0010/0x1010) can still be linked when their image has no such reference.
+			MaskInfo maskInfo=null;
 
 			#region Adresszuweisung und Relokation
 
@@ -196,7 +198,11 @@ namespace RenvaTia.DeviceImage
 							{
 								uint targetAddr=0;
 								if(reloc.TargetResource==CreateImageContext.MemoryResourceIndex.SystemRom)
+								{
+									if(maskInfo==null)
+										maskInfo=new MaskInfo(data.MinMaskVersion, data.MinMaskRevision);
 									targetAddr=maskInfo.GetRomFunctionAddress((CreateImageContext.SystemFunctionIndex)(byte)reloc.TargetOffset);
+								}
 								else
 								{
 									System.Diagnostics.Trace.Assert((reloc.DataOffset<seg.AllocSize));

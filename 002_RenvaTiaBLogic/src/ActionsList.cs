@@ -8,16 +8,16 @@ namespace RenvaTia.BLogic
 	[Serializable]
 	public class ActionsList : Collection, IActionsList, System.Collections.IEnumerable
 	{
-  	internal Actions PersActions
+  	internal Persistence.IActions PersActions
 		{
 	get
 	{	
-			return (Actions)this.PersObject;
+			return (Persistence.IActions)this.PersObject;
 	}
 
 	set
 	{	
-			this.PersObject = (Actions)value;
+			this.PersObject = (Persistence.Actions)value;
 	}
 		}
 
@@ -98,7 +98,7 @@ namespace RenvaTia.BLogic
 		{
 			try
 			{	
-				this.PersActions.Sort(sortOrder);
+				((Persistence.Actions)this.PersActions).Sort(sortOrder);
 				// Display-order sorting resets the stored sort code to 0, while the name and
 				// group-address sorts store their own codes.
 				Database.Project.SortActions = 0;
@@ -113,7 +113,7 @@ namespace RenvaTia.BLogic
 		{
 			try
 			{	
-				this.PersActions.SortByGroupAddress(sortOrder);
+				((Persistence.Actions)this.PersActions).SortByGroupAddress(sortOrder);
 				// Codes stored here: 2 for ascending, 5 for descending group address. Any other
 				// sort order leaves the stored code unchanged.
 				switch (sortOrder)
@@ -136,7 +136,7 @@ namespace RenvaTia.BLogic
 		{
 			try
 			{	
-				this.PersActions.SortByName(sortOrder);
+				((Persistence.Actions)this.PersActions).SortByName(sortOrder);
 				// Codes stored here: 1 for ascending, 4 for descending name. Any other sort order
 				// leaves the stored code unchanged.
 				switch (sortOrder)

@@ -6,7 +6,6 @@ namespace RenvaTia.BLogic
 	using RenvaTia.Persistence;
 	using RenvaTia.PDBEnums;
 	using RenvaTia.Utilities;
-	using RenvaTia.LMPT;
 
 
 	[ClassInterface(ClassInterfaceType.None)]
@@ -24,7 +23,7 @@ namespace RenvaTia.BLogic
 
     #region Properties
 		//++++++++++++++++++++++++++++++++++++++++
-		internal Persistence.PrjApplication PersApplication
+		internal Persistence.IPrjApplication PersApplication
 		{
 	get
 	{
@@ -267,7 +266,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersApplication).ItemID;
+				return ((Persistence.IData)this.PersApplication).ItemID;
 			}
 		}
 
@@ -275,7 +274,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersApplication).IsDirty;
+				return ((Persistence.IData)this.PersApplication).IsDirty;
 			}
 		}
 
@@ -283,7 +282,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersApplication).IsNew;
+				return ((Persistence.IData)this.PersApplication).IsNew;
 			}
 		}
 
@@ -291,7 +290,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersApplication).IsDeleted;
+				return ((Persistence.IData)this.PersApplication).IsDeleted;
 			}
 		}
 
@@ -320,7 +319,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return this.PersApplication.Type;
+				return ((Persistence.PrjApplication)this.PersApplication).Type;
 			}
 		}
 		

@@ -5,7 +5,6 @@ namespace RenvaTia.BLogic
 	using System.Xml.Serialization;
  	using System.Runtime.InteropServices;
 	using RenvaTia.PDBEnums;
-	using RenvaTia.LMPT;
 	using RenvaTia.Utilities;
 	using RenvaTia.Persistence;
 

@@ -39,7 +39,7 @@ namespace RenvaTia.BLogic
 			set { this.isSelected = value; }
 		}
 
-		internal Persistence.Association PersAssociation
+		internal Persistence.IAssociation PersAssociation
 		{
 	get
 	{
@@ -65,7 +65,7 @@ namespace RenvaTia.BLogic
 			{
 				foreach (Action aktAction in ((IAssociation)this).CommunicationObject.Channel.Device.Room.Domain.Project.Actions)
 				{
-					if(((Persistence.Data)aktAction.PersAction).ItemID == ((Persistence.Data)this.PersAssociation.Action).ItemID)
+					if(((Persistence.IData)aktAction.PersAction).ItemID == ((Persistence.IData)this.PersAssociation.Action).ItemID)
 						return aktAction;
 				}
 				return null; // nicht gefunden
@@ -131,7 +131,7 @@ namespace RenvaTia.BLogic
 					// returned without re-pointing its stored object.
 					if(this.communicationObject == null && this.PersAssociation.CommunicationObject != null && this.action != null )
 					{
-						Rooms rooms = ((IAssociation)this).Action.Room.Domain.Rooms;
+						IRooms rooms = ((IAssociation)this).Action.Room.Domain.Rooms;
 						foreach(IRoom aktRoom in rooms)
 						{
 							foreach(IDevice aktDevice in aktRoom.Devices)
@@ -272,7 +272,7 @@ namespace RenvaTia.BLogic
 				// Every device with any association on the same group address, including those on
 				// sub-channels, must be reprogrammed.
 				int actGroupAddress = ((IAssociation)this).Action.GroupAddress;
-				ProjectDevices allProjectDevices = ((IAssociation)this).Action.Room.Domain.Project.Devices;
+				IDevicesList allProjectDevices = ((IAssociation)this).Action.Room.Domain.Project.Devices;
 				// walk through all devices of the project
 				foreach(IDevice aktDevice in allProjectDevices)	
 				{
@@ -459,7 +459,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersAssociation).ItemID;
+				return ((Persistence.IData)this.PersAssociation).ItemID;
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersAssociation).IsDirty;
+				return ((Persistence.IData)this.PersAssociation).IsDirty;
 			}
 		}
 
@@ -475,7 +475,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersAssociation).IsNew;
+				return ((Persistence.IData)this.PersAssociation).IsNew;
 			}
 		}
 
@@ -483,7 +483,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.Data)this.PersAssociation).IsDeleted;
+				return ((Persistence.IData)this.PersAssociation).IsDeleted;
 			}
 		}
 

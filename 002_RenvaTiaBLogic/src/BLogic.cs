@@ -157,7 +157,7 @@ namespace RenvaTia.BLogic
     /// </summary>
     [Guid("8390d71d-aa08-3c9d-966f-d2701dfd016e")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAction
+    public interface IAction : IData
     {
         /// <summary>
         /// The caller asks whether a group address may be assigned to this data point before
@@ -476,7 +476,7 @@ namespace RenvaTia.BLogic
     /// </summary>
     [Guid("939a122c-ea9b-39c0-b116-3a970ba23bf0")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IAssociation
+    public interface IAssociation : IData
     {
         /// <summary>
         /// Eigenschaft erhält den entsprechenden Datenpunkt.
@@ -646,7 +646,7 @@ namespace RenvaTia.BLogic
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("44dcde8b-ea58-35c9-90f9-ea5192614351")]
-    public interface IChannel
+    public interface IChannel : IData
     {
         /// <summary>
         /// Das physikalische Gerät entsprechend des Kanals.

@@ -273,7 +273,7 @@ namespace RenvaTia.BLogic
 						((Application) application).PersApplication = this.PersChannel.PrjApplication;
 						((Application) application).SetChannel( this );
 
-						foreach( IPDApplication pdApp in ((IChannel) this).Applications )
+						foreach( IPDApplication pdApp in (Applications)((IChannel) this).Applications )
 						{
 							if( ((Application) application).PersApplication.Application.Equals( ((PDApplication) pdApp).Application ) )
 								((Application) application).PDApplication = pdApp;

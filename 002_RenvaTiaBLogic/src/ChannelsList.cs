@@ -17,6 +17,10 @@ namespace RenvaTia.BLogic
 			{
 				return (IPrjChannels) this.PersObject;
 			}
+			set
+			{
+				this.PersObject = (RenvaTia.Persistence.Collection) value;
+			}
 		}
 
 		internal override IData CreateData()
@@ -121,6 +125,18 @@ namespace RenvaTia.BLogic
 			catch ( Exception e )
 			{
 				throw BLogicException.Translate( "973DD288-12FF-4dd2-B031-CC1551E21BAF", e );
+			}
+		}
+
+		void IChannelsList.SortByDisplayOrder( PDBEnums.SortOrder sortOrder )
+		{
+			try
+			{
+				((RenvaTia.Persistence.Collection)this.PersChannels).Sort( sortOrder );
+			}
+			catch( Exception e )
+			{
+				throw BLogicException.Translate( "A1954D36-DEE3-4E18-B7D4-B402D2E46E69", e );
 			}
 		}		
 	}

@@ -21,6 +21,10 @@ namespace RenvaTia.BLogic
 			{
 				return (RenvaTia.Persistence.ICommunicationObjects)this.PersObject;
 			}
+			set
+			{
+				this.PersObject = (RenvaTia.Persistence.Collection)value;
+			}
 
 		}
 
@@ -150,6 +154,18 @@ namespace RenvaTia.BLogic
 				throw BLogicException.Translate("66107BD0-D64D-482e-AD2F-82F7C5119BAE", exc);
 			}
 
+		}
+
+		void ICommunicationObjectsList.SortByDisplayOrder(PDBEnums.SortOrder sortOrder)
+		{
+			try
+			{
+				((RenvaTia.Persistence.Collection)this.PerscomObjs).Sort(sortOrder);
+			}
+			catch(Exception exc)
+			{
+				throw BLogicException.Translate("CDF2E5D3-980F-4F15-B448-432CE3A6DF61", exc);
+			}
 		}
 	}
 }

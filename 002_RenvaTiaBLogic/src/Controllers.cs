@@ -22,6 +22,10 @@ namespace RenvaTia.BLogic
 			{
 				return (RenvaTia.Persistence.IControllers)this.PersObject;
 			}
+			set
+			{
+				this.PersObject = (RenvaTia.Persistence.Collection)value;
+			}
 
 		}
 
@@ -95,7 +99,7 @@ namespace RenvaTia.BLogic
 
 			try
 			{
-				PersControllers.AddNew(ref persController, out index);
+				PersControllers.AddNew(out persController, out index);
 				
 				controller = (IController)AddNew(persController);
 				
@@ -205,6 +209,18 @@ namespace RenvaTia.BLogic
 			catch(Exception exc)
 			{
 				throw BLogicException.Translate("60B0DE74-B37E-423D-8600-7F41651ADC25", exc);
+			}
+		}
+
+		void IControllers.SortByDisplayOrder(PDBEnums.SortOrder sortOrder)
+		{
+			try
+			{
+				((RenvaTia.Persistence.Collection)this.PersControllers).Sort(sortOrder);
+			}
+			catch(Exception exc)
+			{
+				throw BLogicException.Translate("73003984-25D6-4792-B813-6CCD5A043FF2", exc);
 			}
 		}
 

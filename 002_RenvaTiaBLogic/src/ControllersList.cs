@@ -12,10 +12,10 @@ namespace RenvaTia.BLogic
 		/// Throws InvalidCastException if the persistence object behind this list does not
 		/// implement IControllers. This member hides the base member of the same name.
 		/// </summary>
-		new internal IControllers PersControllers {get {return ((IControllers)PersObject);}}
+		new internal Persistence.IControllers PersControllers {get {return ((Persistence.IControllers)PersObject);} set {PersObject = (Persistence.Collection)value;}}
 
 		#region overridden abstract methods from base class Collection
-		internal override IData PersObjectItem( int index )
+		internal override Persistence.IData PersObjectItem( int index )
 		{
 			return( PersControllers.Item( index ) );
 		}
@@ -62,6 +62,18 @@ namespace RenvaTia.BLogic
 			catch( System.Exception e )
 			{
 				throw BLogicException.Translate("790EF507-D31F-4AD1-A0D6-5A43BA81DFF1", e);
+			}
+		}
+
+		void IControllersList.SortByDisplayOrder( PDBEnums.SortOrder sortOrder )
+		{
+			try
+			{
+				((RenvaTia.Persistence.Collection)PersControllers).Sort( sortOrder );
+			}
+			catch( System.Exception e )
+			{
+				throw BLogicException.Translate("BCD279E4-8689-4916-93F1-EEC2D4DAA853", e);
 			}
 		}
 		#endregion

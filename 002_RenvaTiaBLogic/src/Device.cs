@@ -1254,7 +1254,7 @@ namespace RenvaTia.BLogic
             }
             else
             {
-                image.CreateRcpImage((RenvaTia.Persistence.Device)PersDevice, innerProject, iDevice, ref imageinfo);
+                image.CreateRcpImage((RenvaTia.Persistence.Device)PersDevice, innerProject, iDevice, out imageinfo);
             }
             return image.ControllerImageObjectFromBuffer((RenvaTia.Persistence.Device)PersDevice, ((IDevice)this).ProjectedImage);
         }
@@ -1398,11 +1398,11 @@ namespace RenvaTia.BLogic
                     {
                         if(project != null)
                         {
-                            room = ((BLogic.RoomsList)this.Project.Rooms).Item((RenvaTia.Persistence.IData)PersDevice.Room);
+                            room = (IRoom)((BLogic.RoomsList)this.Project.Rooms).Item((RenvaTia.Persistence.IData)PersDevice.Room);
                         }
                         else
                         {
-                            room = ((BLogic.Rooms)this.Domain.Rooms).Item((RenvaTia.Persistence.IData)PersDevice.Room);
+                            room = (IRoom)((BLogic.Rooms)this.Domain.Rooms).Item((RenvaTia.Persistence.IData)PersDevice.Room);
                         }
                     }
                     ((BLogic.Room)room).PersRoom = PersDevice.Room;

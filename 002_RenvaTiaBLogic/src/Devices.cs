@@ -133,7 +133,7 @@ public class Devices : Collection, IDevices, IEnumerable {
     void IDevices.AddNew(out IDevice device, out int index) {
         Persistence.IDevice persDevice = default;
         try {
-            PersDevices.AddNew(ref persDevice, out index);
+            PersDevices.AddNew(out persDevice, out index);
             device = (IDevice)AddNew(persDevice);
         }
         catch (Exception e) {

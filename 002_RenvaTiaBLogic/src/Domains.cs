@@ -87,7 +87,7 @@ public class Domains : Collection, IDomains, System.Collections.IEnumerable
 				{
 				BPersistence.IDomain bDomain=null;
 				index = 0;
-				try { PersDomains.AddNew(ref bDomain, ref index); domain = (IDomain) AddNew(bDomain); }
+				try { PersDomains.AddNew(out bDomain, out index); domain = (IDomain) AddNew(bDomain); }
 				catch (Exception ex) { throw BLogicException.Translate("6D22669D-06B6-4587-B180-32AB31E0C4A2", ex); }
 				}
 

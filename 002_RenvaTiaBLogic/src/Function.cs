@@ -84,7 +84,7 @@
 			/// The list wrapper is created once and reused. Its persistence source and database are
 			/// reassigned on every read, and it is re-sorted on every read according to the
 			/// project's SortActions value (0 to 5). Any other value sorts by display order,
-			/// descending.
+			/// ascending.
 			/// </summary>
 			IActionsList IFunction.Actions
 				{
@@ -103,21 +103,21 @@
 
 						switch (Database.Project.SortActions)
 							{
-							case	0:	actions.SortByDisplayOrder(SortOrder.Descending);
+							case	0:	actions.SortByDisplayOrder(SortOrder.Ascending);
 										Database.Project.SortActions = 0;
 										break;
-							case	1:	((ActionsList)actions).SortByName(SortOrder.Descending);
+							case	1:	((ActionsList)actions).SortByName(SortOrder.Ascending);
 										break;
-							case	2:	((ActionsList)actions).SortByGroupAddress(SortOrder.Descending);
+							case	2:	((ActionsList)actions).SortByGroupAddress(SortOrder.Ascending);
 										break;
-							case	3:	actions.SortByDisplayOrder(SortOrder.Ascending);
+							case	3:	actions.SortByDisplayOrder(SortOrder.Descending);
 										Database.Project.SortActions = 3;
 										break;
-							case	4:	((ActionsList)actions).SortByName(SortOrder.Ascending);
+							case	4:	((ActionsList)actions).SortByName(SortOrder.Descending);
 										break;
-							case	5:	((ActionsList)actions).SortByGroupAddress(SortOrder.Ascending);
+							case	5:	((ActionsList)actions).SortByGroupAddress(SortOrder.Descending);
 										break;
-							default	: actions.SortByDisplayOrder(SortOrder.Descending);	
+							default	: actions.SortByDisplayOrder(SortOrder.Ascending);	
 										break;
 							}
 
@@ -148,21 +148,21 @@
 
 					switch (Database.Project.SortActions)
 						{
-						case	0:	actionsInRoom.SortByDisplayOrder(SortOrder.Descending);
+						case	0:	actionsInRoom.SortByDisplayOrder(SortOrder.Ascending);
 									Database.Project.SortActions = 0;
 									break;
-						case	1:	((ActionsList)actionsInRoom).SortByName(SortOrder.Descending);
+						case	1:	((ActionsList)actionsInRoom).SortByName(SortOrder.Ascending);
 									break;
-						case	2:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Descending);
+						case	2:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Ascending);
 									break;
-						case	3:	actionsInRoom.SortByDisplayOrder(SortOrder.Ascending);
+						case	3:	actionsInRoom.SortByDisplayOrder(SortOrder.Descending);
 									Database.Project.SortActions = 3;
 									break;
-						case	4:	((ActionsList)actionsInRoom).SortByName(SortOrder.Ascending);
+						case	4:	((ActionsList)actionsInRoom).SortByName(SortOrder.Descending);
 									break;
-						case	5:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Ascending);
+						case	5:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Descending);
 									break;
-						default	: actionsInRoom.SortByDisplayOrder(SortOrder.Descending);	
+						default	: actionsInRoom.SortByDisplayOrder(SortOrder.Ascending);	
 									break;
 						}
 

@@ -17,6 +17,7 @@ public class Functions : Collection, IFunctions, System.Collections.IEnumerable
 			internal BPersistence.IFunctions PersFunctions
 				{
 				get { return (BPersistence.IFunctions) PersObject; }
+				set { PersObject = (BPersistence.Collection) value; }
 				}
 
 			internal override BPersistence.IData PersObjectItem(int index)
@@ -75,7 +76,7 @@ public class Functions : Collection, IFunctions, System.Collections.IEnumerable
 				BPersistence.IFunction pFunction=null;
 				index = 0;
 
-				try { PersFunctions.AddNew(ref pFunction, ref index); function = (IFunction) AddNew(pFunction); }
+				try { PersFunctions.AddNew(out pFunction, out index); function = (IFunction) AddNew(pFunction); }
 				catch (Exception ex) { throw BLogicException.Translate("C4D24CA4-8529-4951-9F34-3D891B555F55", ex); }
 				}
 
@@ -93,6 +94,12 @@ public class Functions : Collection, IFunctions, System.Collections.IEnumerable
 				{
 				try { IFunction function = ((IFunctions) this).Item(index); ((IFunctions) this).Delete(function);}
 				catch (Exception ex) { throw BLogicException.Translate("20F7B5CD-9AAE-49D3-9D9D-7AECD4288FF8", ex); }
+				}
+
+			void IFunctions.SortByDisplayOrder(SortOrder sortOrder)
+				{
+				try { ((BPersistence.Collection) PersFunctions).Sort(sortOrder); }
+				catch (Exception ex) { throw BLogicException.Translate("8F977B07-9A62-4B46-9857-8030286F091F", ex); }
 				}
 
 			/// <summary>

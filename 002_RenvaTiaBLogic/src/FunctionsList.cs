@@ -17,6 +17,7 @@ public class FunctionsList : Collection, IFunctionsList, System.Collections.IEnu
 			internal BPersistence.IFunctions PersFunctions
 				{
 				get { return (BPersistence.IFunctions) PersObject; }
+				set { PersObject = (BPersistence.Collection) value; }
 				}
 
 			internal override BPersistence.IData PersObjectItem(int index)
@@ -66,6 +67,12 @@ public class FunctionsList : Collection, IFunctionsList, System.Collections.IEnu
 				{
 				try { return (IFunction) Item(index); }
 				catch (Exception ex) { throw BLogicException.Translate("25A30464-804B-4288-9C85-647D79F22900", ex); }
+				}
+
+			void IFunctionsList.SortByDisplayOrder(SortOrder sortOrder)
+				{
+				try { ((BPersistence.Collection) PersFunctions).Sort(sortOrder); }
+				catch (Exception ex) { throw BLogicException.Translate("7D7FD4D9-A4F2-4220-965C-85EE5B59E71A", ex); }
 				}
 			#endregion
 		} // class FunctionsList

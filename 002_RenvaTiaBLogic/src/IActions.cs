@@ -265,6 +265,18 @@ namespace RenvaTia.BLogic
                     throw BLogicException.Translate("08A14ECE-C133-4DAD-A6B5-D092AF0A36B0", e);
                 }
             }
+            set
+            {
+                try
+                {
+                    this.function = value;
+                    PersAction.Function = ((Function)value).PersFunction;
+                }
+                catch (Exception e)
+                {
+                    throw BLogicException.Translate("9E49B704-5E07-40EA-97C2-7C6BB8DD2078", e);
+                }
+            }
         }
 
         /// <summary>

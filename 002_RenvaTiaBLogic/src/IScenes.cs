@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Collections;
-using RenvaTia.BApiData;
 using RenvaTia.BLogic;
-using RenvaTia.PersitenceDataTypes;
+using RenvaTia.PersistenceDataTypes;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.BLogic

@@ -1,9 +1,8 @@
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
-using RenvaTia.BApiData;
 using RenvaTia.BLogic;
-using RenvaTia.PersitenceDataTypes;
+using RenvaTia.PersistenceDataTypes;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.BLogic

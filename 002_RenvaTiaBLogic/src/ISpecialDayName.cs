@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using RenvaTia.BApiData;
-using RenvaTia.PersitenceDataTypes;
+using RenvaTia.PersistenceDataTypes;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.BLogic

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using RenvaTia.BApiData;
-using RenvaTia.PersitenceDataTypes;
+using RenvaTia.PersistenceDataTypes;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.BLogic
@@ -11,7 +10,7 @@ namespace RenvaTia.BLogic
     /// </summary>
     [Guid("4056ff19-ad6e-3f1c-a0af-97df4b82faab")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface ITimeEvent
+    public interface ITimeEvent : IData
     {
 
         IAction Action { get; set; }

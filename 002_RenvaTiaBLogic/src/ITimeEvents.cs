@@ -1,10 +1,9 @@
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
-using RenvaTia.BApiData;
 using RenvaTia.BLogic;
 
-using RenvaTia.PersitenceDataTypes;
+using RenvaTia.PersistenceDataTypes;
 using RenvaTia.PDBEnums;
 
 namespace RenvaTia.BLogic

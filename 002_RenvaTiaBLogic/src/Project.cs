@@ -126,7 +126,7 @@ namespace RenvaTia.BLogic
 
 		public bool IsGroupAddressAllowed (int groupAddress)
 		{
-			return (((RenvaTia.Persistence.Project)PersProject).Actions).IsGroupAddressAllowed (groupAddress);
+			return ((RenvaTia.Persistence.Actions)PersProject.Actions).IsGroupAddressAllowed (groupAddress);
 		}
 
 		#endregion

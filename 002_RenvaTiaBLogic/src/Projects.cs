@@ -16,7 +16,7 @@ namespace RenvaTia.BLogic
     /// Internal access to persistence layer
     /// </summary>
     internal RenvaTia.Persistence.IProjects PersProjects
-    { get { return (RenvaTia.Persistence.IProjects)this.PersObject; } }
+    { get { return (RenvaTia.Persistence.IProjects)this.PersObject; } set { this.PersObject = (RenvaTia.Persistence.Collection)value; } }
 
     /// <summary>
     /// Create a new data object.

@@ -10,7 +10,7 @@ namespace RenvaTia.BLogic
 	/// </summary>
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("6f9b59fc-6e7f-3827-87d7-58af9391ee90")]
-	public interface IController
+	public interface IController : IData
 	{
 		// --- attributes
 

@@ -11,7 +11,7 @@ namespace RenvaTia.BLogic
 	/// </summary>
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("7f51ff38-2fb1-3c09-b600-c4050880123b")]
-	public interface IDevice
+	public interface IDevice : IData
 	{
 		// --- attributes ---
 

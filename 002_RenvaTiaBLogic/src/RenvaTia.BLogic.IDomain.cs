@@ -10,7 +10,7 @@ namespace RenvaTia.BLogic
 	/// </summary>
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("ccc51020-0061-3f1d-8544-21ab8a220aba")]
-	public interface IDomain
+	public interface IDomain : IData
 	{
 		// --- attributes ---
 		string Name { get; set; }

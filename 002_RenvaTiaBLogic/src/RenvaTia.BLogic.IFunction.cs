@@ -10,7 +10,7 @@ namespace RenvaTia.BLogic
 	/// </summary>
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("e0501841-a8ed-376c-af61-747e5f3d860c")]
-	public interface IFunction
+	public interface IFunction : IData
 	{
 		// --- attributes ---
 		IActionsList Actions { get; }

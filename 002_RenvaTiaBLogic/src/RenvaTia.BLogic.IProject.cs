@@ -10,7 +10,7 @@ namespace RenvaTia.BLogic
 	/// </summary>
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("df6e127f-c45e-3ff7-98db-0f4575420058")]
-	public interface IProject 
+	public interface IProject : IData
 	{
 		// --- attributes
 

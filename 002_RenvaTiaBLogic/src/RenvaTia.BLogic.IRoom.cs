@@ -10,7 +10,7 @@ namespace RenvaTia.BLogic
 	/// </summary>
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("b5ba7a5b-81e4-3fb9-a863-4eb859229ded")]
-	public interface IRoom 
+	public interface IRoom : IData
 	{
 		/// <summary>
 		/// RefreshActions comes first in this interface, so its vtable slot is first.

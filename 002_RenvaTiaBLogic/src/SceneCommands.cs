@@ -23,7 +23,7 @@ namespace RenvaTia.BLogic
 		/// Persistence.ISceneCommands; any other type makes this cast throw InvalidCastException on
 		/// every member that uses it.
 		/// </summary>
-		internal Persistence.ISceneCommands PersSceneComs { get { return (RenvaTia.Persistence.ISceneCommands)PersObject; } }
+		internal Persistence.ISceneCommands PersSceneComs { get { return (RenvaTia.Persistence.ISceneCommands)PersObject; } set { PersObject = (Persistence.Collection)value; } }
 		
 		/// <summary>
 		/// Maps an index to the stored scene command, so the index counts only the items the
@@ -143,6 +143,15 @@ namespace RenvaTia.BLogic
 			catch(Exception ex)
 			{ throw BLogicException.Translate("A9E4C7CA-B8DB-45A7-96C2-C231D463F613", ex); }
 		}
+		/// <summary>Sorts elements in the collection according to the items display order</summary>
+		/// <param name="sortOrder">Determines whether elements will be sorted ascending or by descending display order.</param>
+		void ISceneCommands.SortByDisplayOrder(RenvaTia.PDBEnums.SortOrder sortOrder)
+		{ 
+			try
+			{ ((Persistence.Collection) PersSceneComs).Sort(sortOrder); }
+			catch(Exception ex)
+			{ throw BLogicException.Translate("73FEA675-6740-4538-BF24-B9EF348CA406", ex); }
+		}
 	}
 	/// <summary>Container for scence-command list</summary>
 	[Serializable, ClassInterface(ClassInterfaceType.None)]
@@ -193,6 +202,15 @@ namespace RenvaTia.BLogic
 			{ return (ISceneCommand) Item(index); }
 			catch(Exception ex)
 			{ throw BLogicException.Translate("CB60EB56-A64F-478F-AF20-E60BB39586AA", ex); }
+		}
+		/// <summary>Sorts elements in the collection according to the items display order</summary>
+		/// <param name="sortOrder">Determines whether elements will be sorted ascending or by descending display order.</param>
+		void ISceneCommandsList.SortByDisplayOrder(RenvaTia.PDBEnums.SortOrder sortOrder)
+		{ 
+			try
+			{ ((Persistence.Collection) PersSceneComs).Sort(sortOrder); }
+			catch(Exception ex)
+			{ throw BLogicException.Translate("C55CF4A2-6373-482D-B644-1ECBD532935B", ex); }
 		}
 	}
 }

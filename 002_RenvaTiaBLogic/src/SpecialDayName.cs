@@ -96,7 +96,7 @@ namespace RenvaTia.BLogic
 	[ClassInterface(ClassInterfaceType.None)]
 	public class SpecialDayNames : Collection, ISpecialDayNames, IEnumerable
 	{
-		internal Persistence.ISpecialDayNames PersSpecialDayNames { get { return (RenvaTia.Persistence.ISpecialDayNames)PersObject; } }
+		internal Persistence.ISpecialDayNames PersSpecialDayNames { get { return (RenvaTia.Persistence.ISpecialDayNames)PersObject; } set { PersObject = (Persistence.Collection)value; } }
 		internal override Persistence.IData PersObjectItem(int index)
 		{ return PersSpecialDayNames.Item(index); }
 		internal override IData CreateData()
@@ -218,6 +218,15 @@ namespace RenvaTia.BLogic
 			{ PersSpecialDayNames.Update(((SpecialDayName) specDayName).PersSpecialDayName); }
 			catch(Exception ex)
 			{ throw BLogicException.Translate("42E3E123-F7E8-4677-AE32-15516FF35A81", ex); }
+		}
+		/// <summary>Sorts elements in the collection according to the items display order</summary>
+		/// <param name="sortOrder">Determines whether elements will be sorted ascending or by descending display order.</param>
+		void ISpecialDayNames.SortByDisplayOrder(RenvaTia.PDBEnums.SortOrder sortOrder)
+		{ 
+			try
+			{ ((Persistence.Collection) PersSpecialDayNames).Sort(sortOrder); }
+			catch(Exception ex)
+			{ throw BLogicException.Translate("8EA2F56C-FC67-4DAE-9CE3-FBCA0DE8B8EB", ex); }
 		}
 	}
 }

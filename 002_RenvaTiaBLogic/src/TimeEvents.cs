@@ -18,6 +18,7 @@ namespace RenvaTia.BLogic
         internal RenvaTia.Persistence.ITimeEvents PersTimeEvents
         {
             get { return (RenvaTia.Persistence.ITimeEvents)PersObject; }
+            set { PersObject = (RenvaTia.Persistence.Collection)value; }
         }
 
         /// <summary>
@@ -203,6 +204,18 @@ namespace RenvaTia.BLogic
             catch (Exception ex)
             {
                 throw BLogicException.Translate("1676DD90-E817-4DD6-80FA-B9F346A1F62B", ex);
+            }
+        }
+
+        void ITimeEvents.SortByDisplayOrder(SortOrder sortOrder)
+        {
+            try
+            {
+                ((RenvaTia.Persistence.Collection)PersTimeEvents).Sort(sortOrder);
+            }
+            catch (Exception ex)
+            {
+                throw BLogicException.Translate("9C727696-875C-40BD-9DF3-6162D56B0E77", ex);
             }
         }
     }

@@ -5,6 +5,8 @@ namespace RenvaTia.PersistenceDataTypes
 	/// </summary>
 	public enum CancelDescription
 	{
-		ParametersChanged	= 1
+		ParametersChanged	= 1,
+		Refresh				= 2,	// lists reload their items
+		RemovedFromDatabaseFactory	= 3	// a device's channels and parameters left the factory
 	};
 }

@@ -105,8 +105,8 @@ namespace RenvaTia.DeviceManagement
 			MaskInfo deviceMaskInfo = new MaskInfo( deviceMaskVersion, deviceMaskRelease );
 
 			// Check the mask compatibility.
-			ushort currentMaskVersion = device.Product.BCUMaskVersion;
-			ushort currentMaskRevision = device.Product.BCUMaskRevision;
+			ushort currentMaskVersion = ( ( IDevice ) device ).Product.BCUMaskVersion;
+			ushort currentMaskRevision = ( ( IDevice ) device ).Product.BCUMaskRevision;
 
 			// The upper twelve bits must match exactly, and the device must be at least as new:
 			// for example device 0x1912 accepts product 0x1910 but rejects 0x1913 or 0x1A10.
@@ -125,7 +125,7 @@ namespace RenvaTia.DeviceManagement
 
 			DeviceImage.DeviceImage image = new DeviceImage.DeviceImage( );
 			CreateImageContext ctx = ( CreateImageContext ) Device.PrepareCreateImageContext( );
-			byte[] projectedImage = device.ProjectedImage;
+			byte[] projectedImage = ( ( IDevice ) device ).ProjectedImage;
 
 			// With no projected image yet, a complete image is built first, which sets
 			// ProjectedImage on the device.
@@ -133,7 +133,7 @@ namespace RenvaTia.DeviceManagement
 			{
 				ChangeHint hint = ChangeHint.Complete( );
 				image.CreateImage( device, hint );
-				projectedImage = device.ProjectedImage;
+				projectedImage = ( ( IDevice ) device ).ProjectedImage;
 			}
 
 			using( MemoryStream stream = new MemoryStream( projectedImage ) )
@@ -163,7 +163,7 @@ namespace RenvaTia.DeviceManagement
 			m_connection.Restart( progressGear );
 
 		//--------------------/ Add current image to the device object /--------------------
-		device.LoadedImage = projectedImage;			
+		( ( IDevice ) device ).LoadedImage = projectedImage;			
 	}
 
 		string[] IDeviceManagement.DeviceInfo( IOperationCallback Callback )

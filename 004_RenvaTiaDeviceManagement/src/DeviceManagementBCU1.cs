@@ -128,9 +128,6 @@ namespace RenvaTia.DeviceManagement
 					if (!e.Message.StartsWith("##E5B3FA0F"))
 						throw;
 				}
-				// The connection is closed after unloading, so this object cannot be used for
-				// further access until a new connection is assigned.
-				m_connection.Close();
 			}
 			else
 			{
@@ -225,8 +222,8 @@ namespace RenvaTia.DeviceManagement
 			int baseAddr = (int)pmem.BaseAddr;
 			byte[] dataBytes = pmem.CompiledData;
 			Trace.Assert(dataBytes != null);
-			// At least 22 bytes are needed because dataBytes[22] is read below.
-			Trace.Assert(dataBytes.Length >= 22);
+			// At least 23 bytes are needed because dataBytes[22] is read below.
+			Trace.Assert(dataBytes.Length >= 23);
 			Trace.Assert(dataBytes.Length <= 255);
 			byte[] maskBytes = pmem.CompiledMask;
 			Trace.Assert(maskBytes == null || maskBytes.Length == dataBytes.Length);

@@ -68,6 +68,7 @@ using RenvaTia.Utilities;
 			try
 			{
 				IOperationPrompt p = (IOperationPrompt)Callback;
+				if (p == null) return true;	// no callback: we cannot prompt
 
 				// Formats the address as area.line.device. For example 0x1105 gives "1.1.5".
 				string Addr_str = string.Format(
@@ -152,7 +153,7 @@ using RenvaTia.Utilities;
 			if (Callback != null)
 			{
 				// Reports half the progress between the read and the write phases.
-				Callback.OnProgress(0, 2);	// first half done
+				Callback.OnProgress(1, 2);	// first half done
 			}
 
 			BusAccessEngine.WriteAddressTask FW =

@@ -243,6 +243,14 @@ namespace RenvaTia.BusAccess
 		/// </summary>
 		NoVerify = 0x00,
 		Verify   = 0x01,
+		/// <summary>
+		/// Same as NoVerify.
+		/// </summary>
+		None     = NoVerify,
+		/// <summary>
+		/// Written at once, not read back.
+		/// </summary>
+		Imm      = 0x02,
 	}
 
 	/// <summary>
@@ -252,6 +260,14 @@ namespace RenvaTia.BusAccess
 	{
 		Standard = 0,
 		User = 1,
+		/// <summary>
+		/// The device's own (standard) memory.
+		/// </summary>
+		Device = Standard,
+		/// <summary>
+		/// Memory of the interface part of a device (e.g. a media coupler).
+		/// </summary>
+		Interface = 2,
 	}
 
 	/// <summary>

@@ -44,7 +44,7 @@ namespace MELMENEX.RCP.ProductDatabase
 		/// <summary>
 		/// automatic code generation for required functiontable entries
 		/// </summary>
-		public override void CompileImage( RenvaTia.ProductData.CreateImageContext ctxt, RenvaTia.ProductData.CreateImageData data, ushort channelNumber, ChangeHint changeHint )
+		public override void CompileImage( RenvaTia.ProductData.CreateImageContext ctxt, RenvaTia.ProductData.CreateImageData data, ushort channelNumber, RenvaTia.ProductData.ChangeHint changeHint )
 		{
 			// Parameter size is taken from the channel's own parameter data before the standard
 			// parameter block is allocated, so the block always covers every parameter created for

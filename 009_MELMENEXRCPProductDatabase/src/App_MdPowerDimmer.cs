@@ -1,7 +1,6 @@
 using System;
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
-using MELMENEX.RCP.CommDefMd;
 
 namespace MELMENEX.RCP.ProductDatabase
 {

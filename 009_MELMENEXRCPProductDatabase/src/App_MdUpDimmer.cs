@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using ResourceFactory;
+using static MELMENEX.RCP.ProductDatabase.ResourceFactory;
 
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;

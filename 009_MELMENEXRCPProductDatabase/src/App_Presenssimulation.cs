@@ -1,8 +1,6 @@
 using System;
-using RenvaTia.GlobalDefines;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
-using RenvaTia.Zertifizierung;
 using System.Diagnostics;
 
 namespace MELMENEX.RCP.ProductDatabase

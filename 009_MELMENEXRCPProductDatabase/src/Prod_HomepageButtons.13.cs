@@ -3,7 +3,6 @@ namespace MELMENEX.RCP.ProductDatabase
 	using System;
 	using System.Runtime.Serialization;
 	using System.Resources;	
-	using RenvaTia.ProductDatabase;
 	using RenvaTia.PDBEnums;
 	using RenvaTia.ProductData;
 

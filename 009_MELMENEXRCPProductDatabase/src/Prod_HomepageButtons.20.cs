@@ -857,6 +857,14 @@ namespace MELMENEX.RCP.ProductDatabase
 					return channel;
 				}
 
+				public override string[] Applications
+				{
+					get
+					{
+						return button10Applications;
+					}
+				}
+
 			}
 			#endregion
 			#endregion

@@ -2,12 +2,9 @@ namespace MELMENEX.RCP.ProductDatabase
 {
 	using System;
 	using System.Text;
-	using RenvaTia.Common;
 	using RenvaTia.PDBEnums;
 
-	using RenvaTia.ADBGroup;
 	using RenvaTia.ProductData;
-	using RenvaTia.ProductData.Attributes;
 
 	/// <summary>
 	/// Class represents the product -> Prod_HomepageButtons

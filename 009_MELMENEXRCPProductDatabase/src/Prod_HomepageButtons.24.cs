@@ -1,7 +1,6 @@
 using System;
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
-using MELMENEX.CommonTools;
 namespace MELMENEX.RCP.ProductDatabase
 {
 	/// <summary>

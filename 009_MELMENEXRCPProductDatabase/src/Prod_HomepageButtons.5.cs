@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Diagnostics;
 using RenvaTia.ProductData;
-using MELMENEX.RCP.ResourcesFactory;
 
 namespace MELMENEX.RCP.ProductDatabase
 {

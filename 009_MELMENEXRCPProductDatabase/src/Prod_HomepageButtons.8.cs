@@ -4,8 +4,6 @@ namespace MELMENEX.RCP.ProductDatabase
 	using System.Text;
 	
 	using RenvaTia.ProductData;
-	using RenvaTia.PlatformServices;
-	using RenvaTia.PlatformServices.Resources;
 	using RenvaTia.PDBEnums;
 
 	/// <summary>

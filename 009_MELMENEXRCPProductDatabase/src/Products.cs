@@ -2,7 +2,6 @@ namespace MELMENEX.RCP.ProductDatabase
 {
 	using System;
 	using RenvaTia.PDBEnums;
-	using RenvaTia.Serialization;
 	using RenvaTia.ProductData;
 	using MELMENEX.RCP.ProductDatabase;
 

@@ -1,5 +1,4 @@
 using PDBEnums = RenvaTia.PDBEnums;
-using ProductData = RenvaTia.ProductData;
 
 namespace MELMENEX.RCP.ProductDatabase
 {

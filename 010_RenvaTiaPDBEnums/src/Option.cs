@@ -58,6 +58,14 @@ namespace RenvaTia.PDBEnums
 				hashList[key] = value;
 			}
 		}
+
+		/// <summary>
+		/// Same as setting this[key].
+		/// </summary>
+		public void Add(long key, string value)
+		{
+			this[key] = value;
+		}
 		#region IOptionStruct members
 
 		IOption IOptionStruct.this[int index]

@@ -440,15 +440,15 @@ namespace RenvaTia.Persistence
 		{
 			switch (sortOrder) 
 			{
-				case SortOrder.Unsorted:
+				case RenvaTia.PDBEnums.SortOrder.Unsorted:
 					break;
 			
-				case SortOrder.Ascending:
+				case RenvaTia.PDBEnums.SortOrder.Ascending:
 					// Descending order is ascending order reversed, so equal keys appear in
 					// reverse order too.
 					GetCollection().Sort (new ActionComparer());
 					break;
-				case SortOrder.Descending:
+				case RenvaTia.PDBEnums.SortOrder.Descending:
 					GetCollection().Sort (new ActionComparer());
 					GetCollection().Reverse();
 					break;
@@ -459,13 +459,13 @@ namespace RenvaTia.Persistence
 		{
 			switch (sortOrder)
 			{
-				case SortOrder.Unsorted:
+				case RenvaTia.PDBEnums.SortOrder.Unsorted:
 					break;
 			
-				case SortOrder.Ascending:
+				case RenvaTia.PDBEnums.SortOrder.Ascending:
 					GetCollection().Sort (new ActionNameComparer());
 					break;
-				case SortOrder.Descending:
+				case RenvaTia.PDBEnums.SortOrder.Descending:
 					GetCollection().Sort (new ActionNameComparer());
 					GetCollection().Reverse();
 					break;
@@ -511,7 +511,7 @@ namespace RenvaTia.Persistence
 		{
 			// Sorting ascending changes the order of the collection itself, and the scan below
 			// compares neighbouring items against a running counter.
-			SortByGroupAddress(SortOrder.Ascending);
+			SortByGroupAddress(RenvaTia.PDBEnums.SortOrder.Ascending);
 
 			int lastAddress = 0;
 			if (this.LastGroupAddr < 0)
@@ -563,7 +563,7 @@ namespace RenvaTia.Persistence
 		{
 			// Each pass moves LastGroupAddr forward, so the loop tries successive candidates until
 			// one is not used by any action.
-			SortByGroupAddress(SortOrder.Ascending);
+			SortByGroupAddress(RenvaTia.PDBEnums.SortOrder.Ascending);
 
 			int currentAddress;
             bool finderAddress = false;

@@ -263,6 +263,15 @@ namespace RenvaTia.Persistence
 				}
 			}
 		}
+
+		/// <summary>
+		/// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return TopObject.PlugIn; }
+			set { TopObject.PlugIn = value; }
+		}
 		#endregion Propertyes
 
 	}

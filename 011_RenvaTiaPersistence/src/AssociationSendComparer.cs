@@ -22,7 +22,7 @@ namespace RenvaTia.Persistence
 				throw new System.ArgumentException("Die zu vergleichbaren Objekte müssen von Typ 'Association' sein.");
 			}
 			// Compares Send flags, so false sorts before true in ascending order.
-			return ((Association)origObj).Send.CompareTo(((Association)compObj).Send);
+			return ((IAssociation)origObj).Send.CompareTo(((IAssociation)compObj).Send);
 		}
 	}
 }

@@ -163,7 +163,7 @@ namespace RenvaTia.Persistence
 			// The ItemID is the changed object's ID: for Insert and Delete it is the association,
 			// for DeleteCollection it is the parent whose associations go.
 			Guid itemID = changeDescription.Object.ItemID;
-			Guid parentItemID = changeDescription.Object.ParentItemID;
+			Guid parentItemID = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
 		
 			// Only Insert, Delete and DeleteCollection are handled; other change types are

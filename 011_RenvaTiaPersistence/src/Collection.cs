@@ -605,6 +605,26 @@ namespace RenvaTia.Persistence
 			get { return ar.Count; }
 		}
 
+		void ICollection.CopyTo(Array array, int index)
+		{
+			ar.CopyTo(array, index);
+		}
+
+		bool ICollection.IsSynchronized
+		{
+			get { return ar.IsSynchronized; }
+		}
+
+		object ICollection.SyncRoot
+		{
+			get { return ar.SyncRoot; }
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return GetEnumerator();
+		}
+
 
 
 		#region Get
@@ -1026,7 +1046,7 @@ namespace RenvaTia.Persistence
 
         internal void ClearNewAssociations(Guid itemID)
         {   
-            // Only the listed table names raise an association delete event. Any other collection
+            // Only the listed table names raise the DeleteCollection event of the associations. Any other collection
             // makes this a no-op.
             switch (this.TableName)
             {// Die Lösch-Events ergeben nur für versorgte Objekttypen einen Sinn
@@ -1045,7 +1065,7 @@ namespace RenvaTia.Persistence
                     cd.Object = new DomainObjectBase();
                     cd.Object.ItemID = itemID;
                     cd.Object.TypeName = this.TableName;
-                    cd.eChangeType = ChangeDescription.ChangeType.Delete;
+                    cd.eChangeType = ChangeDescription.ChangeType.DeleteCollection;
                     ((Event)ProductFactory.AssociationEvent).OnChangedEv(this, cd);
                     break;
                 }

@@ -527,7 +527,7 @@ namespace RenvaTia.Persistence
 		/// <returns>true if this is the parent dataobject</returns>
 		internal bool IsParent(Guid itemID)
 		{
-			if(this.ItemID.Equals(itemID))
+			if(((IData)this).ItemID.Equals(itemID))
 			{
 				return true;
 			}

@@ -87,7 +87,9 @@ namespace RenvaTia.Persistence
                 {
                     scenes = new Scenes();
                     ((Scenes)scenes).Parent = this;
-                    ((Scenes)scenes).Fill();
+                    // Plug-in controllers get empty collections and are never filled from the database.
+                    if (!PlugIn)
+                        ((Scenes)scenes).Fill();
                 }
                 return scenes;
             }
@@ -100,7 +102,9 @@ namespace RenvaTia.Persistence
                 {
                     timeEvents = new TimeEvents();
                     ((TimeEvents)timeEvents).Parent = this;
-                    ((TimeEvents)timeEvents).Fill();
+                    // Plug-in controllers get empty collections and are never filled from the database.
+                    if (!PlugIn)
+                        ((TimeEvents)timeEvents).Fill();
                 }
                 return timeEvents;
             }
@@ -113,7 +117,9 @@ namespace RenvaTia.Persistence
                 {
                     specialDayNames = new SpecialDayNames();
                     ((SpecialDayNames)specialDayNames).Parent = this;
-                    ((SpecialDayNames)specialDayNames).Fill();
+                    // Plug-in controllers get empty collections and are never filled from the database.
+                    if (!PlugIn)
+                        ((SpecialDayNames)specialDayNames).Fill();
                 }
                 return specialDayNames;
             }
@@ -280,6 +286,15 @@ namespace RenvaTia.Persistence
             {
                 ((Device)(((IController)this).Device)).TopObject = value;
             }
+        }
+
+        /// <summary>
+        /// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+        /// </summary>
+        public override bool PlugIn
+        {
+            get { return TopObject.PlugIn; }
+            set { TopObject.PlugIn = value; }
         }
 
 #endregion properties

@@ -285,5 +285,24 @@ namespace RenvaTia.Persistence
         bool IData.IsDeleted { get { return isDeleted; } }
         #endregion
 		#endregion
+
+		/// <summary>
+		/// Writes the fields of Data under the keys the serialization constructors read back.
+		/// </summary>
+		protected internal class PersistenceUtil
+		{
+			internal static void GetObjectData(SerializationInfo info, Data data)
+			{
+				info.AddValue("itemID", data.itemID);
+				info.AddValue("isDirty", data.isDirty);
+				info.AddValue("isNew", data.isNew);
+				info.AddValue("exists", data.exists);
+				info.AddValue("isDeleted", data.isDeleted);
+				info.AddValue("bNew", data.bNew);
+				info.AddValue("deleted", data.deleted);
+				info.AddValue("isCopyOf", data.isCopyOf);
+				info.AddValue("plugIn", data.plugIn);
+			}
+		}
 	}
 }

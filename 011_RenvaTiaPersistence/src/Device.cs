@@ -750,7 +750,7 @@ namespace RenvaTia.Persistence
 							IPrjParameters prms = ((IDevice)this).PrjParameters;
 						}
 						((PrjChannels)prjChannels).Parent = this;
-						if (!plugIn)
+						if (!PlugIn)
 						{
 							((PrjChannels)prjChannels).Fill();
 							foreach(PrjChannel ch in prjChannels)
@@ -857,7 +857,7 @@ namespace RenvaTia.Persistence
 						GlobalInit = true;
 						prjParameters = new PrjParameters();
 						((PrjParameters)prjParameters).Parent = this;
-						if (!plugIn)
+						if (!PlugIn)
 						{
 							rv = ((PrjParameters)prjParameters).Fill();
 						}
@@ -1114,7 +1114,7 @@ namespace RenvaTia.Persistence
 			if (hint.Event == ProductData.ChangeHint.EventType.Complete
 				|| hint.Event == ProductData.ChangeHint.EventType.MaskVersion)
 			{
-				if ((((IDevice)this).Product.Type & DeviceType.Repeater) != 0)
+				if ((((IDevice)this).Product.Type & ProductType.Repeater) != 0)
 				{
 					data.RepeaterPresent = true;
 				}
@@ -1272,8 +1272,8 @@ namespace RenvaTia.Persistence
 						ProductData.Application internalApp = (ProductData.Application)pType.GetProperty("InternalPDBApplication",
 							BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Application, null);
 						data.Channels[iIndex].Application = internalApp;
-						// NonOverridden applications use the channel's DNum, all others use Num.
-						if ((((PrjApplication)app).Type & PrjApplicationType.NonOverridden) != 0)
+						// Double applications use the channel's DNum, all others use Num (as PrjChannel.TestOfDoubleChannel).
+						if ((((PrjApplication)app).Type & AppType.DoubleApp) != 0)
 						{
 							data.Channels[iIndex].ChannelNumber = ch.Channel.DNum;
 						}
@@ -1580,6 +1580,15 @@ namespace RenvaTia.Persistence
 			{
 				((Room)((IDevice)this).Room).TopObject = value;
 			}
+		}
+
+		/// <summary>
+		/// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return TopObject.PlugIn; }
+			set { TopObject.PlugIn = value; }
 		}
 
 		/// <summary>

@@ -158,10 +158,10 @@ namespace RenvaTia.Persistence
 
 				// Counts are raised before Add so HasRepeater and HasCoupler see the new device at
 				// once.
-				if ((TopObject.Factory.GetDevice(myItemID).Product.Type & ProductType.Repeater) != 0)
+				if ((((IDevice)TopObject.Factory.GetDevice(myItemID)).Product.Type & ProductType.Repeater) != 0)
 					this.ReferenceCount++;
 
-				if ((TopObject.Factory.GetDevice(myItemID).Product.Type & ProductType.Coupler) != 0)
+				if ((((IDevice)TopObject.Factory.GetDevice(myItemID)).Product.Type & ProductType.Coupler) != 0)
 					this.ReferenceCountCoupler++;
 
 				this.Add(TopObject.Factory.GetDevice(myItemID));

@@ -716,7 +716,7 @@ namespace RenvaTia.Persistence
 		/// </summary>
 		internal void SetDomain(Domain data)
 		{
-			this.domains.Add(data.ItemID,data);
+			this.domains.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Domény.
@@ -742,7 +742,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Domain();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -771,7 +771,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetProject(Project data)
 		{
-			this.projects.Add(data.ItemID,data);
+			this.projects.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Projekt.
@@ -796,7 +796,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Project();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -821,7 +821,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetRoom(Room data)
 		{
-			this.rooms.Add(data.ItemID,data);
+			this.rooms.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Místnosti.
@@ -846,7 +846,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Room();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -871,7 +871,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetDevice(Device data)
 		{
-			this.devices.Add(data.ItemID,data);
+			this.devices.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Device.
@@ -896,7 +896,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Device();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -944,7 +944,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetPrjChannel(PrjChannel data)
 		{
-			this.channels.Add(data.ItemID,data);
+			this.channels.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Kanál.
@@ -969,7 +969,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new PrjChannel();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -994,7 +994,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetPrjApplication(PrjApplication data)
 		{
-			this.applications.Add(data.ItemID,data);
+			this.applications.Add(((IData)data).ItemID,data);
 		}
 
 		/// <summary>
@@ -1010,7 +1010,7 @@ namespace RenvaTia.Persistence
 			if (data == null)
 			{
 				data = new PrjApplication();
-				((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+				((Data)data).SetItemID(itemID);
 				this.applications.Add(itemID, data);
 			}
 			return data;
@@ -1059,7 +1059,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetPrjParameter(PrjParameter data)
 		{
-			this.parameters.Add(data.ItemID,data);
+			this.parameters.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Parametr.
@@ -1084,7 +1084,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new PrjParameter();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1109,7 +1109,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetCommunicationObject(CommunicationObject data)
 		{
-			this.prjObjects.Add(data.ItemID,data);
+			this.prjObjects.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Komunikační objekt.
@@ -1134,7 +1134,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new CommunicationObject();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1160,7 +1160,7 @@ namespace RenvaTia.Persistence
 
 		internal void SetFunction(Function data)
 		{
-			this.functions.Add(data.ItemID,data);
+			this.functions.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Funkce.
@@ -1188,7 +1188,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Function();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1219,7 +1219,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetAssociation(Association data)
 		{
-			this.associations.Add(data.ItemID,data);
+			this.associations.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Asociace.
@@ -1244,7 +1244,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Association();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1269,7 +1269,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetAction(Action data)
 		{
-			this.actions.Add(data.ItemID,data);
+			this.actions.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Akce.
@@ -1294,7 +1294,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Action();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1319,7 +1319,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetController(Controller data)
 		{
-			this.controllers.Add(data.ItemID,data);
+			this.controllers.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Controller.
@@ -1344,7 +1344,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Controller();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1369,7 +1369,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetScene(Scene data)
 		{
-			this.scenes.Add(data.ItemID,data);
+			this.scenes.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Scene.
@@ -1394,7 +1394,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Scene();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1419,7 +1419,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetSceneCommand(SceneCommand data)
 		{
-			this.sceneCommands.Add(data.ItemID,data);
+			this.sceneCommands.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data SceneCommand.
@@ -1444,7 +1444,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new SceneCommand();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1469,7 +1469,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetSetting(Setting data)
 		{
-			this.settings.Add(data.ItemID,data);
+			this.settings.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data Setting.
@@ -1491,7 +1491,7 @@ namespace RenvaTia.Persistence
 			if (data == null)
 			{
 				data = new Setting();
-				((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+				((Data)data).SetItemID(itemID);
 				this.settings.Add(itemID, data);
 			}
 			return data;
@@ -1509,7 +1509,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetTimeEvent(TimeEvent data)
 		{
-			this.timeEvents.Add(data.ItemID,data);
+			this.timeEvents.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data TimeEvent.
@@ -1534,7 +1534,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new TimeEvent();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1559,7 +1559,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetSpecialDayName(SpecialDayName data)
 		{
-			this.specialDayNames.Add(data.ItemID,data);
+			this.specialDayNames.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data SpecialDayName.
@@ -1584,7 +1584,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new SpecialDayName();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{
@@ -1609,7 +1609,7 @@ namespace RenvaTia.Persistence
 		}
 		internal void SetSpecialDay(SpecialDay data)
 		{
-			this.specialDays.Add(data.ItemID,data);
+			this.specialDays.Add(((IData)data).ItemID,data);
 		}
 		/// <summary>
 		/// Vrátí data SpecialDay.
@@ -1634,7 +1634,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new SpecialDay();
-					((RenvaTia.PersistenceDataTypes.IData)data).SetItemID(itemID);
+					((Data)data).SetItemID(itemID);
 				}
 				else
 				{

@@ -15,7 +15,7 @@ namespace RenvaTia.Persistence
 	///<stereotype>Application-Framework</stereotype>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Serializable()]
-	public class Function: Data, IFunction
+	public class Function: Data, IFunction, IComparable
 	{
 		// Member-Variablen
 		private IProject project;
@@ -181,7 +181,9 @@ namespace RenvaTia.Persistence
 					((Actions)actions).Parent = this;
 				}
 				
-				((Actions)actions).Fill();
+				// In plug-in mode the list lives in memory only and is not filled from the database.
+				if (!PlugIn)
+					((Actions)actions).Fill();
 				return actions;
 			}
 		}
@@ -193,7 +195,8 @@ namespace RenvaTia.Persistence
 			IActions actionsLocal = new Actions();
 			((Actions)actionsLocal).Parent = this;
 			((Actions)actionsLocal).SecondParent = room;
-			((Actions)actionsLocal).Fill();
+			if (!PlugIn)
+				((Actions)actionsLocal).Fill();
 			return actionsLocal;
 		}
 
@@ -207,7 +210,8 @@ namespace RenvaTia.Persistence
 					((Rooms)rooms).Parent = this;
 				}
 				
-				((Rooms)rooms).Fill();
+				if (!PlugIn)
+					((Rooms)rooms).Fill();
 				return rooms;
 			}
 		}
@@ -292,6 +296,15 @@ namespace RenvaTia.Persistence
 			{
 				((Project)((IFunction)this).Project).TopObject = value;
 			}
+		}
+
+		/// <summary>
+		/// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return TopObject.PlugIn; }
+			set { TopObject.PlugIn = value; }
 		}
 	}
 }

@@ -183,10 +183,10 @@ namespace RenvaTia.Persistence
 				//dirName als Pfad der ausführenden Assembly speichern 
 				string dirName = Assembly.GetExecutingAssembly().Location;
 				//um die Dllname-Endung abzuschneiden in Auserhalb des Verzeichnises gelangen
-				dirName = dirName.Substring(0, dirName.LastIndexOf(@"\"));
+				dirName = Path.GetDirectoryName(dirName);
 				//im obersten Verzeichnis Projekt wechseln um ins SQLScript-Verzeichnis zu gelangen
 				DirectoryInfo di = Directory.GetParent(dirName);
-				return di.FullName + @"\Projects\SQLScripts";
+				return Path.Combine(Path.Combine(di.FullName, "Projects"), "SQLScripts");
 			}
 		}
 		#region DBConnection
@@ -529,7 +529,7 @@ namespace RenvaTia.Persistence
 				SqlCommand Cmd = new SqlCommand("UpdateProjectItemID",con);
 				Cmd.CommandType = CommandType.StoredProcedure;
 				SqlParameter param = Cmd.Parameters.Add("@OldItemID",SqlDbType.UniqueIdentifier);
-				param.Value = ((Project)project).ItemID;
+				param.Value = ((IData)project).ItemID;
 				param = Cmd.Parameters.Add("@NewItemID",SqlDbType.UniqueIdentifier);
 				param.Value = newGuid;
 				Cmd.CommandTimeout = 900;	// 15 min
@@ -877,11 +877,11 @@ namespace RenvaTia.Persistence
 		{
 			try{
 				DirectoryInfo dirInfo;
-				if(!Directory.Exists(SQLScriptsPath + @"\Updates")){
-					dirInfo = Directory.CreateDirectory(SQLScriptsPath + @"\Updates");
+				if(!Directory.Exists(Path.Combine(SQLScriptsPath, "Updates"))){
+					dirInfo = Directory.CreateDirectory(Path.Combine(SQLScriptsPath, "Updates"));
 				}
 				else{
-					dirInfo = new DirectoryInfo(SQLScriptsPath + @"\Updates");
+					dirInfo = new DirectoryInfo(Path.Combine(SQLScriptsPath, "Updates"));
 				}
 				if(dirInfo.Exists){
 					//Scripts holen und auf die Serverdatenbank laufen lassen
@@ -973,11 +973,11 @@ namespace RenvaTia.Persistence
 		{
 			try{
 				DirectoryInfo dirInfo;
-				if(!Directory.Exists(SQLScriptsPath + @"\Updates")){
-					dirInfo = Directory.CreateDirectory(SQLScriptsPath + @"\Updates");
+				if(!Directory.Exists(Path.Combine(SQLScriptsPath, "Updates"))){
+					dirInfo = Directory.CreateDirectory(Path.Combine(SQLScriptsPath, "Updates"));
 				}
 				else{
-					dirInfo = new DirectoryInfo(SQLScriptsPath + @"\Updates");
+					dirInfo = new DirectoryInfo(Path.Combine(SQLScriptsPath, "Updates"));
 				}
 				if(dirInfo.Exists){
 					//Scripts holen und auf die Serverdatenbank laufen lassen
@@ -1069,11 +1069,11 @@ namespace RenvaTia.Persistence
 			int foundActions=0;
 			try{
 				DirectoryInfo dirInfo;
-				if(!Directory.Exists(SQLScriptsPath + @"\Updates")){
-					dirInfo = Directory.CreateDirectory(SQLScriptsPath + @"\Updates");
+				if(!Directory.Exists(Path.Combine(SQLScriptsPath, "Updates"))){
+					dirInfo = Directory.CreateDirectory(Path.Combine(SQLScriptsPath, "Updates"));
 				}
 				else{
-					dirInfo = new DirectoryInfo(SQLScriptsPath + @"\Updates");
+					dirInfo = new DirectoryInfo(Path.Combine(SQLScriptsPath, "Updates"));
 				}
 				if(dirInfo.Exists){
 					//Scripts holen und auf die Serverdatenbank laufen lassen
@@ -1168,7 +1168,7 @@ namespace RenvaTia.Persistence
 			for(int i = 0; i < files.Length; i++)
 			{
 				//existiert die Datei auch wirklich, sonst gab es einen Installationsfehler
-				if(!File.Exists(path + "\\" + files[i]))
+				if(!File.Exists(Path.Combine(path, files[i])))
 				{
 					return false;
 				}
@@ -1189,7 +1189,7 @@ namespace RenvaTia.Persistence
 				return oldVersion;
 			}
 				
-			string path = String.Format("{0}\\Updates",SQLScriptsPath);
+			string path = Path.Combine(SQLScriptsPath, "Updates");
 			//Scripts holen und auf die Serverdatenbank laufen lassen
 			//String bildung für den Aufruf des OSQL Programmes
 			string[] scripts = new string[3]
@@ -1209,7 +1209,7 @@ namespace RenvaTia.Persistence
 		}
 		private string UpdateProjectDB_1_2_365(ref int refValue, string oldVersion)
 		{
-			string path = String.Format("{0}\\Updates",SQLScriptsPath);
+			string path = Path.Combine(SQLScriptsPath, "Updates");
 			//Scripts holen und auf die Serverdatenbank laufen lassen
 			//String bildung für den Aufruf des OSQL Programmes
 			string[] scripts = new string[1]
@@ -1340,7 +1340,7 @@ namespace RenvaTia.Persistence
 				// service is controlled through the SQLServer class.
 				if(WorkingSetSize == 0)
 				{
-					string execFile = regValue + @"\Binn\scm.exe";
+					string execFile = Path.Combine(Path.Combine(regValue, "Binn"), "scm.exe");
 					string execParams;
 					if(option == ServerOption.START){
 						execParams = " -Action 1 -Silent 1 -Service MSSQL$PP40 -Server (local)";
@@ -1350,7 +1350,7 @@ namespace RenvaTia.Persistence
 					}
 					System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(execFile,execParams);
 					psi.CreateNoWindow = true;
-					psi.WorkingDirectory = regValue + @"\Binn";
+					psi.WorkingDirectory = Path.Combine(regValue, "Binn");
 					psi.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 					System.Diagnostics.Process p = System.Diagnostics.Process.Start(psi);
 					// Waits once a second for scm.exe and returns its exit code; 0 counts as
@@ -1432,7 +1432,7 @@ namespace RenvaTia.Persistence
 				}
 				else
 				{
-					psi.WorkingDirectory = SQLScriptsPath + @"\Updates";
+					psi.WorkingDirectory = Path.Combine(SQLScriptsPath, "Updates");
 				}
 				psi.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 				System.Diagnostics.Process p = System.Diagnostics.Process.Start(psi);
@@ -1477,12 +1477,12 @@ namespace RenvaTia.Persistence
 								// An older copy with the same name in SaveSQL is made writable and
 								// deleted first, because File.Move fails when the target already
 								// exists.
-								if(File.Exists(saveDir.FullName + "\\" + fileInfo[i].Name)){
-									File.SetAttributes(saveDir.FullName + "\\" + fileInfo[i].Name, FileAttributes.Normal);
-									File.Delete(saveDir.FullName + "\\" + fileInfo[i].Name);
+								if(File.Exists(Path.Combine(saveDir.FullName, fileInfo[i].Name))){
+									File.SetAttributes(Path.Combine(saveDir.FullName, fileInfo[i].Name), FileAttributes.Normal);
+									File.Delete(Path.Combine(saveDir.FullName, fileInfo[i].Name));
 								}
 								File.SetAttributes(fileInfo[i].FullName, FileAttributes.Normal);
-								File.Move(fileInfo[i].FullName,saveDir.FullName + "\\" + fileInfo[i].Name);
+								File.Move(fileInfo[i].FullName,Path.Combine(saveDir.FullName, fileInfo[i].Name));
 							}
 							catch(Exception ex){
 								// If the move fails, for example while osql still holds the file,
@@ -1490,12 +1490,12 @@ namespace RenvaTia.Persistence
 								// second failure reaches the outer catch.
 								System.Diagnostics.Trace.WriteLine("SQL Script " + fileInfo[i].Name + "ist noch in Benutzung \n Message: " + ex.Message);
 								System.Threading.Thread.Sleep(100);
-								if(File.Exists(saveDir.FullName + "\\" + fileInfo[i].Name)){
-									File.SetAttributes(saveDir.FullName + "\\" + fileInfo[i].Name, FileAttributes.Normal);
-									File.Delete(saveDir.FullName + "\\" + fileInfo[i].Name);
+								if(File.Exists(Path.Combine(saveDir.FullName, fileInfo[i].Name))){
+									File.SetAttributes(Path.Combine(saveDir.FullName, fileInfo[i].Name), FileAttributes.Normal);
+									File.Delete(Path.Combine(saveDir.FullName, fileInfo[i].Name));
 								}
 								File.SetAttributes(fileInfo[i].FullName, FileAttributes.Normal);
-								File.Move(fileInfo[i].FullName,saveDir.FullName + "\\" + fileInfo[i].Name);
+								File.Move(fileInfo[i].FullName,Path.Combine(saveDir.FullName, fileInfo[i].Name));
 							}
 						}
 					}

@@ -862,7 +862,7 @@ namespace RenvaTia.Persistence
 					{
 						// On the channel path, matching compares the product-data element IDs
 						// rather than the Parameter IDs.
-						if ( ( ( Element ) p.Parameter.PDParameter ).ItemID == ( ( Element ) param.PDParameter ).ItemID )
+						if ( ( ( RenvaTia.ProductData.Element ) p.Parameter.PDParameter ).ItemID == ( ( RenvaTia.ProductData.Element ) param.PDParameter ).ItemID )
 							return p;
 					}
 				}

@@ -1783,14 +1783,15 @@ namespace RenvaTia.Persistence
     }
 
     /// <summary>
-    /// Adds a description of every type that derives directly from Product to the products list.
-    /// The list is a field, so repeated reads append the same entries again.
+    /// Lists a description of every type that derives directly from Product. The list is a
+    /// field; it is emptied first, so every read gives each product once.
     /// </summary>
     internal ArrayList Products
     {
       get
       {
         Type[] types = ProductDataAsm.GetTypes();
+        products.Clear();
         try
         {
           foreach (Type type in types)

@@ -4,7 +4,6 @@ using System.Text;
 using System.Globalization;
 using System.Threading;
 using RenvaTia.PersistenceDataTypes;
-using DetailEvent = RenvaTia.PDBEnum.DetailEvent;
 using System.Runtime.InteropServices;
 
 namespace RenvaTia.Persistence
@@ -977,8 +976,8 @@ namespace RenvaTia.Persistence
 				if ( productDatabaseCompletePath == null)
 				{
 					String path = System.Reflection.Assembly.GetExecutingAssembly().Location;
-					path = path.Substring(0, path.LastIndexOf("\\") );
-					productDatabaseCompletePath = path + "\\Products\\" + productDatabasePath; 
+					path = System.IO.Path.GetDirectoryName(path);
+					productDatabaseCompletePath = System.IO.Path.Combine(System.IO.Path.Combine(path, "Products"), productDatabasePath);
 				}
 				return productDatabaseCompletePath;
 			}

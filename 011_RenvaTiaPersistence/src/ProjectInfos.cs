@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Runtime.InteropServices;
 using RenvaTia.PersistenceDataTypes;
-using DetailEvent = RenvaTia.PDBEnum.DetailEvent;
 
 namespace RenvaTia.Persistence
 {

@@ -340,6 +340,15 @@ namespace RenvaTia.Persistence
 			get { return ((Domain)domain).TopObject; }
 			set { ((Domain)domain).TopObject = value; }
 		}
+
+		/// <summary>
+		/// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return TopObject.PlugIn; }
+			set { TopObject.PlugIn = value; }
+		}
 		#endregion Protected
 
 		
@@ -607,7 +616,7 @@ namespace RenvaTia.Persistence
 			p = cmd.Parameters.Add("@ItemID",SqlDbType.UniqueIdentifier);
 			p.Value = data.ItemID;
 			p = cmd.Parameters.Add("@Domain",SqlDbType.UniqueIdentifier);
-			p.Value = ((Domain)param.Domain).ItemID;
+			p.Value = ((IData)param.Domain).ItemID;
 			p = cmd.Parameters.Add("@Number",SqlDbType.Int);
 			p.Value = param.Number;
 			p = cmd.Parameters.Add("@Name",SqlDbType.NVarChar);

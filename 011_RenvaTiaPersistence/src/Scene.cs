@@ -60,7 +60,9 @@ namespace RenvaTia.Persistence
 				{
 					sceneCommands = new SceneCommands();
 					((SceneCommands)sceneCommands).Parent = this;
-					((SceneCommands)sceneCommands).Fill();
+					// Plug-in scenes get an empty collection and are never filled from the database.
+					if (!PlugIn)
+						((SceneCommands)sceneCommands).Fill();
 				}
 				return sceneCommands;
 			}
@@ -69,7 +71,7 @@ namespace RenvaTia.Persistence
 		{
 			// Only commands whose action has ObjectType 1 (switching) are changed; a value other
 			// than "0" or "1" stays as it is but is still written back.
-			foreach (SceneCommand sceneCommand in ((IScene)this).SceneCommands)
+			foreach (ISceneCommand sceneCommand in ((IScene)this).SceneCommands)
 			{
 				if (sceneCommand.Action.ObjectType == 1) //Schalten
 				{
@@ -150,6 +152,15 @@ namespace RenvaTia.Persistence
 		{
 			get { return ((Controller)controller).TopObject; }
 			set { ((Controller)controller).TopObject = value; }
+		}
+
+		/// <summary>
+		/// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return TopObject.PlugIn; }
+			set { TopObject.PlugIn = value; }
 		}
 		#endregion Protected
 

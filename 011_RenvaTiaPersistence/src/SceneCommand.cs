@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.EnterpriseServices;
 using System.Runtime.InteropServices;
 
 using RenvaTia.PersistenceDataTypes;
@@ -13,7 +12,7 @@ namespace RenvaTia.Persistence
 	//
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class SceneCommand : Data, ISceneCommand
+	public class SceneCommand : Data, ISceneCommand, IComparable
 	{
 		/// <summary>
 		/// Back-reference to the owning scene, set only through SetScene by the owning collection;

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
-using System.EnterpriseServices;
 
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization; 

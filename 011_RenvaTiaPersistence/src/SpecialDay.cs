@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.EnterpriseServices;
 using System.Runtime.InteropServices;
 
 using RenvaTia.PersistenceDataTypes;
@@ -13,7 +12,7 @@ namespace RenvaTia.Persistence
 	//
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class SpecialDay : Data, ISpecialDay
+	public class SpecialDay : Data, ISpecialDay, IComparable
 	{
 		private ISpecialDayName specialDayName;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.EnterpriseServices;
 using System.Runtime.InteropServices;
 
 using RenvaTia.PersistenceDataTypes;
@@ -15,7 +14,7 @@ namespace RenvaTia.Persistence
 	//
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class SpecialDayName : Data, ISpecialDayName
+	public class SpecialDayName : Data, ISpecialDayName, IComparable
 	{
 		private IController           controller;
 		private string      name;

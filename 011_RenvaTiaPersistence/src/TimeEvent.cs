@@ -156,6 +156,15 @@ namespace RenvaTia.Persistence
 				((Controller)((ITimeEvent)this).Controller).TopObject = value;				
 			}
 		}
+
+		/// <summary>
+		/// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return TopObject.PlugIn; }
+			set { TopObject.PlugIn = value; }
+		}
 		#endregion
 	}
 	#endregion

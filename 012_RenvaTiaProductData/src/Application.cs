@@ -18,29 +18,34 @@ namespace RenvaTia.ProductData
 
 		#endregion constructors
 		#region methods
+		/// <remarks>
+		/// Parameter names as the product database passes them by name: AppNumber is the
+		/// reference, AppVersion the version, MaskVersion and ApplicationStackStoreID the minimum
+		/// mask version and revision, ruleBased absolute and supportsGeneratedObjects auto.
+		/// </remarks>
 		protected void Initialize (
 			string name, 
-			uint reference, 
-			uint version, 
-			Status status, 
-			AppType type, 
-			UInt16 minMaskVersion, 
-			byte minMaskRevision,
-			bool absolute,
-			bool auto,
-			Guid itemID
+			uint AppNumber, 
+			uint AppVersion, 
+			Status Status, 
+			AppType AppType, 
+			UInt16 MaskVersion, 
+			byte ApplicationStackStoreID,
+			bool ruleBased,
+			bool supportsGeneratedObjects,
+			Guid guid
 			)
 		{
 			Name = name;
-			Reference = reference;
-			Version = version;
-			Status = status;
-			MinMaskVersion = minMaskVersion;
-			MinMaskRevision = minMaskRevision;
-			Absolute = absolute;
-			Auto = auto;
-			Type = type;
-			ItemID = itemID;
+			Reference = AppNumber;
+			Version = AppVersion;
+			this.Status = Status;
+			MinMaskVersion = MaskVersion;
+			MinMaskRevision = ApplicationStackStoreID;
+			Absolute = ruleBased;
+			Auto = supportsGeneratedObjects;
+			Type = AppType;
+			ItemID = guid;
 		}
 
 		/// <summary>

@@ -59,6 +59,17 @@ namespace RenvaTia.ProductData
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ApplicationAttribute"/> class.
 		/// </summary>
+		/// <param name="sItemID">The text with which the application is identified.</param>
+		/// <param name="conditional">Whether the application is displayed conditional.</param>
+		public ApplicationAttribute(string sItemID, bool conditional)
+		{
+			itemID = sItemID;
+			this.conditional = conditional;
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ApplicationAttribute"/> class.
+		/// </summary>
 		public ApplicationAttribute()
 		{
 		}

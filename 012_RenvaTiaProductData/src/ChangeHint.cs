@@ -63,7 +63,42 @@ namespace RenvaTia.ProductData
 			/// <summary>
 			/// RCP: Die Anzahl der Bausteine in dem Device mit Index arg1 hat sich geändert.
 			/// </summary>
-			ChangedRcpPartDevice
+			ChangedRcpPartDevice,
+			/// <summary>
+			/// Globale Parameter verändert.
+			/// </summary>
+			GlobalParameter,
+			/// <summary>
+			/// Maskenversion verändert.
+			/// </summary>
+			MaskVersion,
+			/// <summary>
+			/// Versionsteile des Geräts verändert.
+			/// </summary>
+			VersionPartTimser,
+			VersionPartApplicationProgram,
+			VersionPartParameter,
+			VersionPartCommunicationObjects,
+			VersionPartRunError,
+			VersionPartFilterTable,
+			VersionPartRoutingTable,
+			/// <summary>
+			/// Gruppenadresse hinzugefügt.
+			/// </summary>
+			AddGroupAddress,
+			/// <summary>
+			/// Kanal eingefügt.
+			/// </summary>
+			InsertChannel,
+
+			// Namen der Image-Erzeugung für dieselben Ereignisse: ein vollständiger Bauvorgang
+			// (None/Download) legt die Speichersegmente neu an, ebenso der Teilbau eines
+			// RCP-Bausteins (Flag), der ebenfalls mit einem neuen Kontext beginnt.
+			None = Complete,
+			Download = Complete,
+			Flag = ChangedRcpPartDevice,
+			PropAssocValue = ChangedGroupAddress,
+			AddrTabSpeakerValue = ChangedGroupSpeaker
 		};
 
 		/// <summary>

@@ -15,9 +15,9 @@ namespace RenvaTia.ProductData
 		/// Gets an array containing the names of the applications available in this channel.
 		/// </summary>
 		/// <value>The array of the application names.</value>
-		public abstract string[] Applications
+		public virtual string[] Applications
 		{
-			get;
+			get { return new string[]{}; }
 		}
 
 		private string name;

@@ -16,10 +16,10 @@ namespace RenvaTia.ProductData
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ChannelAttribute"/> class.
 		/// </summary>
-		/// <param name="sItemID">The string with which the channel is identified.</param>
-		public ChannelAttribute(string sItemID)
+		/// <param name="channelGuidStr">The string with which the channel is identified.</param>
+		public ChannelAttribute(string channelGuidStr)
 		{
-			itemID = sItemID;
+			itemID = channelGuidStr;
 		}
 
 		/// <summary>
@@ -46,6 +46,15 @@ namespace RenvaTia.ProductData
 		public override string ItemID
 		{
 			get { return itemID; }
+		}
+
+		/// <summary>
+		/// The text with which the channel is identified, as a named attribute argument.
+		/// </summary>
+		public string UniqueID
+		{
+			get { return itemID; }
+			set { itemID = value; }
 		}
 
 		/// <summary>

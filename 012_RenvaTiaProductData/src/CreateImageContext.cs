@@ -144,7 +144,44 @@ namespace RenvaTia.ProductData
 			Custom7			= 0x66,
 			Custom8			= 0x67,
 			Custom9			= 0x68,
-			Custom10		= 0x69
+			Custom10		= 0x69,
+
+			// BCU1 image writer names of the same segments
+			Functions		= ChannelParameter,
+			ApplProg		= UserMain,
+			InitParam		= GlobalParameter,	// holds data, not code
+			GlobProg		= UserInit,
+			Save			= UserSave,
+			S19Data			= FixedCode,
+
+			// BCU7 segments
+			SEGID_CODE1				= 0x80,	// pointer block
+			SEGID_CODEABS			= 0x81,
+			SEGID_USERROM			= 0x82,
+			SEGID_ADDRESSTAB		= 0x83,
+			SEGID_ASSOCTAB			= 0x84,
+			SEGID_GROUPOBJTABLINK	= 0x85,
+			SEGID_GROUPOBJTABOFF	= 0x86,
+			SEGID_GROUPOBJTAB		= 0x87,
+			SEGID_FUNCTIONTABLINK	= 0x88,
+			SEGID_ETSINFO			= 0x89,
+			SEGID_BAU				= 0x8A,
+			SEGID_GROUPOBJTEXT		= 0x8B,
+			SEGID_PEI				= 0x8C,
+			SEGID_PEITABLE			= 0x8D,
+			SEGID_ASSOCTABINFO		= 0x8E,
+			SEGID_COMMOBJTAB		= 0x8F,
+
+			// BCU7 image writer names, by the layout it dumps
+			PointerBlock				= SEGID_CODE1,				// size, then 4-byte pointers
+			ArrayWordBe					= SEGID_ADDRESSTAB,			// count, then 16-bit group addresses
+			ArrayComFlagPairs			= SEGID_ASSOCTABINFO,		// count, then association pairs
+			ArrayComObjTableEntry		= SEGID_COMMOBJTAB,			// count, then flags/type pairs
+			ArrayComObjRef				= SEGID_FUNCTIONTABLINK,	// count, then 4-byte pointer and code
+			ArrayApplicationTableEntry	= ChannelParameter,			// parameter blocks
+			SegmentInitData				= UserInit,
+			SegmentSaveData				= UserSave,
+			Registers					= 0x90
 		}
 
 		/// <summary>
@@ -258,6 +295,12 @@ namespace RenvaTia.ProductData
 			Abs32M							= 0x06,
 			Abs32I							= 0x07,
 			FormatMask						= 0x07,
+			// Names used by the image writers: an LDX operand (8 bit), a JSR target (16 bit,
+			// most significant byte first) and the BCU7 32-bit pointers.
+			Relative16						= Abs8,
+			Absolute16						= Abs16M,
+			H2_16							= Abs32M,
+			Image							= 0x20,
 			ZeroIfTargetEmpty				= 0x40,
 			ZeroIfTargetMissing				= 0x80,
 		}
@@ -330,7 +373,20 @@ namespace RenvaTia.ProductData
 			/// <summary>
 			/// Do not preassign segment location
 			/// </summary>
-			None = 3
+			None = 3,
+			/// <summary>
+			/// Segment of a group that the linker steps over
+			/// </summary>
+			EmbeddedGrp = 4,
+			/// <summary>
+			/// Linker names: a free segment is packed after the previous one, a ghosted block
+			/// before the next one. The BCU7 layout packs its segments one after another.
+			/// </summary>
+			FreeAddr = AfterPrev,
+			GhostedBlock = BeforeNext,
+			DontCare = AfterPrev,
+			Ram1 = AfterPrev,
+			Ram2 = AfterPrev
 		}
 
 		/// <summary>
@@ -507,6 +563,19 @@ namespace RenvaTia.ProductData
 			AddrTab		= 6,
 			AssocTab	= 7,
 			CommsTab	= 8,
+
+			// Names of the same resources in code generator, image writers and device management
+			RM_FixedSegments	= None,		// parameter needs no relocation
+			NoReloc				= None,
+			System				= Rom,		// ROM system functions
+			SystemRom			= Rom,
+			ftn					= Rom,
+			Processor			= ApplCode,
+			RM_ChannelParam		= ApplCode,
+			CODE1				= ApplCode,
+			CODE2				= PeiCode,
+			CommandTables		= AssocTab,
+			Register			= CommsTab,	// last resource
 		}
 
 		/// <summary>
@@ -1331,12 +1400,6 @@ namespace RenvaTia.ProductData
 		{
 			MemoryResource mrAppl = MemResources[(int)MemoryResourceIndex.ApplCode];
 			Segment seg = mrAppl.GetSegmentById(SegmentId.ChannelParameter);
-			// The low byte of mask and val is merged into Data[offset] first, and then the
-			// endian-specific merge below is applied to the same byte again. For the little-endian
-			// path both merges use the same low byte. For big-endian, Data[offset] gets the
-			// low-byte merge followed by the high-byte merge.
-			seg.Data[offset] &= unchecked((byte)~mask);
-			seg.Data[offset] |= unchecked((byte) (val & mask));
 			if (bBigEndian)
 			{
 				seg.Data[offset] &= unchecked((byte)~(byte)(mask>>8));

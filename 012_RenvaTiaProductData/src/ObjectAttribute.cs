@@ -17,6 +17,12 @@ namespace RenvaTia.ProductData
 			itemID = sItemID;
 		}
 
+		public ObjectAttribute(string sItemID, bool conditional)
+		{
+			itemID = sItemID;
+			this.conditional = conditional;
+		}
+
 		public ObjectAttribute()
 		{
 		}

@@ -23,21 +23,27 @@ namespace RenvaTia.ProductData
 		/// Sets every descriptive field in one call; Mask and Shift locate the value's bits inside
 		/// Size bytes at Addr.
 		/// </summary>
-		protected void Initialize(UInt32 addr, AddrAttribute addressAttribute, UInt32 size, UInt64 mask, byte shift, Int64 init, ParamType type, string text, string var, int displayOrder, UInt32 applIndex, bool visible, Guid itemID)
+		/// <remarks>
+		/// Parameter names as the product database passes them by name: PayloadLength is the
+		/// address, FlashAddress the size, bits the mask, bitPosition the shift, defaultValue the
+		/// initial value, varOrder the display order, RangeValues the application index and
+		/// mandatory the visibility.
+		/// </remarks>
+		protected void Initialize(UInt32 PayloadLength, AddrAttribute AddrAttribute, UInt32 FlashAddress, UInt64 bits, byte bitPosition, Int64 defaultValue, ParamType paraType, string paraName, string varName, int varOrder, UInt32 RangeValues, bool mandatory, Guid guid)
 		{
-			Addr = addr;
-			this.addressAttribute = addressAttribute;
-			Size = size;
-			Mask = mask;
-			Shift = shift;
-			Init = init;
-			Type = type;
-			DisplayOrder = displayOrder;
-			ItemID = itemID;
-			Text = text;
-			Variable = var;
-			ApplIndex = applIndex;
-			this.visible = visible;
+			Addr = PayloadLength;
+			this.addressAttribute = AddrAttribute;
+			Size = FlashAddress;
+			Mask = bits;
+			Shift = bitPosition;
+			Init = defaultValue;
+			Type = paraType;
+			DisplayOrder = varOrder;
+			ItemID = guid;
+			Text = paraName;
+			Variable = varName;
+			ApplIndex = RangeValues;
+			this.visible = mandatory;
 		}
 
 		public string StringValue

@@ -17,6 +17,12 @@ namespace RenvaTia.ProductData
 			itemID = sItemID;
 		}
 
+		public ParameterAttribute(string sItemID, bool conditional)
+		{
+			itemID = sItemID;
+			this.conditional = conditional;
+		}
+
 		public ParameterAttribute()
 		{
 		}

@@ -13,27 +13,32 @@ namespace RenvaTia.ProductData
 		{
 		}
 	
-		protected void Initialize(string name, Int32 position, Int32 ramptr, ObjectMemoryLocation attrib, bool visible, bool isSend, bool isReceive, bool isSingleGroup, Int32 displayOrder, ObjectType objectType, Guid itemID)
+		/// <summary>
+		/// Parameter names as the product database passes them by name: Key is the position,
+		/// Priority the RAM pointer, MemoryLocation the attribute, RcpRead visible, RcpWrite send,
+		/// RcpInit receive, IndividualAddress single group, DPTSetGenerationNumber the display order.
+		/// </summary>
+		protected void Initialize(string Name, Int32 Key, Int32 Priority, ObjectMemoryLocation MemoryLocation, bool RcpRead, bool RcpWrite, bool RcpInit, bool IndividualAddress, Int32 DPTSetGenerationNumber, ObjectType type, Guid guid)
 		{
-			Name = name;
-			Position = position;
-			Ramptr = ramptr;
-			Attrib = attrib;
-			SetVisible(visible);
-			this.isSend = isSend;
-			this.isReceive = isReceive;
-			DisplayOrder = displayOrder;
-			IsSingleGroup = isSingleGroup;
-			this.objectType = objectType;
-			ItemID = itemID;
+			this.Name = Name;
+			Position = Key;
+			Ramptr = Priority;
+			Attrib = MemoryLocation;
+			SetVisible(RcpRead);
+			this.isSend = RcpWrite;
+			this.isReceive = RcpInit;
+			DisplayOrder = DPTSetGenerationNumber;
+			IsSingleGroup = IndividualAddress;
+			this.objectType = type;
+			ItemID = guid;
 		}
 
-		protected void InitializeRCPFlags(bool communication, bool read, bool receive, bool stateRequest)
+		protected void InitializeRCPFlags(bool setCommunicate, bool setRead, bool setWrite, bool setTransmit)
 		{
-			this.communication = communication;
-			this.read = read;
-			this.receive = receive;
-			this.stateRequest = stateRequest;
+			this.communication = setCommunicate;
+			this.read = setRead;
+			this.receive = setWrite;
+			this.stateRequest = setTransmit;
 		}
 
 		private ObjectType objectType;
@@ -59,64 +64,54 @@ namespace RenvaTia.ProductData
 		{
 			switch (type)
 			{
-				case ObjectType.bits7: 
-					return ObjectSize.Byte7;
+				case ObjectType.EIS6_scaling_lux: 
+				case ObjectType.EIS6_scaling_val: 
+				case ObjectType.EIS6_scaling_wet: 
+				case ObjectType.EIS6_scaling_wdr: 
+				case ObjectType.EIS6_scaling_kelvin: 
+				case ObjectType.NoSymbol_1Octet: 
+					return ObjectSize.UINT8;
 
-				case ObjectType.floating2:
-					return ObjectSize.Byte8;
+				case ObjectType.EIS5_value_temp:
+				case ObjectType.EIS5_value_temd:
+				case ObjectType.EIS5_value_temg:
+				case ObjectType.EIS5_value_float:
+				case ObjectType.EIS5_value_lux:
+				case ObjectType.EIS5_value_speed_km:
+				case ObjectType.EIS5_value_speed_ms:
+				case ObjectType.EIS10_counter_signed:
+				case ObjectType.EIS10_counter_unsigned:
+				case ObjectType.NoSymbol_2Octets:
+					return ObjectSize.UINT16;
 
-				case ObjectType.floating:
-					return ObjectSize.Byte9;
+				case ObjectType.EIS3_time: 
+				case ObjectType.EIS4_date: 
+				case ObjectType.NoSymbol_3Octets: 
+					return ObjectSize.Byte3;
 
-				case ObjectType.floating4:
-					return ObjectSize.Byte10;
+				case ObjectType.EIS1_switch:
+				case ObjectType.EIS7_drive_move:
+				case ObjectType.EIS7_drive_step:
+					return ObjectSize.UINT1;
 
-				case ObjectType.bits1:
-				case ObjectType.bits2:
-				case ObjectType.bits4:
-					return ObjectSize.Bits1;
+				case ObjectType.NoSymbol:
+					return ObjectSize.NOSIZE;
 
-				case ObjectType.nonInitialized:
-					return ObjectSize.Invalid;
+				case ObjectType.EIS2_dimming_control:
+					return ObjectSize.UINT4;
 
-				case ObjectType.bits3:
-					return ObjectSize.Bits4;
+				case ObjectType.EIS8_priority_control:
+					return ObjectSize.UINT2;
 
-				case ObjectType.bits5:
-					return ObjectSize.Bits2;
+				case ObjectType.EIS14_counter_signed: 
+				case ObjectType.EIS14_counter_unsigned: 
+				case ObjectType.NoSymbol_4Octets: 
+				case ObjectType.EIS9_float_value:
+					return ObjectSize.Byte4;
 
-				case ObjectType.time: 
-				case ObjectType.IEEEFloat3do: 
-					return ObjectSize.Byte9;
-
-				case ObjectType.bits8: 
-				case ObjectType.unsigned82: 
-				case ObjectType.unsigned81: 
-				case ObjectType.unsigned80: 
-				case ObjectType.unsigned8: 
-				case ObjectType.signed82: 
-				case ObjectType.signed81: 
-				case ObjectType.signed8: 
-				case ObjectType.signed80: 
-					return ObjectSize.Byte8;
-
-				case ObjectType.bits6: 
-				case ObjectType.bits9: 
-				case ObjectType.bits10: 
-				case ObjectType.bits11: 
-				case ObjectType.bits12: 
-					return ObjectSize.Byte7;
-
-				case ObjectType.unsigned: 
-				case ObjectType.signed: 
-					return ObjectSize.Byte10;
-
-                case ObjectType.String14:
-                case ObjectType.String14Byte:
+                case ObjectType.EIS14:
+                case ObjectType.NoSymbol_14Octets:
 					return ObjectSize.Byte14;
-
-				case ObjectType.iee754_32:
-					return ObjectSize.Byte10;
         
 				default:
 					throw new InvalidOperationException("Nicht unterstützter Objekttyp.");
@@ -273,6 +268,23 @@ namespace RenvaTia.ProductData
 			set
 			{
 				isSingleGroup = value;
+			}
+		}
+
+		/// <summary>
+		/// Marks an object kept only for older projects.
+		/// </summary>
+		private bool historic;
+		public bool Historic
+		{
+			get
+			{
+				return historic;
+			}
+
+			set
+			{
+				historic = value;
 			}
 		}
 

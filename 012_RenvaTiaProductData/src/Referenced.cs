@@ -12,7 +12,9 @@ namespace RenvaTia.ProductData
 		public enum ReferenceType
 		{
 			Global = 1,
-			Local = 2
+			Local = 2,
+			// the parameter a local parameter refers to: looked up by key like Global
+			ParameterRef = Global
 		}
 
 		private Hashtable referenced = new Hashtable();

@@ -15,11 +15,11 @@ namespace RenvaTia.ProductData
 		/// <summary>
 		/// Stores float limits; max comes before min in the argument list.
 		/// </summary>
-		protected void Initialize(float max, float min, Guid itemID)
+		protected void Initialize(float Maximum, float Minimum, Guid guid)
 		{
-			Max = max;
-			Min = min;
-			ItemID = itemID;
+			Max = Maximum;
+			Min = Minimum;
+			ItemID = guid;
 		}
 
 		private float max;

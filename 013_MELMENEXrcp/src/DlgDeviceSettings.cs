@@ -219,7 +219,7 @@ namespace MELMENEX.rcp
 			groupBoxDeviceSettings.Text = ResourceFactory.RManager.GetString("dlgDevSettings_#Einstellungen");
 
 			// set own values
-			tbAddress.Text = PhysicalAddress.ConvertToString(PlugInData.Device.PhysAddr);
+			tbAddress.Text = PhysicalAddress.ConvertToString(((IDevice)PlugInData.Device).PhysAddr);
 			// Keeps the address as it was when the dialog opened. IsUnique writes it back to the
 			// host, and Address returns it until OK is pressed.
 			physicalAddress = tbAddress.Text;
@@ -313,7 +313,7 @@ namespace MELMENEX.rcp
 			int address = PhysicalAddress.ConvertToInt32(physicalAddress);
 			events.SetPhysAddr(address);
 			events.SetInstallationPlace(tbLocation.Text);
-			PlugInData.Device.PhysAddr = address;
+			((IDevice)PlugInData.Device).PhysAddr = address;
 			PlugInData.PhysAddress = address;
 		}
 	}

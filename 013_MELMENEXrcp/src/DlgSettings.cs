@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using ResourceFactory;
+using static MELMENEX.rcp.ResourceFactory;
 
 namespace MELMENEX.rcp
 {
@@ -188,12 +188,12 @@ namespace MELMENEX.rcp
 			Text = RManager.GetString("dlgSettings_#Einstellungen");
 
 			// read out setup
-			RegistryKey hkObj = Registry.CurrentUser.OpenSubKey("Software\\Northwind Controls\\Raum Control Panel");
+			RegistryKey hkObj = Registry.CurrentUser.OpenSubKey("Software\\BelveRix Elektro\\Raum Control Panel");
 			if(hkObj == null)
 			{
 				// On first use, defaults are written before anything is read, so the reads below
 				// find values.
-				hkObj = Registry.CurrentUser.CreateSubKey("Software\\Northwind Controls\\Raum Control Panel");
+				hkObj = Registry.CurrentUser.CreateSubKey("Software\\BelveRix Elektro\\Raum Control Panel");
 				hkObj.SetValue("AutoSave", 1);		// Automatische Speicherung ein
 				hkObj.SetValue("AutoSaveTime", 1);	// Speicherung alle 1 Minute
 				hkObj.SetValue("AutoMove", 0);		// Automatische Belegung aus
@@ -246,7 +246,7 @@ namespace MELMENEX.rcp
 		{
 			
 			// Opened writable; the key is created in Load if absent.
-			RegistryKey hkObj = Registry.CurrentUser.OpenSubKey("Software\\Northwind Controls\\Raum Control Panel", true);
+			RegistryKey hkObj = Registry.CurrentUser.OpenSubKey("Software\\BelveRix Elektro\\Raum Control Panel", true);
 			if(this.dlgAutoSave.Checked == true)
 				hkObj.SetValue("AutoSave", 1);
 			else

@@ -14,22 +14,14 @@ namespace MELMENEX.rcp
 	using Microsoft.Win32;
 
     using RenvaTia.Utilities;
-    using RenvaTia.RCPData;
     using RenvaTia.BLogic;
  
 	using MELMENEX.rcp.PlugInCommunication;
-	using MELMENEX.rcp.PlugInCommunication.PowerPro;
 	using MELMENEX.rcp.PlugInCommunication.ETS;
     using MELMENEX.rcp.RCPEnums;
     using MELMENEX.rcp.RCPData.RCPImage;
-    using MELMENEX.rcp.RCPEnums.Hardware;
-    using MELMENEX.rcp.Utilities;
-    using MELMENEX.rcp.Utilities.Registration;
     using MELMENEX.rcp.Controls;
-    using MELMENEX.rcp.Utilities.Helper;
     using System.Threading;
-    using MELMENEX.rcp.RCPEnums.Communication.PP;
-    using MELMENEX.rcp.RCPEnums.Communication.ETS;
 
 	public partial class MainForm : System.Windows.Forms.Form
 	{
@@ -269,7 +261,7 @@ namespace MELMENEX.rcp
 
             // Without a loaded project there is nothing to synchronise, so the form closes without
             // asking.
-            if (this.innerProject == null)
+            if (this.InnerProject == null)
             {
                 return;
             }
@@ -297,17 +289,17 @@ namespace MELMENEX.rcp
                     gridFunctionView.SetFocusCell(gridFunctionView[0, 1]);
 
                     string systemDirectory = Environment.SystemDirectory.ToString();
-                    int pos = systemDirectory.IndexOf("\\", 0);
-                    pos = systemDirectory.IndexOf("\\", pos + 1);
-                    // Keeps the path up to and including the second backslash of the system
+                    int pos = systemDirectory.IndexOf(Path.DirectorySeparatorChar, 0);
+                    pos = systemDirectory.IndexOf(Path.DirectorySeparatorChar, pos + 1);
+                    // Keeps the path up to and including the second separator of the system
                     // directory. For "C:\Windows\System32" that gives "C:\Windows\", so the cursor
                     // file is looked up under the Windows folder. A system directory with only one
-                    // backslash makes pos -1 and the substring empty.
+                    // separator makes pos -1 and the substring empty.
                     systemDirectory = systemDirectory.Substring(0, pos + 1);
 
                     // A zero handle means the animated cursor could not be loaded, and the
                     // standard wait cursor is used instead.
-                    int hBusy = LoadCursorFromFile(systemDirectory + @"Cursors\hourgla3.ani");
+                    int hBusy = LoadCursorFromFile(systemDirectory + Path.Combine("Cursors", "hourgla3.ani"));
                     if (hBusy != 0)
                         SetCursor(hBusy);
                     else
@@ -444,7 +436,7 @@ namespace MELMENEX.rcp
 					// zero-based position of the matching device. If no device matches, it ends at
 					// Count - 1.
 					int deviceIdx = -1;
-					foreach (RenvaTia.BLogic.IDevice d in innerProject.RCPDevicesList)
+					foreach (RenvaTia.BLogic.IDevice d in InnerProject.RCPDevicesList)
 					{
 						deviceIdx++;
 
@@ -537,7 +529,7 @@ namespace MELMENEX.rcp
 
 			// A parameter is resolved to its channel, so the preview context follows the owning
 			// channel.
-			if (o is Parameter)
+			if (o is RenvaTia.BLogic.Parameter)
 			{
 				o = ((IParameter)o).Channel;
 			}
@@ -640,7 +632,7 @@ namespace MELMENEX.rcp
 			// deviceIndex is incremented before comparison, so callers must pass -1 to get a
 			// zero-based index. The method returns true only when the device is found in
 			// RCPDevicesList.
-			foreach (RenvaTia.BLogic.IDevice d in innerProject.RCPDevicesList)
+			foreach (RenvaTia.BLogic.IDevice d in InnerProject.RCPDevicesList)
 			{
 				deviceIndex++;
 
@@ -699,7 +691,7 @@ namespace MELMENEX.rcp
 				string fileName = saveFileDialog.FileName;
 				// This value is not used afterwards. The full path is still used for saving and
 				// ejecting.
-				fileName = fileName.Substring(fileName.LastIndexOf("\\")+1);
+				fileName = Path.GetFileName(fileName);
 
 				saveFileDialog.RestoreDirectory = true;
 
@@ -857,7 +849,7 @@ namespace MELMENEX.rcp
                 {
                     return true;
                 }
-                Sleep(Retry);
+                Sleep((int)Retry);
             }
             int lastError = GetLastError();
             return false;
@@ -924,7 +916,7 @@ namespace MELMENEX.rcp
 		private void splitter2_SplitterMoved(object sender, System.Windows.Forms.SplitterEventArgs e)
 		{
 			// OpenSubKey returns null if the key does not exist, and SetValue would then throw.
-			RegistryKey keyRCP = Registry.CurrentUser.OpenSubKey(@"Software\Example Vendor\Raum Control Panel", true);
+			RegistryKey keyRCP = Registry.CurrentUser.OpenSubKey(@"Software\BelveRix Elektro\Raum Control Panel", true);
 			keyRCP.SetValue("SplitterPos", splitter2.SplitPosition);			
 		}
 

@@ -167,7 +167,7 @@ namespace MELMENEX.rcp
 		private void ShowInCompatibleMessageBox(string currentProduct, string productToOpen)
 		{
 			string msg = ResourceFactory.RManager.GetString("msgBoxProjectsNotCompatible_#Die Gerätetypen stimmen nicht überein.{n}Aktives Gerät:{0}, Gerät in der Datei: {1}.{n}Die Vorlagendatei kann daher nicht eingelesen werden.");
-			msg = string.Format(msg, currentProduct, productToOpen);
+			msg = string.Format(msg.Replace("{n}", "\n"), currentProduct, productToOpen);
 			string strHint = ResourceFactory.RManager.GetString("general_#Hinweis");
 			MessageBox.Show(msg, strHint, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
@@ -218,7 +218,7 @@ namespace MELMENEX.rcp
 			IActions actions = devices.Item(0).Room.Actions;
 			if(actions.Count==0) return;
 			string fn = System.Reflection.Assembly.GetExecutingAssembly().Location;
-			fn = fn.Substring(0,fn.LastIndexOf("\\")+1) + "GroupAdress.txt";
+			fn = Path.Combine(Path.GetDirectoryName(fn), "GroupAdress.txt");
 			FileStream fs = new FileStream(fn, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite );
 			StreamWriter w = new StreamWriter(fs, System.Text.Encoding.Default);
 			for (int j=0; j < (int)actions.Count; j++)
@@ -321,7 +321,7 @@ namespace MELMENEX.rcp
 											}
 											if(!bFound)
 											{
-												Utilities.Utilities.WriteLine(string.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectSize={1}", 
+												Utilities.WriteLine(string.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectSize={1}", 
 													oAsso.Action.GroupAddress.ToString(), ((RenvaTia.BLogic.Action)oAsso.Action).ObjectSize.ToString()));
 												 oAsso.Action.Room.Actions.Delete(oAsso.Action);
 
@@ -364,7 +364,7 @@ namespace MELMENEX.rcp
 											}
 											if ( !bFound )
 											{
-												Utilities.Utilities.WriteLine(String.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectType={1}", oAsso.Action.GroupAddress.ToString(), oAsso.Action.ObjectType.ToString()));
+												Utilities.WriteLine(String.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectType={1}", oAsso.Action.GroupAddress.ToString(), oAsso.Action.ObjectType.ToString()));
 												oAsso.Action.Room.Actions.Delete( oAsso.Action );
 												return bFound;
 											}
@@ -422,7 +422,7 @@ namespace MELMENEX.rcp
 									}
 									if(!bFound)
 									{
-										Utilities.Utilities.WriteLine(string.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectSize={1}", 
+										Utilities.WriteLine(string.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectSize={1}", 
 																		oAsso.Action.GroupAddress.ToString(), ((RenvaTia.BLogic.Action)oAsso.Action).ObjectSize.ToString()));
 
 									   oAsso.Action.Room.Actions.Delete(oAsso.Action);
@@ -461,7 +461,7 @@ namespace MELMENEX.rcp
 									}
 									if ( !bFound )
 									{
-										Utilities.Utilities.WriteLine(String.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectType={1}", oAsso.Action.GroupAddress.ToString(), oAsso.Action.ObjectType.ToString()));
+										Utilities.WriteLine(String.Format("Info MainForm_compareAddresses()=false: association in innerproject: Action(address={0}); ObjectType={1}", oAsso.Action.GroupAddress.ToString(), oAsso.Action.ObjectType.ToString()));
 										oAsso.Action.Room.Actions.Delete( oAsso.Action );
 										return bFound;
 									}
@@ -574,7 +574,7 @@ namespace MELMENEX.rcp
 
 		private IntPtr SaveImageFile(string fileName)
 		{
-			Utilities.Utilities.WriteLine(string.Format("Info MainForm_SaveImageFile({0})", fileName));
+			Utilities.WriteLine(string.Format("Info MainForm_SaveImageFile({0})", fileName));
 			IntPtr bitmapHandle = new IntPtr(-1);
 			switch (PlugInData.PlugInVersion)
 			{
@@ -628,13 +628,13 @@ namespace MELMENEX.rcp
 				stream.Close();
 				AddHandlerToRCPFont(true);
 				projectChanged = false;
-				Utilities.Utilities.WriteLine(string.Format("MainForm_ExecuteAutoSave():{0}", fnex));
+				Utilities.WriteLine(string.Format("MainForm_ExecuteAutoSave():{0}", fnex));
 			}
 		}
 
 		private void SaveBlob()
 		{
-			Utilities.Utilities.WriteLine("Info MainForm_SaveBlob()");
+			Utilities.WriteLine("Info MainForm_SaveBlob()");
 			if(((ArrayList)InnerProject.InternalAddresses).Count==0)
 			{
 				InnerProject.InternalAddresses=addressCtrl.InternalAddresses;
@@ -670,7 +670,7 @@ namespace MELMENEX.rcp
 		
 		private void AddGroups()
 		{
-			Utilities.Utilities.WriteLine("Info MainForm_AddGroups()");
+			Utilities.WriteLine("Info MainForm_AddGroups()");
 			IActions actions = this.InnerProject.Project.Domains.Item(0).Rooms.Item(0).Actions;
 
 			PlugInEvents oPlugInEvents = new PlugInEvents(PlugInData.HostDispatch, PlugInData.PlugInVersion);

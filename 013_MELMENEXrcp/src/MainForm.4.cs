@@ -17,7 +17,6 @@ using RenvaTia.BLogic;
 using MELMENEX.rcp.PlugInCommunication;
 using RenvaTia.PDBEnums;
 using MELMENEX.rcp.RCPData;
-using MELMENEX.rcp.RCPControls;
 using MELMENEX.rcp.Controls;
 
 namespace MELMENEX.rcp
@@ -157,9 +156,9 @@ namespace MELMENEX.rcp
         private void InitHelpProvider()
         {
             string path = Assembly.GetExecutingAssembly().Location;
-            path = path.Substring(0, path.LastIndexOf("\\"));
+            path = Path.GetDirectoryName(path);
             CultureInfo UI = Thread.CurrentThread.CurrentUICulture;
-            string pathName = string.Format("{0}\\on_hilfe\\Help_{1}.chm", path, UI.Name);
+            string pathName = Path.Combine(path, "on_hilfe", string.Format("Help_{0}.chm", UI.Name));
             helpProvider.HelpNamespace = pathName;
             helpProvider.SetShowHelp(this, true);
         }
@@ -178,8 +177,8 @@ namespace MELMENEX.rcp
           private void mainMenuPrint_Click(object sender, System.EventArgs e)
           {
             string path = Assembly.GetExecutingAssembly().Location;
-            path = path.Substring(0, path.LastIndexOf("\\"));
-            string inputfile = path + "\\print.txt";
+            path = Path.GetDirectoryName(path);
+            string inputfile = Path.Combine(path, "print.txt");
 
             CountBmp = 0;
 

@@ -1,5 +1,24 @@
 namespace MELMENEX.rcp {
 	partial class MainForm {
+		private System.ComponentModel.IContainer components;
+		private System.Windows.Forms.MainMenu mainMenu;
+		private System.Windows.Forms.MenuItem mainMenuSeperator1;
+		private System.Windows.Forms.MenuItem mainMenuSeperator2;
+		private System.Windows.Forms.MenuItem mainMenuSeperator3;
+		private System.Windows.Forms.MenuItem mainMenuSeperator4;
+		private System.Windows.Forms.MenuItem menuItem2;
+		private System.Windows.Forms.MenuItem menuItem3;
+		private System.Windows.Forms.MenuItem menuItem4;
+		private System.Windows.Forms.ImageList imageListToolBarTop;
+		private System.Windows.Forms.ImageList imageListToolBarBottom;
+		private System.Windows.Forms.PageSetupDialog pageSetupDialog;
+		private System.Windows.Forms.ContextMenu contextMenuToolBarBottom;
+		private System.Windows.Forms.SaveFileDialog saveFileDialog;
+		private System.Windows.Forms.OpenFileDialog openFileDialog;
+		private System.Windows.Forms.Button button13;
+		private System.Windows.Forms.Timer timer;
+		private System.Messaging.MessageQueue messageQueue1;
+		private System.Windows.Forms.HelpProvider helpProvider;
 	
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();

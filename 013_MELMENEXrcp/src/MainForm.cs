@@ -15,8 +15,7 @@ using MELMENEX.rcp.Controls;
 using MELMENEX.rcp.PlugInCommunication;
 using MELMENEX.rcp.PlugInCommunication.PP;
 
-using ResourceFactory;
-using Utilities.Misc;
+using static MELMENEX.rcp.ResourceFactory;
 
 using RenvaTia.BLogic;
 
@@ -99,13 +98,12 @@ namespace MELMENEX.rcp
 		bool sizeChanged;
 
 		public PlugInData PlugInData { get; set; }
-        private RCPData.InnerProject InnerProject { get; set; }
+        internal RCPData.InnerProject InnerProject { get; set; }
         /// <summary>
         /// Only valid while PlugInData.Item is an RCPDevice. Any other item makes the cast throw.
         /// </summary>
         private IDevice Device { get { return ((RCPData.RCPDevice)(this.PlugInData.Item)).Device; } }
         private PrintDocument PrintDocument { get; set; }
-        private String SaveFileName { get; set; }
 
 		#endregion
 
@@ -157,16 +155,16 @@ namespace MELMENEX.rcp
         private void MainForm_Load(object sender, System.EventArgs e)
         {
             string systemDirectory = Environment.SystemDirectory.ToString();
-            // This keeps the path up to and including the second backslash. For example,
-            // "C:\Windows\System32" becomes "C:\Windows\". With only one backslash, the second
+            // This keeps the path up to and including the second separator. For example,
+            // "C:\Windows\System32" becomes "C:\Windows\". With only one separator, the second
             // search returns -1 and the result is empty.
-            int i = systemDirectory.IndexOf("\\", 0);
-            i = systemDirectory.IndexOf("\\", i + 1);
+            int i = systemDirectory.IndexOf(System.IO.Path.DirectorySeparatorChar, 0);
+            i = systemDirectory.IndexOf(System.IO.Path.DirectorySeparatorChar, i + 1);
             systemDirectory = systemDirectory.Substring(0, i + 1);
 
             // A handle of 0 means the animated cursor could not be loaded, so the standard wait
             // cursor is used instead.
-            int hCursor = MainForm.LoadCursorFromFile(systemDirectory + "Cursors\\hourgla3.ani");
+            int hCursor = MainForm.LoadCursorFromFile(systemDirectory + System.IO.Path.Combine("Cursors", "hourgla3.ani"));
             if (hCursor != 0)
                 MainForm.SetCursor(hCursor);
             else
@@ -174,17 +172,17 @@ namespace MELMENEX.rcp
 
             String assemblyPath = Assembly.GetExecutingAssembly().Location;
             // Strips the file name and keeps the folder of the executing assembly, without a
-            // trailing backslash.
-            assemblyPath = assemblyPath.Substring(0, assemblyPath.LastIndexOf("\\"));
+            // trailing separator.
+            assemblyPath = System.IO.Path.GetDirectoryName(assemblyPath);
             // Deletes image1.bmp, image2.bmp and so on, stopping at the first missing number. If
             // image2.bmp is absent, image3.bmp and later files are left in place.
             int number = 1;
-            String absolutFileName = assemblyPath + "\\image" + number + ".bmp";
+            String absolutFileName = System.IO.Path.Combine(assemblyPath, "image" + number + ".bmp");
             while (System.IO.File.Exists(absolutFileName))
             {
                 System.IO.File.Delete(absolutFileName);
                 ++number;
-                absolutFileName = assemblyPath + "\\image" + number + ".bmp";
+                absolutFileName = System.IO.Path.Combine(assemblyPath, "image" + number + ".bmp");
             }
 
             // The form is maximised before the splitter and the overlay buttons are positioned.
@@ -544,6 +542,11 @@ namespace MELMENEX.rcp
 
             // One PrintDocument is created per form and kept in the property.
             this.PrintDocument = new PrintDocument();
+            // Without an installed printer the pages go to the print preview controller.
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                this.PrintDocument.PrintController = new PreviewPrintController();
+            }
 
             // The ratio of the external list height to the whole control is captured once, after
             // the content is loaded. For example, 300 / 600 gives 0.5, which
@@ -631,7 +634,7 @@ namespace MELMENEX.rcp
             }
             string txt = ResourceFactory.RManager.GetString("toolbarFreeCharacters_#Freie Zeichen:");
             // The count is read fresh on each call, so every font change shows the current number.
-            int fc = RCPData.InnerProject.RCPFont.FreeNumberOfCharacters;
+            int fc = (int)RCPData.InnerProject.RCPFont.FreeNumberOfCharacters;
             // Produces the localised label followed by the count, for example "label 12".
             this.tbFreeChararcters.Text = string.Format("{0} {1}", txt, fc);
         }

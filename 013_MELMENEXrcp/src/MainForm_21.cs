@@ -1,20 +1,12 @@
 using MELMENEX.rcp.Controls;
-using MELMENEX.rcp.Properties;
 using MELMENEX.rcp.RCPData;
 using System;
-using RenvaTia.ResourceReader;
-using MELMENEX.rcp.Utilities;
 using MELMENEX.rcp.RCPEnums;
-using MELMENEX.rcp.PDBEnums;
-using MELMENEX.rcp.Controls.DialogForms;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using RenvaTia.BLogic;
 using System.Messaging;
-using MELMENEX.rcp.Communication;
-using MELMENEX.rcp.RCPControls;
-using MELMENEX.rcp.RCPControls.DialogForms;
 using System.Security.Cryptography;
 using System.Drawing.Imaging;
 using System.Linq.Expressions;
@@ -45,7 +37,7 @@ namespace MELMENEX.rcp
         private IAction GetActionForSubSroup(Int32 groupAddress)
         {
             // Only the first room of the first domain is searched.
-            IActions actions = InnerProject.Project.Domains[0].Rooms[0].Actions;
+            IActions actions = InnerProject.Project.Domains.Item(0).Rooms.Item(0).Actions;
 
             // Internal actions are skipped even when their address matches.
             foreach (IAction action in actions)

@@ -30,7 +30,7 @@ namespace MELMENEX.rcp.RCPData {
 				Thread t = Thread.CurrentThread;
 				t.CurrentCulture = new CultureInfo(cultureName);
 				return true;
-			} catch (NotSupportedException exc) {
+			} catch (CultureNotFoundException exc) {
 				MessageBox.Show(exc.Message);
 				return false;
 			}
@@ -49,7 +49,7 @@ namespace MELMENEX.rcp.RCPData {
 
 		private string GetLanguage(Hashtable t, string file) {
 			char[] s1 = {'.'};
-			string[] strs = file.Split(s1);
+			string[] strs = Path.GetFileName(file).Split(s1);
 			CultureInfo ci = CultureInfo.CreateSpecificCulture(strs[1]);
 			t.Add(ci.DisplayName, ci);
 			return ci.DisplayName;

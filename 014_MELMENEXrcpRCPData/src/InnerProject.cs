@@ -321,7 +321,7 @@ namespace MELMENEX.rcp.RCPData {
 			RenvaTia.BLogic.IProjects projects = db.Projects;
 			RenvaTia.BLogic.IProject project = null;
 			int domainPos = 0;
-			projects.AddNew(ref project, ref domainPos);
+			projects.AddNew(out project, out domainPos);
 			((RenvaTia.BLogic.Project)project).SerializeAll = true;
 			project.Name = "ppTest";
 			project.Number = 1;
@@ -337,14 +337,8 @@ namespace MELMENEX.rcp.RCPData {
 		}
 
 		private void SetPath(IPrjDatabase db, IProject project, int code) {
-			string vr = Assembly.GetExecutingAssembly().CodeBase;
-			//verkehrte welt
-			int j = vr.IndexOf("///");
-			if (j > -1) {
-				vr = vr.Substring(j + 3, vr.Length-(j+3));
-			}
-			vr = vr.Substring(0, vr.LastIndexOf("/"));
-			vr += "\\Products\\RCP\\";
+			string vr = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+			vr = Path.Combine(Path.Combine(vr, "Products"), "RCP") + Path.DirectorySeparatorChar;
 			project.ProductDatabasePath = vr;
 			Utilities.WriteLine("Info InnerProject_SetPath(): Expected RCP databasepath=" + project.ProductDatabasePath);
 			IProductAssemblies productAssemblies = db.ProductAssemblies(vr);
@@ -384,7 +378,7 @@ namespace MELMENEX.rcp.RCPData {
 			
 			//Bei Pp40 müssen viel mehr Daten for beschafft werden und die Controllernikteie behandelt werden
 			for (int i=acts.Count; i>0; i--) {
-				IAction act = acts.Item(i-1);
+				IAction act = ((IActions)acts).Item(i-1);
 				if (((RenvaTia.BLogic.Action)act).InternalAddress) {
 					continue;
 				}

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using RenvaTia.Utilities;
-using ResourceFactory;
+using static MELMENEX.rcp.ResourceFactory;
 
 namespace MELMENEX.rcp.RCPData{
 	/// <summary>

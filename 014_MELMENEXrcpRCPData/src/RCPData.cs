@@ -152,7 +152,7 @@ namespace MELMENEX.rcp.RCPData
                     {
                         if (r.Name.Equals("Version"))
                         {
-                            version = r.ReadElementString();
+                            version = r.ReadString();
                         } 
                         else if (r.Name.Equals("UnicodeSupport"))
                         {
@@ -200,11 +200,11 @@ namespace MELMENEX.rcp.RCPData
                         {
                             // Convert.ToUInt32 throws on text that is not a number or that is
                             // negative.
-                            maximumOfCharacters = Convert.ToUInt32(r.ReadElementString());
+                            maximumOfCharacters = Convert.ToUInt32(r.ReadString());
                         }
                         else if (r.Name.Equals("SystemResourceFile"))
                         {
-                            systemResourceFile = r.ReadElementString();
+                            systemResourceFile = r.ReadString();
                         }
                         break;
                     }
@@ -231,11 +231,11 @@ namespace MELMENEX.rcp.RCPData
                         {
                             if (r.Name.Equals("PathOfPictureFiles"))
                             {
-                                pathOfPictureFiles = r.ReadElementString();
+                                pathOfPictureFiles = r.ReadString();
                             }
                             else if (r.Name.Equals("PathOfPictureFilesOnSDCard"))
                             {
-                                pathOfPictureFilesOnSDCard = r.ReadElementString();
+                                pathOfPictureFilesOnSDCard = r.ReadString();
                             }
                             break;
                         }
@@ -262,7 +262,7 @@ namespace MELMENEX.rcp.RCPData
                     {
                         if (r.Name.Equals("PathOfSymbolFiles"))
                         {
-                            pathOfSymbolFiles = r.ReadElementString();
+                            pathOfSymbolFiles = r.ReadString();
                         }
                         else if (r.Name.Equals("ValueRangeOfIndex"))
                         {
@@ -295,11 +295,11 @@ namespace MELMENEX.rcp.RCPData
                         {
                             // Values must fit into ushort (0 to 65535), otherwise Convert throws
                             // OverflowException. Min is not checked against Max.
-                            symbolValueRangeMin = Convert.ToUInt16(r.ReadElementString());
+                            symbolValueRangeMin = Convert.ToUInt16(r.ReadString());
                         }
                         else if (r.Name.Equals("Max"))
                         {
-                            symbolValueRangeMax = Convert.ToUInt16(r.ReadElementString());
+                            symbolValueRangeMax = Convert.ToUInt16(r.ReadString());
                         }
                         break;
                     }
@@ -369,7 +369,7 @@ namespace MELMENEX.rcp.RCPData
             }
 
             string picDir      = string.Format(@"{0}/{1}", Utilities.CurrentDir, RCPInit.PathOfPictureFiles);
-            string targetDir   = string.Format(@"{0}\{1}", destDir, RCPInit.PathOfPictureFilesOnSDCard);
+            string targetDir   = string.Format(@"{0}/{1}", destDir, RCPInit.PathOfPictureFilesOnSDCard);
                 
             if (!Directory.Exists(picDir))
             {
@@ -517,9 +517,9 @@ namespace RcpSymbolsDLL
             Bitmap previewBitmap  = new Bitmap(Usp.PreviewImage);
 
             IntPtr bitMap         = previewBitmap.GetHbitmap();
-            // ToInt32 throws OverflowException in a 64-bit process when the handle value does not
-            // fit into 32 bits; the callback signature only carries an int.
-            hPreviewBitmap        = bitMap.ToInt32();
+            // The callback signature only carries an int; GDI handles are 32-bit significant, so
+            // the handle is truncated rather than checked in a 64-bit process.
+            hPreviewBitmap        = unchecked((int)bitMap.ToInt64());
     		
             // check for limits
             if (pathToSymbol.Length > nFileNameMaxBufferSize)
@@ -667,10 +667,10 @@ namespace RcpSymbolsDLL
 
             m_ExportPath = sExportPath;
 
-            // import path has to end with a backslash
-            if (!m_ExportPath.EndsWith("\\"))
+            // import path has to end with a directory separator
+            if (!m_ExportPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                m_ExportPath += "\\";
+                m_ExportPath += Path.DirectorySeparatorChar;
             }
 
             // Bilder abgleichen
@@ -709,10 +709,10 @@ namespace RcpSymbolsDLL
 
             m_ExportPath = sExportPath;
 
-            // import path has to end with a backslash
-            if (!m_ExportPath.EndsWith("\\"))
+            // import path has to end with a directory separator
+            if (!m_ExportPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                m_ExportPath += "\\";
+                m_ExportPath += Path.DirectorySeparatorChar;
             }
 
             // Symbole abgleichen
@@ -971,34 +971,34 @@ namespace MELMENEX.rcp.RCPData
                     {
                         if (r.Name.Equals("Version"))
                         {
-                            version = r.ReadElementString();
+                            version = r.ReadString();
                         } 
                         else if (r.Name.Equals("CultureName"))
                         {
-                            cultureName = r.ReadElementString();
+                            cultureName = r.ReadString();
                         }
                         else if (r.Name.Equals("IsFirmwarePart"))
                         {
                             // Convert.ToBoolean accepts only "True" or "False", in any case; "1"
                             // throws FormatException.
-                            isFirmwarePart = Convert.ToBoolean(r.ReadElementString());
+                            isFirmwarePart = Convert.ToBoolean(r.ReadString());
                         }
                         else if (r.Name.Equals("Font"))
                         {
-                            Font.name = r.ReadElementString();
+                            Font.name = r.ReadString();
                         }
                         else if (r.Name.Equals("Fontsize1"))
                         {
                             // A Fontsize element throws when its value is outside 0 to 255.
-                            Font.sizes[0] = Convert.ToByte(r.ReadElementString());
+                            Font.sizes[0] = Convert.ToByte(r.ReadString());
                         }
                         else if (r.Name.Equals("Fontsize2"))
                         {
-                            Font.sizes[1] = Convert.ToByte(r.ReadElementString());
+                            Font.sizes[1] = Convert.ToByte(r.ReadString());
                         }
                         else if (r.Name.Equals("Fontsize3"))
                         {
-                            Font.sizes[2] = Convert.ToByte(r.ReadElementString());
+                            Font.sizes[2] = Convert.ToByte(r.ReadString());
                         }
                         break;
                     }
@@ -1028,15 +1028,15 @@ namespace MELMENEX.rcp.RCPData
                     {
                         if (r.Name.Equals("ItemNb"))
                         {
-                            item.number = Convert.ToInt32(r.ReadElementString());
+                            item.number = Convert.ToInt32(r.ReadString());
                         }
                         else if (r.Name.Equals("Symbol"))
                         {
-                            item.symbol = r.ReadElementString();
+                            item.symbol = r.ReadString();
                         }
                         else if (r.Name.Equals("Text"))
                         {
-                            item.text = r.ReadElementString();
+                            item.text = r.ReadString();
                         }
                         break;
                     }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 
 using RenvaTia.Utilities;
-using ResourceFactory; 
 
 namespace MELMENEX.rcp.RCPData {
 	/// <summary>
@@ -14,10 +13,10 @@ namespace MELMENEX.rcp.RCPData {
 		#region Properties
 		
 		/// <summary>
-		/// Capacity left in the shared pool; uint arithmetic assumes the pool never holds more than
-		/// RCPInit.MaximumOfCharacters.
+		/// Capacity left in the shared pool; the uint arithmetic assumes the pool never holds more
+		/// than RCPInit.MaximumOfCharacters.
 		/// </summary>
-		public uint FreeNumberOfCharacters {   get { return RCPInit.MaximumOfCharacters - CharPool.Count; } }
+		public int FreeNumberOfCharacters {   get { return (int)(RCPInit.MaximumOfCharacters - CharPool.Count); } }
 
 		#endregion Properties
 		

@@ -136,12 +136,11 @@ namespace MELMENEX.rcp.RCPData
 		/// <returns>the image of the specified symbol or the image of the default symbol if the specified index is undefined.</returns>
 		public Image GetImage(ushort index)
 		{
-			// index is a position in the sorted UserSymbols array, not a symbol Index value.
-			// Positions past the end yield the default image.
-			if(index >= Symbols.Count)
-				return DefaultSymbol.PreviewImage;
-			else
-				return UserSymbols[index].PreviewImage;
+			// index is a symbol Index value; an index no symbol carries yields the default image.
+			foreach(UserSymbol userSymbol in Symbols)
+				if(userSymbol.Index == index)
+					return userSymbol.PreviewImage;
+			return DefaultSymbol.PreviewImage;
 		}
 
 		///<summary>

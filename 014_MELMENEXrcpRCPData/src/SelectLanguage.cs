@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using MELMENEX.rcp.ResourceFactory;
+using static MELMENEX.rcp.ResourceFactory;
 
 namespace MELMENEX.rcp.RCPData
 {

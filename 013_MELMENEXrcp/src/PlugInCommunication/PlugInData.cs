@@ -37,7 +37,7 @@ namespace MELMENEX.rcp.PlugInCommunication
 		string artNumber;
 		string roomName;
 		string deviceAddress;
-		MediumType mediumType=MediumType.MediumType_TP;
+		MediumType mediumType=MediumType.TP;
 		// Use simple datatype integer 
 		int physAddress;
 		// Current project name
@@ -64,6 +64,7 @@ namespace MELMENEX.rcp.PlugInCommunication
 		protected internal byte[] imageBuffer;
 		protected internal int imageBufferSize;
 		object ppDevice;
+		object item;
 		public string installationPlace;
 		public object oInnerProject;
 		private static Guid PlugInGuid;
@@ -299,6 +300,18 @@ namespace MELMENEX.rcp.PlugInCommunication
 				return ppDevice;
 			}
 		}
+		/// <summary>
+		/// The device of the actions host as the form reads it; null while the host set none.
+		/// </summary>
+		public object Item
+		{
+			get
+			{
+				if(this.item==null && this.ppDevice!=null)
+					this.item=new MELMENEX.rcp.RCPData.RCPDevice((RenvaTia.BLogic.IDevice)this.ppDevice);
+				return this.item;
+			}
+		}
 		public MediumType MediumType
 		{
 			get
@@ -436,9 +449,8 @@ namespace MELMENEX.rcp.PlugInCommunication
 		public static Thread mainFormThread;
 		public static void MainFormThread()
 		{
-			// Windows Forms dialogs need an STA thread. The thread is not started yet when Show
-			// runs, so the apartment is set here inside the thread.
-			System.Threading.Thread.CurrentThread.ApartmentState=System.Threading.ApartmentState.STA;
+			// Windows Forms dialogs need an STA thread. Show sets the apartment before it starts
+			// this thread.
 			Trace.Assert(System.Threading.Thread.CurrentThread.ApartmentState==System.Threading.ApartmentState.STA);
 			DialogResult retDialog=DialogResult.None;
 			try{
@@ -452,6 +464,7 @@ namespace MELMENEX.rcp.PlugInCommunication
 				string title=plugInInstance.ArtNumber+"/"+plugInInstance.RoomName+"/"+plugInInstance.DeviceAddress;
 				rcp.Text=title.Replace("//","/");
 				rcp.PlugInData=plugInInstance;
+				LoadInnerProject(rcp);
 
 				// Create the plug-in events component, on which subscribe writebacks can be received.
 				PlugInEvents pie=new PlugInEvents(plugInInstance.HostDispatch, plugInInstance.PlugInVersion);
@@ -460,13 +473,13 @@ namespace MELMENEX.rcp.PlugInCommunication
 		
 				// Load hourglass-Cursor
 				string tempCursor=System.Environment.SystemDirectory.ToString();
-				// Keeps the path up to the second backslash, for example C:\Windows\System32 gives
-				// C:\Windows\, to locate the Cursors folder. If no second backslash exists, index
+				// Keeps the path up to the second separator, for example C:\Windows\System32 gives
+				// C:\Windows\, to locate the Cursors folder. If no second separator exists, index
 				// becomes 0 and the path is empty.
-				int index=tempCursor.IndexOf("\\",0);
-				index=tempCursor.IndexOf("\\",index+1);
+				int index=tempCursor.IndexOf(Path.DirectorySeparatorChar,0);
+				index=tempCursor.IndexOf(Path.DirectorySeparatorChar,index+1);
 				tempCursor=tempCursor.Substring(0, index+1);
-				int curCursor=LoadCursorFromFile(tempCursor+"Cursors\\hourgla3.ani");
+				int curCursor=LoadCursorFromFile(tempCursor+Path.Combine("Cursors", "hourgla3.ani"));
 				if(curCursor!=0)
 					SetCursor(curCursor);
 				else
@@ -476,6 +489,7 @@ namespace MELMENEX.rcp.PlugInCommunication
 				string title=plugInInstance.ArtNumber+"/"+plugInInstance.RoomName+"/"+plugInInstance.DeviceAddress;
 				rcp.Text=title.Replace("//","/");
 				rcp.PlugInData=plugInInstance;
+				LoadInnerProject(rcp);
 				// Create the plug-in events component, on which subscribe writebacks can be received.
 				PlugInEvents pie=new PlugInEvents(plugInInstance.HostDispatch, plugInInstance.PlugInVersion);
 				pie.HideHostWindow();
@@ -483,10 +497,10 @@ namespace MELMENEX.rcp.PlugInCommunication
 		
 				// Load hourglass-Cursor
 				string tempCursor=System.Environment.SystemDirectory.ToString();
-				int index=tempCursor.IndexOf("\\",0);
-				index=tempCursor.IndexOf("\\",index+1);
+				int index=tempCursor.IndexOf(Path.DirectorySeparatorChar,0);
+				index=tempCursor.IndexOf(Path.DirectorySeparatorChar,index+1);
 				tempCursor=tempCursor.Substring(0, index+1);
-				int curCursor=LoadCursorFromFile(tempCursor+"Cursors\\hourgla3.ani");
+				int curCursor=LoadCursorFromFile(tempCursor+Path.Combine("Cursors", "hourgla3.ani"));
 				if(curCursor!=0)
 					SetCursor(curCursor);
 				else
@@ -508,6 +522,25 @@ namespace MELMENEX.rcp.PlugInCommunication
 			}
 		}
 
+		/// <summary>
+		/// Loads the form's inner project: from the blob the host handed (the actions host keeps it
+		/// with its device), or a new one for the device's product database. The host's current
+		/// addresses, names and associations are handed over first, so that the loaded actions are
+		/// updated to them.
+		/// </summary>
+		private static void LoadInnerProject(MainForm form)
+		{
+			object blob=plugInInstance.BlobData;
+			MELMENEX.rcp.RCPData.InnerProject.SetActualProjectData(plugInInstance.SubIndexMap, plugInInstance.SubNameMap, plugInInstance.AssMap, plugInInstance.AssSendMap, plugInInstance.AssAcknowledgeMap);
+			if(plugInInstance.PlugInVersion=="POWERPRO_40")
+			{
+				MELMENEX.rcp.RCPData.InnerProject.SetPPDevice(plugInInstance.SubTypeMap, plugInInstance.Device);
+				if(plugInInstance.Device!=null)
+					blob=((RenvaTia.BLogic.Device)plugInInstance.Device).LoadInnerProject();
+			}
+			MELMENEX.rcp.RCPData.InnerProject.ForceUpdate=true;
+			form.InnerProject=MELMENEX.rcp.RCPData.InnerProject.GetProjectData(plugInInstance.PlugInVersion, blob, plugInInstance.GetCode());
+		}
 		public int GetCode()
 		{
 			int code;
@@ -613,6 +646,7 @@ namespace MELMENEX.rcp.PlugInCommunication
 		void IPlugInData.Show()
 		{
 			PlugInData.mainFormThread=new Thread(new ThreadStart(MainFormThread));
+			PlugInData.mainFormThread.SetApartmentState(ApartmentState.STA);
 			try{	    
 				// Start main window in separate thread
 				PlugInData.mainFormThread.Start();
@@ -1146,19 +1180,56 @@ namespace MELMENEX.rcp.PlugInCommunication
 		{
 			this.installationPlace=instPlace;
 		}
+		void IPlugInData.SetHostWndHandle(int wHwnd)
+		{
+			this.ptrHwnd=new IntPtr(wHwnd);
+		}
+		/// <summary>
+		/// The host hands the saved inner project as a byte array; none or an empty one means the
+		/// device has no inner project yet.
+		/// </summary>
+		void IPlugInData.SetDeviceBlobData(object oBlobData)
+		{
+			byte[] data=oBlobData as byte[];
+			this.deviceBlobData=(data==null || data.Length==0)?SqlBinary.Null:new SqlBinary(data);
+			Utilities.WriteLine(string.Format("Info PlugInData_SetDeviceBlobData(Length={0})", (data==null)?0:data.Length));
+		}
+		/// <summary>
+		/// The "ETS2V13" host writes the saved inner project to a temporary file and hands its name
+		/// and length.
+		/// </summary>
+		void IPlugInData.SetDeviceBlobBytes(string tempFile, int bytesLength)
+		{
+			byte[] data=new byte[0];
+			if(tempFile!=null && File.Exists(tempFile) && bytesLength>0)
+			{
+				FileStream fs=new FileStream(tempFile, FileMode.Open, FileAccess.Read);
+				BinaryReader br=new BinaryReader(fs);
+				data=br.ReadBytes(bytesLength);
+				br.Close();
+				fs.Close();
+			}
+			this.deviceBlobData=(data.Length==0)?SqlBinary.Null:new SqlBinary(data);
+			Utilities.WriteLine(string.Format("Info PlugInData_SetDeviceBlobBytes(Length={0})", data.Length));
+		}
+		void IPlugInData.SetOuterDeviceBlob(object outerDeviceBlobData)
+		{
+			byte[] data=outerDeviceBlobData as byte[];
+			this.outerDeviceBlob=(data==null || data.Length==0)?SqlBinary.Null:new SqlBinary(data);
+		}
 		void IPlugInData.RcpProductPath(out string rcpproductpath)
 		{
 			string path=System.Reflection.Assembly.GetExecutingAssembly().Location;
-			// Gives the folder of this assembly, without a trailing backslash, before the
+			// Gives the folder of this assembly, without a trailing separator, before the
 			// subfolder is appended.
-			path=path.Substring(0, path.LastIndexOf("\\"));
-			rcpproductpath=path+"\\Products\\";
+			path=Path.GetDirectoryName(path);
+			rcpproductpath=Path.Combine(path, "Products")+Path.DirectorySeparatorChar;
 		}
 		void IPlugInData.RcpPath(out string rcppath)
 		{
 			string path=System.Reflection.Assembly.GetExecutingAssembly().Location;
-			path=path.Substring(0, path.LastIndexOf("\\"));
-			rcppath=path+"\\";
+			path=Path.GetDirectoryName(path);
+			rcppath=path+Path.DirectorySeparatorChar;
 		}
 		#endregion
 		

@@ -390,6 +390,77 @@ namespace MELMENEX.rcp.PlugInCommunication
 			InvokeMethod("SetAcknowledgeFlag",args);
 		}
 
+		///<summary>
+		///	Creates a main group in the host.
+		///</summary>
+		///<param name="address">The address of the main group.</param>
+		///<param name="name">The name of the main group.</param>
+		///<returns>The host's id of the new main group, 0 if the call failed.</returns>
+		public int CreateMainGroup(short address, string name)
+		{
+			Utilities.WriteLine(string.Format("Info PlugInEvents_CreateMainGroup(address={0}, name={1})",address.ToString(),name));
+			object[] args=new object[2];
+			args[0]=address;
+			args[1]=name;
+			object id=InvokeMethod("CreateMainGroup",args);
+			return (id==null)?0:Convert.ToInt32(id);
+		}
+
+		///<summary>
+		///	Creates a middle group in the host.
+		///</summary>
+		///<param name="mainGroupId">The id of the main group the middle group belongs to.</param>
+		///<param name="address">The address of the middle group.</param>
+		///<param name="name">The name of the middle group.</param>
+		///<returns>The host's id of the new middle group, 0 if the call failed.</returns>
+		public int CreateMiddleGroup(int mainGroupId, short address, string name)
+		{
+			Utilities.WriteLine(string.Format("Info PlugInEvents_CreateMiddleGroup(mainGroupId={0}, address={1}, name={2})",mainGroupId.ToString(),address.ToString(),name));
+			object[] args=new object[3];
+			args[0]=mainGroupId;
+			args[1]=address;
+			args[2]=name;
+			object id=InvokeMethod("CreateMiddleGroup",args);
+			return (id==null)?0:Convert.ToInt32(id);
+		}
+
+		///<summary>
+		///	Creates a sub group in the host, below the main and middle group of the given addresses.
+		///</summary>
+		///<returns>The host's id of the new sub group: a boxed int for the "ETS2V13" host, a string
+		///otherwise; null if the call failed.</returns>
+		public object CreateSubGroup(short mainGroupAddress, string mainGroupName, short middleGroupAddress, string middleGroupName, short subGroupAddress, string subGroupName)
+		{
+			Utilities.WriteLine(string.Format("Info PlugInEvents_CreateSubGroup(main={0}, middle={1}, sub={2}, name={3})",mainGroupAddress.ToString(),middleGroupAddress.ToString(),subGroupAddress.ToString(),subGroupName));
+			object[] args=new object[6];
+			args[0]=mainGroupAddress;
+			args[1]=mainGroupName;
+			args[2]=middleGroupAddress;
+			args[3]=middleGroupName;
+			args[4]=subGroupAddress;
+			args[5]=subGroupName;
+			object id=InvokeMethod("CreateSubGroup",args);
+			if(id==null)
+				return null;
+			if(isEts2Version)
+				return Convert.ToInt32(id);
+			return id.ToString();
+		}
+
+		///<summary>
+		///	Sets the physical address of the device in the host.
+		///</summary>
+		///<param name="physAddr">The physical address (area, line and device in 4/4/8 bits).</param>
+		///<returns>True if the host took the address, false if it is taken or the call failed.</returns>
+		public bool SetPhysAddr(int physAddr)
+		{
+			Utilities.WriteLine(string.Format("Info PlugInEvents_SetPhysAddr(physAddr={0})",physAddr.ToString()));
+			object[] args=new object[1];
+			args[0]=physAddr;
+			object result=InvokeMethod("SetPhysAddr",args);
+			return (result!=null) && Convert.ToBoolean(result);
+		}
+
 		object hostDispatch;
 		// bool to indicate whether this is version 101 or version 13
 		bool isEts2Version=false;

@@ -3,9 +3,8 @@ using System.Text;
 using RenvaTia.PDBEnums;
 using System.Runtime.Serialization;
 using RenvaTia.ProductData;
-using ProductData=RenvaTia.ProductData;
 
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
 	public partial class Prod_HomepageButtons : Product
 	{

@@ -5,7 +5,7 @@ using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
 using System.Runtime.Serialization;
 
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
     public partial class Prod_HomepageButtons
     {

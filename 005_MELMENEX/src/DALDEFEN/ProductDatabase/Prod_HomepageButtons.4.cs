@@ -3,7 +3,7 @@ using System;
 using System.Text;
 using RenvaTia.PDBEnums;
 
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
     /// <summary>
     /// A product with the components and partslists which is manastin to generate

@@ -3,10 +3,8 @@ using System.Text;
 
 using RenvaTia.ProductData;
 
-using ZidA;
-using Res;
 
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
 	/// <summary>
 	/// Homepage: 18_19_Navigation

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
 
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
 	public partial class Prod_HomepageButtons : Product
 	{

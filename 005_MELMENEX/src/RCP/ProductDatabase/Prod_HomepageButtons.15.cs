@@ -3,7 +3,6 @@ using System.Text;
 using System.Runtime.Serialization;
 
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.Commands;
 using RenvaTia.PDBEnums;
 
 namespace MELMENEX.RCP.ProductDatabase

@@ -41,7 +41,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					// text follows the current UI culture at that moment. The number after the
 					// label steps by 256 between neighbouring buttons: 1292 for button 5, 1548 for
 					// button 6, 1804 for button 7.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlButton7"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlButton7"),
 						1804U,
 						null, 0U, true, 3080,
 						new global::System.Guid("36A1749E-6B39-43E4-82A1-D81D2F971F7D"));
@@ -96,7 +96,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page13_CtrlA_8 channel = new Channel_Page13_CtrlA_8();
 					// The address is 2060, which is 1804 plus 256 and keeps the step of 256 from
 					// button 7. The order number is 3081.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlButton8"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlButton8"),
 						2060U,
 						null, 0U, true, 3081,
 						new global::System.Guid("86765E23-593D-4B5A-9DCC-D3795F1E2B71"));
@@ -150,7 +150,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page13_CtrlA_9 channel = new Channel_Page13_CtrlA_9();
 					// The address is 2316, which is 2060 plus 256. The order number is 3082, the
 					// last in the control-button run on this page.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlButton9"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlButton9"),
 						2316U,
 						null, 0U, true, 3082,
 						new global::System.Guid("5757255B-19F3-4D46-A3AF-0B4AA6A9CC6D"));
@@ -204,7 +204,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					// Symbol 0 starts the symbol run at address 12 with order number 3073. Each
 					// following symbol adds 256 to the address and 1 to the order number, so
 					// symbol 7 ends at 1804 and 3080.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol0"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol0"),
 						12U,
 						null, 0U, true, 3073,
 						new global::System.Guid("290D7A02-9B09-4A3D-A4A5-0B7EF9B85A6E"));
@@ -257,7 +257,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page13_Ctrl_Symbol1 Create() {
 					Channel_Page13_Ctrl_Symbol1 channel = new Channel_Page13_Ctrl_Symbol1();
 					// The address is 268, which is 12 plus 256. The order number is 3074.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol1"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol1"),
 						268U,
 						null, 0U, true, 3074,
 						new global::System.Guid("473CC149-7D48-4B4F-A72E-7F491D42A990"));
@@ -307,7 +307,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page13_Ctrl_Symbol2 Create() {
 					Channel_Page13_Ctrl_Symbol2 channel = new Channel_Page13_Ctrl_Symbol2();
 					// The address is 524, which is 268 plus 256. The order number is 3075.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol2"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol2"),
 						524U,
 						null, 0U, true, 3075,
 						new global::System.Guid("040A0BB6-C7F0-4553-A2BC-53629EC4AE2A"));
@@ -356,7 +356,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page13_Ctrl_Symbol3 Create() {
 					Channel_Page13_Ctrl_Symbol3 channel = new Channel_Page13_Ctrl_Symbol3();
 					// The address is 780, which is 524 plus 256. The order number is 3076.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol3"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol3"),
 						780U,
 						null, 0U, true, 3076,
 						new global::System.Guid("2941A928-B8C2-411E-ABF8-2A8BF8587D90"));
@@ -405,7 +405,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page13_Ctrl_Symbol4 Create() {
 					Channel_Page13_Ctrl_Symbol4 channel = new Channel_Page13_Ctrl_Symbol4();
 					// The address is 1036, which is 780 plus 256. The order number is 3077.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol4"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol4"),
 						1036U,
 						null, 0U, true, 3077,
 						new global::System.Guid("EE9BCEE6-0A9B-4B4D-81ED-A91A95061126"));
@@ -454,7 +454,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page13_Ctrl_Symbol5 Create() {
 					Channel_Page13_Ctrl_Symbol5 channel = new Channel_Page13_Ctrl_Symbol5();
 					// The address is 1292, which is 1036 plus 256. The order number is 3078.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol5"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol5"),
 						1292U,
 						null, 0U, true, 3078,
 						new global::System.Guid("8FCCABAB-2688-4B13-A895-BA4699DFE174"));
@@ -503,7 +503,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page13_Ctrl_Symbol6 Create() {
 					Channel_Page13_Ctrl_Symbol6 channel = new Channel_Page13_Ctrl_Symbol6();
 					// The address is 1548, which is 1292 plus 256. The order number is 3079.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol6"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol6"),
 						1548U,
 						null, 0U, true, 3079,
 						new global::System.Guid("071D9A57-3695-4F82-B920-A516BED4D122"));
@@ -553,7 +553,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page13_Ctrl_Symbol7 channel = new Channel_Page13_Ctrl_Symbol7();
 					// The address is 1804 and the order number is 3080. Both values equal those of
 					// control button 7 on this page, which has its own Guid.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_ControlSymbol7"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_ControlSymbol7"),
 						1804U,
 						null, 0U, true, 3080,
 						new global::System.Guid("7B2D5D78-4FC6-4F1D-9F36-66EBEC703BF0"));
@@ -605,7 +605,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					// The control footer on the left reuses the Text_FooterLeft key and address
 					// 2572 that the media footer also uses. The two entries are told apart only by
 					// order number (3089 against 3105) and by Guid.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_FooterLeft"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_FooterLeft"),
 						2572U,
 						null, 0U, true, 3089,
 						new global::System.Guid("EAE612E8-4531-443A-AFD5-FFDAB6638E5C"));
@@ -660,7 +660,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page13_Ctrl_FooterRight channel = new Channel_Page13_Ctrl_FooterRight();
 					// The address is 2828, which is 2572 plus 256. The order number is 3090,
 					// following the left footer's 3089.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_FooterRight"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_FooterRight"),
 						2828U,
 						null, 0U, true, 3090,
 						new global::System.Guid("5B3F76C0-7D0A-44A6-B3E0-61C7944ED017"));
@@ -713,7 +713,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					// This entry has the same label key and address as the control footer on the
 					// left. Its order number is 3105, which puts it in a block of its own after
 					// the control entries.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_FooterLeft"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_FooterLeft"),
 						2572U,
 						null, 0U, true, 3105,
 						new global::System.Guid("1764A8FC-30D9-49FF-8A64-3C827E99BC38"));
@@ -767,7 +767,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page13_Md_FooterRight channel = new Channel_Page13_Md_FooterRight();
 					// The address is 2828, the same as the right control footer. The order number
 					// is 3106.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_FooterRight"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_FooterRight"),
 						2828U,
 						null, 0U, true, 3106,
 						new global::System.Guid("AF39DDC9-1D25-43DF-B5BF-E0BDEC7AA006"));
@@ -823,7 +823,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				Channel_Page14 channel = new Channel_Page14();
 				// The page has address 13 and order number 3328. Its media keys continue the order
 				// numbers from 3329 to 3336.
-				channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Button14"),
+				channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Button14"),
 					13U,
 					null, 0U, true, 3328,
 					new global::System.Guid("AA8BC9C4-52AA-4E71-96B4-6C94515D1756"));
@@ -872,7 +872,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page14_Md_Playtaste channel = new Channel_Page14_Md_Playtaste();
 					// The address is 1037. The media keys on this page are spaced by 256, starting
 					// from 13: 269, 525, 1037, 1293, 1549, 1805, 2061.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Playtaste"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Playtaste"),
 						1037U,
 						null, 0U, true, 3329,
 						new global::System.Guid("C1727078-7BEA-493A-AFF2-E2EA56FAF61F"));
@@ -925,7 +925,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page14_Md_Stoptaste Create() {
 					Channel_Page14_Md_Stoptaste channel = new Channel_Page14_Md_Stoptaste();
 					// The address is 1549 and the order number is 3330.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Stoptaste"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Stoptaste"),
 						1549U,
 						null, 0U, true, 3330,
 						new global::System.Guid("4FEB4F75-7EE0-404E-8EAB-30416050CEC5"));
@@ -977,7 +977,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page14_Md_Pause channel = new Channel_Page14_Md_Pause();
 					// The address is 1293, which sits below stop's 1549. Address order and
 					// order-number order differ here, so do not sort one by the other.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Pause"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Pause"),
 						1293U,
 						null, 0U, true, 3331,
 						new global::System.Guid("C569F1C3-B724-4C10-A331-96EC2C851B7A"));
@@ -1027,7 +1027,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page14_Md_Title_Back Create() {
 					Channel_Page14_Md_Title_Back channel = new Channel_Page14_Md_Title_Back();
 					// The address is 1805 and the order number is 3332.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Title_Back"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Title_Back"),
 						1805U,
 						null, 0U, true, 3332,
 						new global::System.Guid("BDA31668-1307-4785-BA19-BDD94D588776"));
@@ -1080,7 +1080,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page14_Md_Title_Foreword Create() {
 					Channel_Page14_Md_Title_Foreword channel = new Channel_Page14_Md_Title_Foreword();
 					// The address is 2061, which is 1805 plus 256. The order number is 3333.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Title_Foreword"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Title_Foreword"),
 						2061U,
 						null, 0U, true, 3333,
 						new global::System.Guid("C7BB1C9B-E135-4486-9D5A-656FAA6086B7"));
@@ -1130,7 +1130,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 				public static Channel_Page14_Md_Sound_Volume Create() {
 					Channel_Page14_Md_Sound_Volume channel = new Channel_Page14_Md_Sound_Volume();
 					// The address is 269 and the order number is 3334.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sound_Volume"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sound_Volume"),
 						269U,
 						null, 0U, true, 3334,
 						new global::System.Guid("47366A7B-71E5-4DE0-8475-3F9FDA650198"));
@@ -1181,7 +1181,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page14_Md_Mute channel = new Channel_Page14_Md_Mute();
 					// The address is 13, the same as the page 14 channel itself. The order number
 					// is 3335.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Mute"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Mute"),
 						13U,
 						null, 0U, true, 3335,
 						new global::System.Guid("974FA58C-7C7D-44DC-81E1-980D974E2769"));
@@ -1231,7 +1231,7 @@ namespace MELMENEX.RCP.ProductDatabase {
 					Channel_Page14_Md_Power channel = new Channel_Page14_Md_Power();
 					// The address is 525 and the order number is 3336, the highest order number in
 					// this file.
-					channel.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Power"),
+					channel.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Power"),
 						525U,
 						null, 0U, true, 3336,
 						new global::System.Guid("C036E4E0-AD28-4711-892E-13B6458D3863"));

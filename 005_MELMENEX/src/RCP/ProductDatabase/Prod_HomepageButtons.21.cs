@@ -1767,8 +1767,6 @@ namespace MELMENEX.RCP.ProductDatabase
 			/// <summary>
 			/// Represents Channel Channel_Page15_Md_Mute
 			/// </summary>
-			[ChannelAttribute("E28453D4-9B78-4983-BEE0-AD07AD2BFE5E", Conditional = false)]
-			[Serializable()]
 			public partial class Channel_Page15_Md_Mute : Channel
 			{
 				#region Channel_Page15_Md_Mute.ctor

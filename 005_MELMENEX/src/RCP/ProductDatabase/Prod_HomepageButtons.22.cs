@@ -5,12 +5,8 @@ using RenvaTia.PDBEnums;
 
 namespace MELMENEX.RCP.ProductDatabase
 {
-[Product("BCU7", "2812A022-C9D2-4EED-BA39-0176E934C64B", Conditional = false)]
-  [Serializable()]
   public partial class Prod_HomepageButtons : Product
   {
-    [Channel("BE379BCC-FFA1-436B-AFE0-C9EB46565E43", Conditional = false)]
-    [Serializable()]
     public partial class Channel_Page15 : Channel
     {
       [Channel("E28453D4-9B78-4983-BEE0-AD07AD2BFE5E", Conditional = false)]
@@ -592,8 +588,6 @@ namespace MELMENEX.RCP.ProductDatabase
         }
       }
 
-      [Channel("B0C04958-89BC-49FE-80D3-FD58001022CB", Conditional = false)]
-      [Serializable()]
       public partial class Channel_Page15_Md_TV_Sender4 : Channel
       {
         /// <summary>

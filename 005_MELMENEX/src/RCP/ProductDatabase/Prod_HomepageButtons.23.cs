@@ -4,13 +4,9 @@ namespace MELMENEX.RCP.ProductDatabase
 	using RenvaTia.ProductData;
 	using RenvaTia.PDBEnums;
 
-	[ProductAttribute("BCU7", "2812A022-C9D2-4EED-BA39-0176E934C64B", Conditional = false)]
-	[Serializable()] 
 	public partial class Prod_HomepageButtons: RenvaTia.ProductData.Product
 	{	// Page15
 
-		[ChannelAttribute("BE379BCC-FFA1-436B-AFE0-C9EB46565E43", Conditional = false)]
-		[Serializable()]
 		public partial class Channel_Page15 : RenvaTia.ProductData.Channel
 		{
 		    /// <summary>

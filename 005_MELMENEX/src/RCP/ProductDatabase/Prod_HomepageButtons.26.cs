@@ -4,10 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
-using ProductData.Data;
-using ProductData.GUIElements;
-using ProductData.GUI.ChannelDiagram;
-using ProductData.GUI.Tables;
 namespace MELMENEX.RCP.ProductDatabase
 {
 #region Product

@@ -2,12 +2,8 @@
 
 namespace MELMENEX.RCP.ProductDatabase
 {
-    [global::System.Serializable]
-    [global::RenvaTia.ProductData.ProductAttribute("BCU7", "2812A022-C9D2-4EED-BA39-0176E934C64B", Conditional = false)]
     public partial class Prod_HomepageButtons : global::RenvaTia.ProductData.Product
     {
-        [global::System.Serializable]
-        [global::RenvaTia.ProductData.ChannelAttribute("696881D4-937A-4B7F-8FBD-458FB1BD400D", Conditional = false)]
         public partial class Channel_Page18 : global::RenvaTia.ProductData.Channel
         {
             [global::System.Serializable]
@@ -25,7 +21,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     // The Guid passed here must match the one in this class's ChannelAttribute.
                     // Change both together, or the registered identity and the runtime identity of
                     // the channel will differ.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_CD15"), 3345u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_CD15"), 3345u, @"",
                                        0u, true, 4376, new global::System.Guid("E9581B0A-A3DD-4B77-9975-0FB615DBC08C"));
 
                     // AppType is assigned after Initialize, so the value set here is the one the
@@ -69,7 +65,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_CD_CD16();
                     // Keep the Guid in step with the ChannelAttribute above. The same code pair
                     // (3601u/4377) also appears on TV_Sender16.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_CD16"), 3601u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_CD16"), 3601u, @"",
                                        0u, true, 4377, new global::System.Guid("3155EB43-FFC8-4D87-9686-1943754398B6"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.CD;
@@ -94,7 +90,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_CD_CD17 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_CD_CD17();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_CD17"), 3857u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_CD17"), 3857u, @"",
                                        0u, true, 4378, new global::System.Guid("47A08925-C0AB-445D-B139-0BF31365404B"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.CD;
@@ -119,7 +115,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_CD_CD18 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_CD_CD18();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_CD18"), 4113u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_CD18"), 4113u, @"",
                                        0u, true, 4379, new global::System.Guid("7E3D6FF2-6C00-467B-A706-60F627E88AE8"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.CD;
@@ -145,7 +141,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Programme Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Programme();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Programme"), 785u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Programme"), 785u, @"",
                                        0u, true, 4361, new global::System.Guid("4BA7D24A-1B64-4B29-B430-8D5C9965A851"));
 
                     // This button is TV_NORMAL, not TV_SENDER, so it is classed apart from the
@@ -179,7 +175,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender1();
                     // For Sender1 to Sender6 the second argument rises by 256 per station: 5905,
                     // 6161, 6417, 6673, 6929, 7185.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender1"), 5905u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender1"), 5905u, @"",
                                        0u, true, 4362, new global::System.Guid("C8E04031-03DD-455F-B3D5-E7008BD0E965"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -204,7 +200,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender2 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender2();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender2"), 6161u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender2"), 6161u, @"",
                                        0u, true, 4363, new global::System.Guid("DF437849-EA1B-4418-9F6A-0D0DA9D98166"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -225,7 +221,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender3 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender3();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender3"), 6417u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender3"), 6417u, @"",
                                        0u, true, 4364, new global::System.Guid("760A5DF6-7029-4AD4-8672-59FDCD2F2154"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -246,7 +242,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender4 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender4();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender4"), 6673u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender4"), 6673u, @"",
                                        0u, true, 4365, new global::System.Guid("63728A50-078C-4E87-85E8-9BDE28F44103"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -267,7 +263,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender5 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender5();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender5"), 6929u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender5"), 6929u, @"",
                                        0u, true, 4366, new global::System.Guid("ED2E41B4-B9C6-4CF9-996D-5B9E39C12C0E"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -288,7 +284,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender6 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender6();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender6"), 7185u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender6"), 7185u, @"",
                                        0u, true, 4367, new global::System.Guid("E1FF8C89-6D0A-438B-87A5-0836EC0E747A"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -315,7 +311,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     // Here the 256-step of the second argument starts again from a lower value:
                     // 4369 for Sender7, then 4625, 4881 and so on up to 5649 for Sender12. It does
                     // not continue from Sender6's 7185.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender7"), 4369u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender7"), 4369u, @"",
                                        0u, true, 4368, new global::System.Guid("7A147E32-D849-4D28-96B2-223E12EF6DE7"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -336,7 +332,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender8 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender8();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender8"), 4625u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender8"), 4625u, @"",
                                        0u, true, 4369, new global::System.Guid("3989E688-86CA-46FD-8755-5DC501DC2580"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -356,7 +352,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender9 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender9();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender9"), 4881u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender9"), 4881u, @"",
                                        0u, true, 4370, new global::System.Guid("465E798D-BF4F-4113-A349-02633AD59FE2"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -377,7 +373,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender10 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender10();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender10"), 5137u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender10"), 5137u, @"",
                                        0u, true, 4371, new global::System.Guid("AB47DA92-46CA-4338-A539-524295855FF2"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -398,7 +394,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender11 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender11();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender11"), 5393u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender11"), 5393u, @"",
                                        0u, true, 4372, new global::System.Guid("1EDA9F17-007C-48EC-9567-DB5481F2711D"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -419,7 +415,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender12 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender12();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender12"), 5649u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender12"), 5649u, @"",
                                        0u, true, 4373, new global::System.Guid("F2946CC5-EE34-473B-987A-765F25ABCDD8"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -446,7 +442,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     // A third run starts here: 2321, then 3089 for Sender14, which is a 768 step.
                     // It then rises by 256 from 3345 (Sender15) to 4113 (Sender18), the same
                     // values CD15 to CD18 use.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender13"), 2321u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender13"), 2321u, @"",
                                        0u, true, 4374, new global::System.Guid("BC624D47-F242-4837-B743-B110EB4DE99B"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -467,7 +463,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender14 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender14();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender14"), 3089u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender14"), 3089u, @"",
                                        0u, true, 4375, new global::System.Guid("77AC6E67-36D7-4BCF-9AA5-B22CD03EDE03"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -490,7 +486,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender15();
                     // This pair (3345u/4376) is identical to CD15's. Only the Guid, caption key
                     // and AppType distinguish the two channels.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender15"), 3345u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender15"), 3345u, @"",
                                        0u, true, 4376, new global::System.Guid("D4D58F45-B6A4-4FEE-B204-EBFAC55F8EEC"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -511,7 +507,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender16 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender16();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender16"), 3601u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender16"), 3601u, @"",
                                        0u, true, 4377, new global::System.Guid("64156573-ACC9-402F-90B7-45CBFC6C23E9"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -532,7 +528,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 public static global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender17 Create()
                 {
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender17();
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender17"), 3857u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender17"), 3857u, @"",
                                        0u, true, 4378, new global::System.Guid("63E8031D-D743-44F9-87BD-09BB28DE3AC6"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -555,7 +551,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     var result = new global::MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons.Channel_Page18.Channel_Page18_Md_TV_Sender18();
                     // This is the last station button. 4379 closes the 4362 to 4379 run and equals
                     // CD18's value.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Sender18"), 4113u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Sender18"), 4113u, @"",
                                        0u, true, 4379, new global::System.Guid("35E78D92-86B0-490A-B3C3-E1BEA1536023"));
 
                     result.AppType = global::RenvaTia.PDBEnums.AppType.TV_SENDER;
@@ -582,7 +578,7 @@ namespace MELMENEX.RCP.ProductDatabase
                     // This reuses the numbers of other buttons: 6417u also appears on TV_Sender3,
                     // and 4362 on TV_Sender1. Identity rests on the Guid and the DVD_VIDEO
                     // AppType, not on these codes.
-                    result.Initialize(global::ResourceFactory.RManager.GetString("Text_Md_Arrow_Up"), 6417u, @"",
+                    result.Initialize(global::MELMENEX.RCP.ProductDatabase.ResourceFactory.RManager.GetString("Text_Md_Arrow_Up"), 6417u, @"",
                                        0u, true, 4362, new global::System.Guid("1B09E083-8439-4C95-980F-617E85CD3837"));
 
                     // Setting DVD_VIDEO puts this button in a different application category from

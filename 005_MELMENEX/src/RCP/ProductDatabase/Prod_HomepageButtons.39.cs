@@ -1,14 +1,6 @@
 using System;
 
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.rDevices;
-using RenvaTia.ProductData.ESingleton;
-using RenvaTia.ProductData.EParameters;
-using RenvaTia.ProductData.EEnums;
-using RenvaTia.ProductData.EXceptions;
-using RenvaTia.ProductData.IDevice;
-using RenvaTia.ProductData.IParameter;
-using RenvaTia.ProductData.ISlave;
 
 using RenvaTia.PDBEnums;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using RenvaTia.ProductData;
-using RenvaTia.ProductData.ParameterClasses;
 using RenvaTia.PDBEnums;
 
 namespace MELMENEX.RCP.ProductDatabase

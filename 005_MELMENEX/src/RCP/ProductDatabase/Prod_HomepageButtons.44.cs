@@ -1,5 +1,4 @@
 using System;
-using MELMENEX.Common.Collection;
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
 

@@ -1,7 +1,5 @@
 using System;
 using RenvaTia.ProductData;
-using RenvaTia.PDBStructs;
-using RenvaTia.PDBEnums.ProductLines;
 using RenvaTia.PDBEnums;
 
 namespace MELMENEX.RCP.ProductDatabase
@@ -593,8 +591,6 @@ namespace MELMENEX.RCP.ProductDatabase
 
 			#region Channel_Page11_Md_CD_CD10
 
-			[Serializable]
-			[ChannelAttribute("80356C19-4B59-4E41-8EF3-72A29814E445", Conditional=false)]
 			public partial class Channel_Page11_Md_CD_CD10 : Channel
 			{
 				/// <summary>

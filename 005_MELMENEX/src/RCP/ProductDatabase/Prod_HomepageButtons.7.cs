@@ -5,10 +5,8 @@ namespace MELMENEX.RCP.ProductDatabase
     using System;
     using System.Runtime.Serialization;
 
-    [Serializable, ProductAttribute("BCU7", "2812A022-C9D2-4EED-BA39-0176E934C64B", Conditional=false)]
     public partial class Prod_HomepageButtons : Product
     {
-        [Serializable, ChannelAttribute("BC6915C5-F615-47F2-840A-3F869617899C", Conditional=false)]
         public partial class Channel_Page11 : Channel
         {
 
@@ -717,7 +715,6 @@ namespace MELMENEX.RCP.ProductDatabase
                 }
             }
 
-            [Serializable, ChannelAttribute("2CB42552-7356-4652-BEBB-8040CD4ED9D8", Conditional=false)]
             public partial class Channel_Page11_Md_TV_Sender15 : Channel
             {
                 private Channel_Page11_Md_TV_Sender15()

@@ -8,12 +8,8 @@ namespace MELMENEX.RCP.ProductDatabase
 	/// <summary>
 	/// Generated wrapper for product or channel BCU7
 	/// </summary>
-	[ProductAttribute("BCU7", "2812A022-C9D2-4EED-BA39-0176E934C64B", Conditional = false)]
-	[System.Serializable]
 	public partial class Prod_HomepageButtons : Product
 	{
-		[ChannelAttribute("BC6915C5-F615-47F2-840A-3F869617899C", Conditional = false)]
-		[System.Serializable]
 		public partial class Channel_Page11 : Channel
 		{
 			[ChannelAttribute("2CB42552-7356-4652-BEBB-8040CD4ED9D8", Conditional = false)]

@@ -3,7 +3,6 @@ using System;
 using RenvaTia.ProductData;
 using MELMENEX.RCP.ProductDatabase;
 
-using MELMENEX.RCP.ImageLinks;
 
 namespace MELMENEX.RCP.ProductDatabase 
 {

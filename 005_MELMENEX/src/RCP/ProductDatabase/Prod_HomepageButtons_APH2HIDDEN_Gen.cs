@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
-using RenvaTia.Util;
 
 namespace MELMENEX.RCP.ProductDatabase
 {

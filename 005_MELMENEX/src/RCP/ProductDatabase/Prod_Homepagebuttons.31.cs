@@ -1244,8 +1244,6 @@ namespace MELMENEX.RCP.ProductDatabase
 			/// <para>'#Main Page/18 Cmds/CD 15'</para>
 			/// <para>Controltype: ButtonImage</para>
 			/// </summary>
-			[Serializable]
-			[ChannelAttribute(channelGuidStr: "E9581B0A-A3DD-4B77-9975-0FB615DBC08C", Conditional = false)]
 			public partial class Channel_Page18_Md_CD_CD15 : Channel
 			{
 				/// <summary>

@@ -1,4 +1,4 @@
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
     using System;
     using RenvaTia.ProductData;
@@ -20,7 +20,7 @@ public partial class Prod_HomepageButtons : Product
                 // The caption is looked up through the product's resource manager when the channel
                 // is created, so it follows the culture in effect at that moment. The numeric
                 // arguments are fixed catalogue values.
-                ch.Initialize(Prod_HomepageButtons.ResourceFactory.RManager.GetString("Text_FooterRight"), 2823U, null, 0U, true, 1826, new Guid("E592F570-392A-4036-B59A-AEB0B82A14FC"));
+                ch.Initialize(ResourceFactory.RManager.GetString("Text_FooterRight"), 2823U, null, 0U, true, 1826, new Guid("E592F570-392A-4036-B59A-AEB0B82A14FC"));
                 // AppType is set after Initialize and is cast from a raw number, not taken from a
                 // named enum member.
                 ch.AppType = (AppType) 31744;

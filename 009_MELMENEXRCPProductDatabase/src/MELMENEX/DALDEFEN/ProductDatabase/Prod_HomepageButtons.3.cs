@@ -1,4 +1,4 @@
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
 	using System;
 	using System.ComponentModel;

@@ -2,7 +2,7 @@ using System;
 using RenvaTia.ProductData;
 using RenvaTia.PDBEnums;
 
-namespace MELMENEX.DALDEFEN.ProductDatabase
+namespace MELMENEX.RCP.ProductDatabase
 {
 	public partial class Prod_HomepageButtons : Product
 	{
