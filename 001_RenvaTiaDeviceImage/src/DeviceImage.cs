@@ -820,7 +820,7 @@ namespace RenvaTia.DeviceImage
 		}
 		private void CreateImageSegments(Device device, CreateImageContext ctxt, CreateImageData data, ChangeHint hint)
 		{
-			Product productData = data.Product;
+			RenvaTia.ProductData.Product productData = data.Product;
 			// memory segements have been created in InitSegments
 
 			try
@@ -846,7 +846,7 @@ namespace RenvaTia.DeviceImage
 					CreateImageData.ChannelData channel = data.Channels[i];
 					if (channel != null)
 					{
-						Application application = channel.Application;
+						RenvaTia.ProductData.Application application = channel.Application;
 						if (application != null)
 						{
 							uint iFirstParameter;
@@ -1243,7 +1243,7 @@ namespace RenvaTia.DeviceImage
 				{
 					CreateImageData.ChannelData channel = data.Channels[iChannel];
 
-					if (this.CreateImageAddressMap == true)
+					if (this.CreateImageAddressMap == true && channel != null)
 					{
 						// Only the part after the first "+" of the channel's full name is used.
 						channelName = channel.FullName;
@@ -1570,7 +1570,7 @@ namespace RenvaTia.DeviceImage
 			uint addrUsrInit = 0;
 			uint addrUsrSav = 0;
 
-			if (mem.CompiledMask[19] == 0xff)
+			if (mem.CompiledMask[20] == 0xff)
 				addrUsrMain = (ushort) (256 + mem.CompiledData[20]);
 			if (mem.CompiledMask[19] == 0xff)
 				addrUsrInit = (ushort) (256 + mem.CompiledData[19]);
@@ -1605,7 +1605,7 @@ namespace RenvaTia.DeviceImage
 					for (int i=0; i < data.GlobalParameters.Length; i++)
 					{
 						labels[data.GlobalParameters[i].Parameter.Addr] = string.Format("PARAM_{0:X4}", data.GlobalParameters[i].Parameter.Addr);
-						comments[data.GlobalParameters[i].Parameter.Addr] = ((Element) data.GlobalParameters[i].Parameter).ItemID.ToString();
+						comments[data.GlobalParameters[i].Parameter.Addr] = ((RenvaTia.ProductData.Element) data.GlobalParameters[i].Parameter).ItemID.ToString();
 					}
 				}
 
@@ -1619,7 +1619,7 @@ namespace RenvaTia.DeviceImage
 							for (int j=0; j < channelData.ParameterData.Length; j++)
 							{
 								labels[channelData.ParameterData[j].Parameter.Addr] = string.Format("PARAM_{0:X4}", channelData.ParameterData[j].Parameter.Addr);
-								comments[channelData.ParameterData[j].Parameter.Addr] = string.Format("{0}.{1}", channelData.Application.Name, ((Element) channelData.ParameterData[j].Parameter).ItemID.ToString());
+								comments[channelData.ParameterData[j].Parameter.Addr] = string.Format("{0}.{1}", channelData.Application.Name, ((RenvaTia.ProductData.Element) channelData.ParameterData[j].Parameter).ItemID.ToString());
 							}
 						}
 					}
@@ -2262,10 +2262,9 @@ namespace RenvaTia.DeviceImage
 			 file.WriteLine();
 		}
 
-		public void LoadImage(Device device, CreateImageContext ctxt, CreateImageData data, MemoryStream stm)
+		public CreateImageContext LoadImage(Device device, CreateImageContext ctxt, CreateImageData data, MemoryStream stm)
 		{
-			// A fresh context is created if none is given, but that new context is lost to the
-			// caller because the parameter is not passed by reference.
+			// A fresh context is created if none is given; the context loaded into is returned.
 			if (ctxt == null)
 				ctxt = (CreateImageContext) Device.PrepareCreateImageContext();
 			else
@@ -2336,6 +2335,7 @@ namespace RenvaTia.DeviceImage
 					r.ReadUInt32();
 				}
 			}
+			return ctxt;
 		}
 
 		/// <summary>
@@ -2624,7 +2624,7 @@ namespace RenvaTia.DeviceImage
 									if (bHaveMask)
 									{
 										segment.UseMask(0);
-										segment.Data = r.ReadBytes((int) allocSize);
+										segment.Mask = r.ReadBytes((int) allocSize);
 									}
 								}
 							}

@@ -133,7 +133,7 @@ namespace RenvaTia.DeviceImage
             
             // The system-product flag takes precedence over repeater presence, giving three
             // possible values: 0xEB, 0xEF and 0xFF.
-            if ((data.Product != null) && ((data.Product.Type & Product.ProductType.SystemProductFlag) != 0)) 
+            if ((data.Product != null) && ((data.Product.Type & RenvaTia.PDBEnums.ProductType.SystemProductFlag) != 0)) 
             {
                 bIntColl = 0xeb;
             }

@@ -9,11 +9,17 @@ namespace RenvaTia.DeviceImage
     public class MaskInfo
     {
         /// <summary>
-        /// A ROM function address table for one mask. The array is indexed by SystemFunctionIndex.
+        /// A ROM function address table for one mask. The array is indexed by SystemFunctionIndex,
+        /// unless it is the mask's ROM jump table.
         /// </summary>
         class MASKDATA
         {
             public uint[] m_RomFunctions;      
+            /// <summary>
+            /// The 1012/1013 tables list the mask's ROM jump table slot by slot (address 15612 +
+            /// 3 * slot), not in SystemFunctionIndex order, and hold none of its BCU1 ROM labels.
+            /// </summary>
+            public bool m_JumpTableOrder;
         }
         
         MASKDATA maskData = null;
@@ -44,9 +50,10 @@ namespace RenvaTia.DeviceImage
                         {
                             m_data10120 = new MASKDATA();
 
-                            // Entry positions must match SystemFunctionIndex, so zero alignment
-                            // slots hold places and entries must not be removed or reordered. The
-                            // tail entries are limits and addresses, not functions.
+                            // Entry positions are the jump table slots, so zero alignment slots
+                            // hold places and entries must not be removed or reordered. The tail
+                            // entries are limits and addresses, not functions.
+                            m_data10120.m_JumpTableOrder = true;
                             m_data10120.m_RomFunctions =
                                new uint[] {
                  				    0, // alignment
@@ -156,6 +163,7 @@ namespace RenvaTia.DeviceImage
                         if (m_data10130 == null)
                         {
                             m_data10130 = new MASKDATA();
+                            m_data10130.m_JumpTableOrder = true;
 
                             m_data10130.m_RomFunctions = 
                                 new uint[] {
@@ -259,6 +267,7 @@ namespace RenvaTia.DeviceImage
                         if (m_data10131 == null)
                         {
                             m_data10131 = new MASKDATA();
+                            m_data10131.m_JumpTableOrder = true;
 
                             // Revision 1 uses a different index layout from revision 0. For
                             // example, the slot after the first alignment holds BCU_INITMCUMODULE
@@ -405,12 +414,13 @@ namespace RenvaTia.DeviceImage
         }
 
         /// <summary>
-        /// Returns 0 when the mask has no table or the index is past its end. A 0 is therefore
-        /// ambiguous with a zero entry in the table.
+        /// Returns 0 when the mask has no table, the index is past its end or the mask's jump
+        /// table does not hold the function (the function is not supported by the mask). A 0 is
+        /// therefore ambiguous with a zero entry in the table.
         /// </summary>
         public UInt32 GetRomFunctionAddress(CreateImageContext.SystemFunctionIndex index)
         {
-            if (maskData == null || maskData.m_RomFunctions == null || ((int)index) >= maskData.m_RomFunctions.Length)
+            if (maskData == null || maskData.m_RomFunctions == null || maskData.m_JumpTableOrder || ((int)index) >= maskData.m_RomFunctions.Length)
             {
                 return 0;
             }            

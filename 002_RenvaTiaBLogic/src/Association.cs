@@ -531,12 +531,12 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return this.PersAssociation.PlugIn;
+				return ((Persistence.Data)this.PersAssociation).PlugIn;
 			}
 
 			set
 			{
-				this.PersAssociation.PlugIn = value;
+				((Persistence.Data)this.PersAssociation).PlugIn = value;
 			}
 		}
 	}

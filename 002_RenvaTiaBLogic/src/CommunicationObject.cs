@@ -368,11 +368,11 @@ namespace RenvaTia.BLogic
 						}
 		
 						// Two normal types never link to each other.
-						if(((IAction)data).ObjectType == RenvaTia.PDBEnums.ObjectType.Normal 
+						if(((IAction)data).ObjectType == (int)RenvaTia.PDBEnums.ObjectType.Normal 
 							&& ((ICommunicationObject)this).Type == RenvaTia.PDBEnums.ObjectType.Normal)
 							return false;
 
-						if(((IAction)data).ObjectType == RenvaTia.PDBEnums.ObjectType.Normal)
+						if(((IAction)data).ObjectType == (int)RenvaTia.PDBEnums.ObjectType.Normal)
 						{
 							if(((ICommunicationObject)this).Type == RenvaTia.PDBEnums.ObjectType.Normal 
 								|| ((ICommunicationObject)this).Type == RenvaTia.PDBEnums.ObjectType.InfoReceive 
@@ -387,7 +387,7 @@ namespace RenvaTia.BLogic
 						// while the object has no association, and only if the action size is not
 						// larger than the object size. Sizes are compared as unsigned enum values,
 						// e.g. 1 against 4 is allowed, 4 against 1 is not.
-						if(((IAction)data).ObjectType != RenvaTia.PDBEnums.ObjectType.Normal)
+						if(((IAction)data).ObjectType != (int)RenvaTia.PDBEnums.ObjectType.Normal)
 						{
 							if(((ICommunicationObject)this).Type == RenvaTia.PDBEnums.ObjectType.Normal 
 								|| ((ICommunicationObject)this).Type == RenvaTia.PDBEnums.ObjectType.InfoReceive 
@@ -408,7 +408,7 @@ namespace RenvaTia.BLogic
 
 						// Any other case needs equal sizes. The normal-action test here cannot
 						// decide the result, because normal actions were already rejected above.
-						if (((ICommunicationObject)this).Size == ((Action)((IAction)data)).ObjectSize || ((IAction)data).ObjectType == RenvaTia.PDBEnums.ObjectType.Normal)
+						if (((ICommunicationObject)this).Size == ((Action)((IAction)data)).ObjectSize || ((IAction)data).ObjectType == (int)RenvaTia.PDBEnums.ObjectType.Normal)
 						{
 							return true;
 						}

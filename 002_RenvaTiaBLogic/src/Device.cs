@@ -515,7 +515,7 @@ namespace RenvaTia.BLogic
         {
             bool exists = false;
             string entryPath = Assembly.GetExecutingAssembly().Location.ToLower();
-            string path = entryPath.Substring(0, entryPath.LastIndexOf(@"\"));
+            string path = Path.GetDirectoryName(entryPath);
             if (path.EndsWith("rcp-tool"))
             {
                 exists = true;
@@ -741,6 +741,9 @@ namespace RenvaTia.BLogic
                         }
 					}
 					catch
+					{
+					}
+					finally
 					{
 						if (ldc != null) ldc.Close();
 					}

@@ -248,7 +248,7 @@ namespace RenvaTia.BLogic
             // return false, which means "not cancelled".
             Persistence.Collection c = (Persistence.Collection)sender;
             Guid id = PersDatabase.ItemID;
-            if (id.Equals(c.TopObject.ItemID) == false)
+            if (id.Equals(((Persistence.IData)c.TopObject).ItemID) == false)
             {
                 return false;
             }
@@ -792,7 +792,7 @@ namespace RenvaTia.BLogic
                     {
                         try
                         {
-                            File.Delete(prjDirectory.FullName + @"\" + ldfFile.Name);
+                            File.Delete(Path.Combine(prjDirectory.FullName, ldfFile.Name));
                         }
                         catch (IOException)
                         {

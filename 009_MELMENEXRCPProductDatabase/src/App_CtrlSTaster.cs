@@ -327,7 +327,7 @@ namespace MELMENEX.RCP.ProductDatabase
         // Virtual parameters sit at offset 0 and are used only for conditions and dialog choices.
         // Nothing is placed for them in the image layout.
         p.Initialize(0,  // offset
-                     (AddrAttribute)(int) AddrAttribute.@virtual,
+                     (AddrAttribute)(int) AddrAttribute.Virtual,
                      1, // address
                      255,
                      0, // shift
@@ -357,7 +357,7 @@ namespace MELMENEX.RCP.ProductDatabase
         // Values 1, 2 and 3 select switching, 0-255 value and percent value. The object and
         // parameter CanCreate methods branch on them.
         p.Initialize(0,  // offset
-                     (AddrAttribute)(int) AddrAttribute.@virtual,
+                     (AddrAttribute)(int) AddrAttribute.Virtual,
                      1, // address
                      255,
                      0, // shift
@@ -1002,7 +1002,7 @@ namespace MELMENEX.RCP.ProductDatabase
         // Mask 3 allows choices 0 to 2: 0 for text, 1 for symbol, 2 for user symbol. The children
         // below each key on one of these.
         p.Initialize(0,  // offset
-                     (AddrAttribute)(int) AddrAttribute.@virtual,
+                     (AddrAttribute)(int) AddrAttribute.Virtual,
                      1, // address
                      3,
                      0, // shift
@@ -1227,7 +1227,7 @@ namespace MELMENEX.RCP.ProductDatabase
 
         // Mask 7 allows choices 0 to 5, which match the Var_SymbolKindOfState entries.
         p.Initialize(0,  // offset
-                     (AddrAttribute)(int) AddrAttribute.@virtual,
+                     (AddrAttribute)(int) AddrAttribute.Virtual,
                      1, // address
                      7,
                      0, // shift
@@ -1714,7 +1714,7 @@ namespace MELMENEX.RCP.ProductDatabase
         Par_SchaltzustandsanzeigeWithoutWert p = new Par_SchaltzustandsanzeigeWithoutWert();
 
         p.Initialize(0,  // offset
-                     (AddrAttribute)(int) AddrAttribute.@virtual,
+                     (AddrAttribute)(int) AddrAttribute.Virtual,
                      1, // address
                      7,
                      0, // shift

@@ -184,7 +184,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{Appl_IRAllgemein.Name};
+                    return new string[]{typeof(Appl_IRAllgemein).Name};
                 }
             }
         }
@@ -243,7 +243,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 {
                     // Full key-pair set: inactive, switch, dimmer, blind, push-button, value and
                     // scene extension. App_IRInaktiv comes first in every list here.
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -350,7 +350,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -456,7 +456,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -511,7 +511,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 get
                 {
                     // Memory keys offer only inactive or a scene number, unlike the key pairs.
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -564,7 +564,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -617,7 +617,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -673,7 +673,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 get
                 {
                     // Only App_MemoSave is offered, so no other function can be assigned here.
-                    return new string[]{App_MemoSave.Name};
+                    return new string[]{typeof(App_MemoSave).Name};
                 }
             }
         }
@@ -728,7 +728,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -779,7 +779,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -830,7 +830,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -881,7 +881,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -932,7 +932,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -983,7 +983,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1034,7 +1034,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1085,7 +1085,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1139,7 +1139,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 {
                     // This matches the active save channel's list, so the application offered for
                     // slot 9 is the same whichever of the two exists.
-                    return new string[]{App_MemoSave.Name};
+                    return new string[]{typeof(App_MemoSave).Name};
                 }
             }
         }
@@ -1195,7 +1195,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -1249,7 +1249,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -1303,7 +1303,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -1357,7 +1357,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -1411,7 +1411,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -1466,7 +1466,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -1519,7 +1519,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -1572,7 +1572,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -1627,7 +1627,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_MemoSave.Name};
+                    return new string[]{typeof(App_MemoSave).Name};
                 }
             }
         }
@@ -1681,7 +1681,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1733,7 +1733,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1785,7 +1785,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1836,7 +1836,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1887,7 +1887,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1938,7 +1938,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -1990,7 +1990,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -2041,7 +2041,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -2093,7 +2093,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_MemoSave.Name};
+                    return new string[]{typeof(App_MemoSave).Name};
                 }
             }
         }
@@ -2148,7 +2148,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 get
                 {
                     // Same full application list as the white and blue key pairs.
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2199,7 +2199,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2250,7 +2250,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2301,7 +2301,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2352,7 +2352,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2405,7 +2405,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2457,7 +2457,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2508,7 +2508,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2561,7 +2561,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_MemoSave.Name};
+                    return new string[]{typeof(App_MemoSave).Name};
                 }
             }
         }
@@ -2612,7 +2612,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2663,7 +2663,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRSchalter.Name, App_IRDimmer.Name, App_IRJalousie.Name, App_IRTaster.Name, App_IRWert.Name, App_IRLichtszenennebenstelle.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRSchalter).Name, typeof(App_IRDimmer).Name, typeof(App_IRJalousie).Name, typeof(App_IRTaster).Name, typeof(App_IRWert).Name, typeof(App_IRLichtszenennebenstelle).Name};
                 }
             }
         }
@@ -2716,7 +2716,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -2768,7 +2768,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -2820,7 +2820,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -2872,7 +2872,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -2923,7 +2923,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name};
                 }
             }
         }
@@ -2975,7 +2975,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_IRInaktiv.Name, App_IRMemotastenwLichtszenennummer.Name};
+                    return new string[]{typeof(App_IRInaktiv).Name, typeof(App_IRMemotastenwLichtszenennummer).Name};
                 }
             }
         }
@@ -3029,7 +3029,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return new string[]{App_MemoSave.Name};
+                    return new string[]{typeof(App_MemoSave).Name};
                 }
             }
         }

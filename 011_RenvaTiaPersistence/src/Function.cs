@@ -299,12 +299,13 @@ namespace RenvaTia.Persistence
 		}
 
 		/// <summary>
-		/// The plug-in state lives on the owning PrjDatabase, as for Project and Domain.
+		/// The plug-in state is read from the owning PrjDatabase, as for Project and Domain; a value
+		/// set here stays on the item, which may not be attached to its parent yet.
 		/// </summary>
 		public override bool PlugIn
 		{
 			get { return TopObject.PlugIn; }
-			set { TopObject.PlugIn = value; }
+			set { base.PlugIn = value; }
 		}
 	}
 }

@@ -4,7 +4,7 @@ namespace RenvaTia.Persistence
 	/// <summary>
 	/// Entry point for opening, creating, saving and closing project databases.
 	/// </summary>
-	public interface IPrjDatabase
+	public interface IPrjDatabase : IData
 	{
 		IProjectInfos ProjectInfos(string path);
 

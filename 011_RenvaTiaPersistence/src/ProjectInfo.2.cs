@@ -8,7 +8,7 @@ namespace RenvaTia.Persistence
 	/// <summary>
 	/// Read-only summary of a project database, used to list projects without opening them.
 	/// </summary>
-	public interface IProjectInfo
+	public interface IProjectInfo : IData
 	{
 		string DBName
 		{get;}

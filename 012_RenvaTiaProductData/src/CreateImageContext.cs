@@ -160,7 +160,9 @@ namespace RenvaTia.ProductData
 			SEGID_USERROM			= 0x82,
 			SEGID_ADDRESSTAB		= 0x83,
 			SEGID_ASSOCTAB			= 0x84,
-			SEGID_GROUPOBJTABLINK	= 0x85,
+			SEGID_GROUPOBJTABLINK	= ChannelParameter,	// no pointer in the pointer block: reached
+														// through the function table, so it is
+														// the channel parameter segment
 			SEGID_GROUPOBJTABOFF	= 0x86,
 			SEGID_GROUPOBJTAB		= 0x87,
 			SEGID_FUNCTIONTABLINK	= 0x88,
@@ -1152,6 +1154,17 @@ namespace RenvaTia.ProductData
 					case ParamType.DPTARRAY:
 					case ParamType.BEARSET:
 					case ParamType.BIT:
+					// the product database types its parameters by the kind of their variable
+					case ParamType.V_ENUM:
+					case ParamType.V_SIGNED:
+					case ParamType.V_UNSIGNED:
+					case ParamType.V_STRING:
+					case ParamType.V_TIME:
+					case ParamType.V_FLOAT:
+					case ParamType.V_BITMAP:
+					case ParamType.V_UserBitmap:
+					case ParamType.V_PinCode:
+					case ParamType.V_AppType:
 						{
 							uint size = param.Addr + param.Size;
 							if (size > sizeTotal)

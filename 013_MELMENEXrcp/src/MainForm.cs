@@ -542,11 +542,6 @@ namespace MELMENEX.rcp
 
             // One PrintDocument is created per form and kept in the property.
             this.PrintDocument = new PrintDocument();
-            // Without an installed printer the pages go to the print preview controller.
-            if (PrinterSettings.InstalledPrinters.Count == 0)
-            {
-                this.PrintDocument.PrintController = new PreviewPrintController();
-            }
 
             // The ratio of the external list height to the whole control is captured once, after
             // the content is loaded. For example, 300 / 600 gives 0.5, which
