@@ -48,7 +48,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 0,
                 0,
                 RenvaTia.PDBEnums.AppType.Switch,
-                (ushort)RenvaTia.PDBData6936.ApplicationIds.Switch,
+                (ushort)ApplicationIds.Switch,
                 0,
 				false,
                 false,
@@ -143,7 +143,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				// Compares as long on both sides. The stored value and the enum member must
 				// therefore agree numerically, so renumbering the enum changes which object sets
 				// are created.
-				if((long)ParameterValueList.List["Par_EnableObjectState"]==(long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_EnableObjectState.Enum.Yes)
+				if((long)ParameterValueList.List["Par_EnableObjectState"]==(long)App_CtrlSSwitch.Par_EnableObjectState.Enum.Yes)
 					return true;
 				else
 					return false;
@@ -266,6 +266,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[Serializable]
 		public class Par_Behaviour : Parameter
 		{
+			// Option keys of Var_Behaviour, as in App_CtrlSwitch and App_CtrlASwitch.
+			internal enum Enum { LeftOffRightOn = 0, LeftOnRightOff = 1, OnOffOnlyDisplay = 2 }
+
 			private Par_Behaviour()
 			{
 			}
@@ -309,7 +312,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					// If Par_Behaviour is OnOffOnlyDisplay, neither this entry nor
 					// Par_LeftOffRightOn is created, so offset 212 gets no entry from these two.
-					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -345,7 +348,7 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn)
+					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn)
 						return true;
 					else
 						return false;
@@ -386,8 +389,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -423,7 +426,7 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay)
+					if ((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay)
 						return true;
 					else
 						return false;
@@ -458,14 +461,17 @@ namespace MELMENEX.RCP.ProductDatabase
 		[Serializable]
 		public class Par_KindOfButton : Parameter
 		{
+			// Kinds of button label, as App_CtrlSwitch tests them.
+			internal enum Enum { Text = 0, BitmapSingle = 1, BitmapUser = 2 }
+
 			private Par_KindOfButton()
 			{
 			}
 
 			public static bool CanCreate()
 			{
-				if ((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-					(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+				if ((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+					(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 					return true;
 				else
 					return false;
@@ -502,7 +508,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					// Text gives offset 5 argument value 0, and the two bitmap kinds give value 1,
 					// through Par_ButtonTypeBitmap.
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.Text)
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.Text)
 						return true;
 					else
 						return false;
@@ -538,8 +544,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) ||
-						((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser))
+					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) ||
+						((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser))
 						return true;
 					else
 						return false;
@@ -584,8 +590,8 @@ namespace MELMENEX.RCP.ProductDatabase
 					// Stock symbols for the left side only cover the two touch behaviours.
 					// OnOffOnlyDisplay is left out here, although the text and user-symbol Off
 					// variants do include it.
-					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff))
+					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff))
 						return true;
 					else
 						return false;
@@ -621,8 +627,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn))
+					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn))
 						return true;
 					else
 						return false;
@@ -658,8 +664,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn))
+					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn))
 						return true;
 					else
 						return false;
@@ -695,8 +701,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff))
+					if (((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapSingle) &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff))
 						return true;
 					else
 						return false;
@@ -732,8 +738,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -775,9 +781,9 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					// The Off label on the left is used both for LeftOffRightOn and for the
 					// display-only mode.
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -815,9 +821,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -855,8 +861,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.Text &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -894,8 +900,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -934,9 +940,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -973,9 +979,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -1012,8 +1018,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfButton"] == (long)App_CtrlSSwitch.Par_KindOfButton.Enum.BitmapUser &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -1045,6 +1051,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[Serializable]
 		public class Par_EnableObjectState : Parameter
 		{
+			// The stored value that enables the state object, 128 as in App_CtrlSwitch.
+			internal enum Enum { Yes = 128 }
+
 			private Par_EnableObjectState()
 			{
 			}
@@ -1080,6 +1089,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[Serializable]
 		public class Par_KindOfState : Parameter
 		{
+			// Kinds of state display, as App_CtrlSwitch tests them.
+			internal enum Enum { Text = 0, BitmapSingle = 1, BitmapUser = 2 }
+
 			private Par_KindOfState()
 			{
 			}
@@ -1113,7 +1125,7 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.Text)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.Text)
 						return true;
 					else
 						return false;
@@ -1151,8 +1163,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle ||
-						(long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle ||
+						(long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser)
 						return true;
 					else
 						return false;
@@ -1188,8 +1200,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -1230,9 +1242,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -1270,9 +1282,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -1310,8 +1322,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.Text &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -1351,8 +1363,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					// State symbols choose On or Off per side the same way as the button symbols
 					// do. Here the stock-symbol Off variants do include OnOffOnlyDisplay.
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -1388,9 +1400,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -1426,9 +1438,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -1464,8 +1476,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapSingle &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -1501,8 +1513,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -1539,9 +1551,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -1578,9 +1590,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
-						((long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
+						((long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn ||
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay))
 						return true;
 					else
 						return false;
@@ -1617,8 +1629,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public static bool CanCreate()
 				{
-					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
-						(long)ParameterValueList.List["Par_Behaviour"] == (long)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
+					if ((long)ParameterValueList.List["Par_KindOfState"] == (long)App_CtrlSSwitch.Par_KindOfState.Enum.BitmapUser &&
+						(long)ParameterValueList.List["Par_Behaviour"] == (long)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff)
 						return true;
 					else
 						return false;
@@ -1659,9 +1671,9 @@ namespace MELMENEX.RCP.ProductDatabase
                 // Option texts are keyed by the enum's integer values, so each index is the value
                 // that is stored for Par_Behaviour.
                 OptionStruct os = new OptionStruct();
-                os[(int)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn] = ResourceFactory.RManager.GetString("Text_LeftOffRightOn");
-                os[(int)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff] = ResourceFactory.RManager.GetString("Text_LeftOnRightOff");
-                os[(int)RenvaTia.PDBEnums.App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay] = ResourceFactory.RManager.GetString("Text_OnOffOnlyDisplay");
+                os[(int)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOffRightOn] = ResourceFactory.RManager.GetString("Text_LeftOffRightOn");
+                os[(int)App_CtrlSSwitch.Par_Behaviour.Enum.LeftOnRightOff] = ResourceFactory.RManager.GetString("Text_LeftOnRightOff");
+                os[(int)App_CtrlSSwitch.Par_Behaviour.Enum.OnOffOnlyDisplay] = ResourceFactory.RManager.GetString("Text_OnOffOnlyDisplay");
                 v.Initialize(os, new Guid("C2FF7B6A-92A5-4B79-B066-F79AB2D69BA7"));
                 return v;
             }

@@ -62,7 +62,7 @@ namespace MELMENEX.RCP.ProductDatabase
 
 			// These two words are laid out at paramOffset and paramOffset + 2. The channel number
 			// goes in the first word and the object index in the second.
-			ctxt.ApplyWordParameter(paramOffset, chData.ChannelNumber, true);
+			ctxt.ApplyWordParameter(paramOffset, (ushort)chData.ChannelNumber, true);
 			ctxt.ApplyWordParameter(paramOffset + 2, (ushort)objIndex, true);
             // This 2 must match the paramOffset + 2 used for the object index above. Moving either
             // one without the other makes the function table point at the channel-number word.

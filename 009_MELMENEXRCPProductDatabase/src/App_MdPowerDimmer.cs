@@ -27,7 +27,7 @@ namespace MELMENEX.RCP.ProductDatabase
 								0,
 								Status.Standard,
 								AppType.Actor,
-								ProdRep.GetDescriptor ( m.Guid ),
+								ProdRep.GetDescriptor ( m.ItemID ),
 								0,
 								false,
 								false,

@@ -29,15 +29,15 @@ namespace MELMENEX.RCP.ProductDatabase
 
 			obj.Initialize(
 				name:				ResourceFactory.RManager.GetString("Text_CtrlDimmer"),
-				version:			0,
-				patchVersion:		0,
+				AppNumber:		0,
+				AppVersion:		0,
 
-				status:				Status.Working,
-				type:				AppType.MediaFormat,
-				progId:				6064,
-				warningMSbits:		0,
-				transformByETS:		false,
-				isEcsSupported:		false,
+				Status:				Status.Working,
+				AppType:				AppType.MediaFormat,
+				MaskVersion:				6064,
+				ApplicationStackStoreID:		0,
+				ruleBased:		false,
+				supportsGeneratedObjects:		false,
 
 				guid:				new Guid("7468EF2B-A4B6-42F3-8E72-75692E445566")
 				);

@@ -56,7 +56,7 @@ namespace MELMENEX.RCP.ProductDatabase{
          ctxt.ApplyWordParameter(Addr+0x02, (ushort)firstCommObjIndex, true);             //First commumication object
 		 // Tells the function table that the first communication object index sits at offset 0x02
 		 // of the channel block, the word written just above; both must change together.
-		 ctxt.FunctionTable[funcTabEntry].ObjectIndexParameterOffset = (ushort)0x02;
+		 ctxt.FunctionTable[funcTabEntry].ObjectIndexParameterOffset = (short)0x02;
       }      
       [ ObjectAttribute("A20B56E9-66A5-4E9C-855C-D0F80CD60309", Conditional=false ) ]
       [SerializableAttribute()] 

@@ -284,6 +284,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[VariableAttribute("A45F2670-9EDC-4EE4-A6AC-C157F7CFDD89")]
 		public class Var_Anzeigetyp: Variable_Enum
 		{
+			// Option keys, the same as in the other counters' Var_Anzeigetyp.
+			internal const long UnsignedInt = 0, SignedInt = 1;
+
 			private Var_Anzeigetyp()
 			{
 			}
@@ -297,8 +300,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				P.OptionStruct options = new P.OptionStruct() ;
 				// The option keys are the enum values cast to long. Reordering or renumbering
 				// P.Var_Anzeigetyp would change the values already stored for this parameter.
-				options[(long)P.Var_Anzeigetyp.UnsignedInt] = ResourceFactory.RManager.GetString("Text_OhneVorzeichen");
-				options[(long)P.Var_Anzeigetyp.SignedInt]   = ResourceFactory.RManager.GetString("Text_MitVorzeichen");
+				options[(long)Var_Anzeigetyp.UnsignedInt] = ResourceFactory.RManager.GetString("Text_OhneVorzeichen");
+				options[(long)Var_Anzeigetyp.SignedInt]   = ResourceFactory.RManager.GetString("Text_MitVorzeichen");
 
 				item.Initialize( options, new Guid("A45F2670-9EDC-4EE4-A6AC-C157F7CFDD89") );
 				return item;
@@ -313,6 +316,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[VariableAttribute("7715136C-C937-42CA-B173-3C97014925E0")]
 		public class Var_Schaltzustandsanzeige: Variable_Enum
 		{
+			// Option key, the same as in the other counters' Var_Schaltzustandsanzeige.
+			internal const long Zaehlerwert = 0;
+
 			private Var_Schaltzustandsanzeige()
 			{
 			}
@@ -326,7 +332,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				P.OptionStruct options = new P.OptionStruct() ;
 				// The only option offered is the counter value, so this display parameter has a
 				// single choice. A stored value outside this key has no text.
-				options[(long)P.Var_Schaltzustandsanzeige.Zaehlerwert] = ResourceFactory.RManager.GetString("Text_Zaehlerwert");
+				options[(long)Var_Schaltzustandsanzeige.Zaehlerwert] = ResourceFactory.RManager.GetString("Text_Zaehlerwert");
 
 				item.Initialize( options, new Guid("7715136C-C937-42CA-B173-3C97014925E0") );
 				return item;
@@ -617,6 +623,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[VariableAttribute("6A95A3B7-7FEE-48E1-970B-0DD80DBFDDAD")]
 		public class Var_Anzeigetyp: Variable_Enum
 		{
+			// Option keys, the same as in the other counters' Var_Anzeigetyp.
+			internal const long UnsignedInt = 0, SignedInt = 1;
+
 			private Var_Anzeigetyp()
 			{
 			}
@@ -628,8 +637,8 @@ namespace MELMENEX.RCP.ProductDatabase
                 // Doing this allows the switching of an enum parameter from byte to string context.
 				// Important: The ordering of the elements should not change since it is the identity number.
 				P.OptionStruct options = new P.OptionStruct() ;
-				options[(long)P.Var_Anzeigetyp.UnsignedInt] = ResourceFactory.RManager.GetString("Text_OhneVorzeichen");
-				options[(long)P.Var_Anzeigetyp.SignedInt]   = ResourceFactory.RManager.GetString("Text_MitVorzeichen");
+				options[(long)Var_Anzeigetyp.UnsignedInt] = ResourceFactory.RManager.GetString("Text_OhneVorzeichen");
+				options[(long)Var_Anzeigetyp.SignedInt]   = ResourceFactory.RManager.GetString("Text_MitVorzeichen");
 
 				item.Initialize( options, new Guid("6A95A3B7-7FEE-48E1-970B-0DD80DBFDDAD") );
 				return item;
@@ -644,6 +653,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[VariableAttribute("F232FE8C-6996-4595-AECC-DEAA1350B56E")]
 		public class Var_Schaltzustandsanzeige: Variable_Enum
 		{
+			// Option key, the same as in the other counters' Var_Schaltzustandsanzeige.
+			internal const long Zaehlerwert = 0;
+
 			private Var_Schaltzustandsanzeige()
 			{
 			}
@@ -655,7 +667,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 // Doing this allows the switching of an enum parameter from byte to string context.
 				// Important: The ordering of the elements should not change since it is the identity number.
 				P.OptionStruct options = new P.OptionStruct() ;
-				options[(long)P.Var_Schaltzustandsanzeige.Zaehlerwert] = ResourceFactory.RManager.GetString("Text_Zaehlerwert");
+				options[(long)Var_Schaltzustandsanzeige.Zaehlerwert] = ResourceFactory.RManager.GetString("Text_Zaehlerwert");
 
 				item.Initialize( options, new Guid("F232FE8C-6996-4595-AECC-DEAA1350B56E") );
 				return item;
@@ -944,6 +956,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[VariableAttribute("4FB8762C-5904-4A8C-9A46-466F6C04C910")]
 		public class Var_Anzeigetyp: Variable_Enum
 		{
+			// Option keys, the same as in the other counters' Var_Anzeigetyp.
+			internal const long UnsignedInt = 0, SignedInt = 1;
+
 			private Var_Anzeigetyp()
 			{
 			}
@@ -955,8 +970,8 @@ namespace MELMENEX.RCP.ProductDatabase
                 // Doing this allows the switching of an enum parameter from byte to string context.
 				// Important: The ordering of the elements should not change since it is the identity number.
 				P.OptionStruct options = new P.OptionStruct() ;
-				options[(long)P.Var_Anzeigetyp.UnsignedInt] = ResourceFactory.RManager.GetString("Text_OhneVorzeichen");
-				options[(long)P.Var_Anzeigetyp.SignedInt]   = ResourceFactory.RManager.GetString("Text_MitVorzeichen");
+				options[(long)Var_Anzeigetyp.UnsignedInt] = ResourceFactory.RManager.GetString("Text_OhneVorzeichen");
+				options[(long)Var_Anzeigetyp.SignedInt]   = ResourceFactory.RManager.GetString("Text_MitVorzeichen");
 
 				item.Initialize( options, new Guid("4FB8762C-5904-4A8C-9A46-466F6C04C910") );
 				return item;
@@ -971,6 +986,9 @@ namespace MELMENEX.RCP.ProductDatabase
 		[VariableAttribute("463FD7D6-A3FB-4399-A1E6-F2BD32DE4C31")]
 		public class Var_Schaltzustandsanzeige: Variable_Enum
 		{
+			// Option key, the same as in the other counters' Var_Schaltzustandsanzeige.
+			internal const long Zaehlerwert = 0;
+
 			private Var_Schaltzustandsanzeige()
 			{
 			}
@@ -982,7 +1000,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 // Doing this allows the switching of an enum parameter from byte to string context.
 				// Important: The ordering of the elements should not change since it is the identity number.
 				P.OptionStruct options = new P.OptionStruct() ;
-				options[(long)P.Var_Schaltzustandsanzeige.Zaehlerwert] = ResourceFactory.RManager.GetString("Text_Zaehlerwert");
+				options[(long)Var_Schaltzustandsanzeige.Zaehlerwert] = ResourceFactory.RManager.GetString("Text_Zaehlerwert");
 
 				item.Initialize( options, new Guid("463FD7D6-A3FB-4399-A1E6-F2BD32DE4C31") );
 				return item;

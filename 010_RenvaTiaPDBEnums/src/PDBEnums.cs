@@ -419,7 +419,12 @@ namespace RenvaTia.PDBEnums
 											/// </summary>
 											REP=REPEATER, CPL=COUPLER, RCP=CONTROLLER, DEVICE=SENSOR|AKTOR|KOMBI,
 											ProductType_Space=0x80, ProductType_Line=ProductType_Space,
-											ProductType_Area=ProductType_Space};
+											ProductType_Area=ProductType_Space,
+											/// <summary>
+											/// Image builder's names: a system product is one the database calls system; pure
+											/// hardware (area, line and space devices) gets no image.
+											/// </summary>
+											SystemProductFlag=system, Hardware=ProductType_Space};
 
 
 	/// <summary>

@@ -174,14 +174,14 @@ namespace RenvaTia.Persistence
 			get 
             {
 				// The collection is created once and parented to this function, but Fill runs on
-				// every get, so callers always see a refreshed list.
+				// every get, so callers always see a refreshed list; in plug-in mode the list lives
+				// in memory only and is not filled from the database.
 				if (actions == null)
 				{
 					actions = new Actions();
 					((Actions)actions).Parent = this;
 				}
 				
-				// In plug-in mode the list lives in memory only and is not filled from the database.
 				if (!PlugIn)
 					((Actions)actions).Fill();
 				return actions;

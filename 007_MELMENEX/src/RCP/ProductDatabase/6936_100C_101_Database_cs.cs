@@ -65,7 +65,7 @@ namespace MELMENEX.RCP.ProductDatabase
       {
          App_IRInaktiv pa = new App_IRInaktiv();
          // Status and the 0x17B0 value are shared with both dimmer applications in this file.
-         pa.Initialize(ResourceFactory.RManager.GetString("Text_IRInaktiv"), 0u, 0u, RenvaTia.PDBEnums.Status.Release, AppType.Binary, 0x17B0, 0u, false, false, new System.Guid("FF55A4F9-998A-4106-8BDA-9CBFC483F65E"));
+         pa.Initialize(ResourceFactory.RManager.GetString("Text_IRInaktiv"), 0u, 0u, RenvaTia.PDBEnums.Status.Release, AppType.Binary, 0x17B0, 0, false, false, new System.Guid("FF55A4F9-998A-4106-8BDA-9CBFC483F65E"));
          return pa;
       }
 
@@ -239,7 +239,7 @@ namespace MELMENEX.RCP.ProductDatabase
       public static App_MdSkriptVorDimmer Create()
       {
          App_MdSkriptVorDimmer pa = new App_MdSkriptVorDimmer();
-         pa.Initialize(ResourceFactory.RManager.GetString("Text_CtrlDimmer"), 0u, 0u, RenvaTia.PDBEnums.Status.Release, AppType.Controller, 0x17B0, 0u, false, false, new System.Guid("1859D728-B06B-4084-B1C5-1BEA1666DD36"));
+         pa.Initialize(ResourceFactory.RManager.GetString("Text_CtrlDimmer"), 0u, 0u, RenvaTia.PDBEnums.Status.Release, AppType.Controller, 0x17B0, 0, false, false, new System.Guid("1859D728-B06B-4084-B1C5-1BEA1666DD36"));
          return pa;
       }
 
@@ -420,7 +420,7 @@ namespace MELMENEX.RCP.ProductDatabase
          App_MdPlayDimmer pa = new App_MdPlayDimmer();
          // The unsuffixed zeros here are equivalent to the 0u literals used by the other two
          // applications.
-         pa.Initialize(ResourceFactory.RManager.GetString("Text_CtrlDimmer"), 0, 0, RenvaTia.PDBEnums.Status.Release, AppType.Controller, 0x17B0, 0u, false, false, new System.Guid("D3CB7C93-E777-4ED2-84E3-E60A41795BDB"));
+         pa.Initialize(ResourceFactory.RManager.GetString("Text_CtrlDimmer"), 0, 0, RenvaTia.PDBEnums.Status.Release, AppType.Controller, 0x17B0, 0, false, false, new System.Guid("D3CB7C93-E777-4ED2-84E3-E60A41795BDB"));
          return pa;
       }
 
