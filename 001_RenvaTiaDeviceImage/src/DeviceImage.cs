@@ -453,6 +453,7 @@ namespace RenvaTia.DeviceImage
 					break;
 				}
 				case BCUType.BCU1plus:
+				case BCUType.BCUAT:		// the panel, mask 0x17B0 like BCU7
 				{
 					formatter = new ImageFormatterBcu7();
 					break;
@@ -588,6 +589,7 @@ namespace RenvaTia.DeviceImage
 						WriteImageFileBcu1(file, device, ctxt, data, hint);
 						break;
 					case BCUType.BCU1plus:
+					case BCUType.BCUAT:
 						WriteImageFileBcu7(file, device, ctxt, data, hint);
 						break;
 					case BCUType.BCU1Media:
@@ -684,6 +686,7 @@ namespace RenvaTia.DeviceImage
 					break;
 				}
 				case BCUType.BCU1plus:
+				case BCUType.BCUAT:		// the panel, mask 0x17B0 like BCU7
 				{
 					formatter = new ImageFormatterBcu7();
 					break;

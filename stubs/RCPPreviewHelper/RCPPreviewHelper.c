@@ -2,7 +2,7 @@
  * Stand-in for RCPPreviewHelper.dll (Windows), the helper through which the plug-in program
  * MELMENEX.rcp.exe (013) opens the panel simulator (Simulation.exe / SimulationWithUnicode.exe)
  * as a preview window and hands it the panel's image files. Its .config maps
- * "RCPPreviewHelper.dll" to libRCPPreviewHelperstub.so.
+ * "RCPPreviewHelper.dll" to libRCPPreviewHelper.so.
  *
  * The simulator is not on this system. This stand-in keeps the preview's state only: it is
  * "open" between RCPOpenPreview and RCPClosePreview, remembers the last image file and context,

@@ -2,7 +2,7 @@
  * Stand-in for the kernel32.dll functions (Windows) that the plug-in program MELMENEX.rcp.exe
  * (013) uses to eject the memory card after writing the panel's image to it: GetDriveType,
  * CreateFile on "\\.\X:", DeviceIoControl (FSCTL_LOCK_VOLUME, FSCTL_DISMOUNT_VOLUME),
- * CloseHandle, GetLastError, and Sleep. Its .config maps "kernel32.dll" to libkernel32stub.so.
+ * CloseHandle, GetLastError, and Sleep. Its .config maps "kernel32.dll" to libkernel32.so.
  *
  * There are no Windows drive letters here: every drive is of unknown type (0), a volume cannot
  * be opened (INVALID_HANDLE_VALUE, last error 2 = file not found) and cannot be locked or

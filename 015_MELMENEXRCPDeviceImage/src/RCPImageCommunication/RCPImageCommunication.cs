@@ -234,15 +234,14 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
             rcpImageClass.SetActionTab(subIndexMap, subNameMap);
             rcpImageClass.SetAssociationTab(assMap, assSendMap, assAcknowledgeMap);
             rcpImageClass.SetDownloadEvent(true);
-            // SqlBinary is a struct, so this comparison with null never matches and FirstDownload
-            // is always false on this path.
-            rcpImageClass.FirstDownload = (deviceBlobData == null) ? true : false;
+            // With no blob from the host, the image is built as a first download.
+            rcpImageClass.FirstDownload = deviceBlobData.IsNull;
             // physAddress and domainAddress are truncated to 16 bits; for example 0x11203 becomes
             // 0x1203.
             rcpImageClass.SetImagCommData(7, 0, 0x17B0, 0, (short)physAddress, (short)domainAddress, 0, nDatabaseHeaderCode);
             object oBlob = null;
             // The blob returned through oBlob is discarded; only the image bytes are kept.
-            imageBuffer = rcpImageClass.CreateImageETS(plugInVersion, deviceBlobData, ref oBlob);
+            imageBuffer = rcpImageClass.CreateImageETS(plugInVersion, deviceBlobData, out oBlob);
             // If CreateImageETS returns null, this line throws, and the exception is caught and
             // shown by CreateRcpImage.
             imageBufferSize = imageBuffer.Length;
@@ -301,6 +300,19 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
             w.Close();
             fs.Close();
             updateBlobfile = tmppath;    
+        }
+
+        void IRCPImageCommunication.SetDeviceBlobData(object oBlobData)
+        {
+            deviceBlobData = new SqlBinary((byte[])oBlobData);
+        }
+
+        void IRCPImageCommunication.SetDeviceBlobBytes(string tempFile, int bytesLength)
+        {
+            byte[] blob = new byte[bytesLength];
+            using (FileStream fs = new FileStream(tempFile, FileMode.Open, FileAccess.Read))
+                fs.Read(blob, 0, bytesLength);
+            deviceBlobData = new SqlBinary(blob);
         }
 
         void IRCPImageCommunication.SetDomainAddress(int domainaddress)
@@ -526,6 +538,7 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
             // With no inner project set, the image is built as a first download.
             rcpImageClass.FirstDownload = (InnerProj==null) ? true : false;
             imageBuffer = rcpImageClass.CreateImagePPWithBuffer(inputBuffer);
+            imageBufferSize = (imageBuffer == null) ? 0 : imageBuffer.Length;
             if (imageBuffer != null && imageBuffer.Length > 0)
                 Utilities.WriteLine(String.Format("Info RCPImageCommunication_CreateRcpImagePP(): imageBuffer={0}.", imageBuffer.Length.ToString()));
         }
@@ -564,10 +577,10 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
         void IRCPImageCommunication.RcpPath(out string rcppath)
         {
             string strTempFile	= Assembly.GetExecutingAssembly().Location;
-            // Keeps the directory of the assembly and re-adds a trailing backslash, for example
+            // Keeps the directory of the assembly and re-adds a trailing separator, for example
             // C:\x\y.dll gives C:\x\.
-            strTempFile		= strTempFile.Substring(0, strTempFile.LastIndexOf("\\"));
-            rcppath				= strTempFile  + "\\";
+            strTempFile		= Path.GetDirectoryName(strTempFile);
+            rcppath				= strTempFile  + Path.DirectorySeparatorChar;
         }
 
         void IRCPImageCommunication.SetDatabaseHeaderCode(int databaseCode)

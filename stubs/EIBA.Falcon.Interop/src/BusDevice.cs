@@ -112,15 +112,11 @@ namespace EIBA.Falcon.Interop
 			lock (this)
 			{
 				byte[] data = new byte[length];
-				Dictionary<int, byte> mem;
-				if (memory.TryGetValue(memoryType, out mem))
+				for (int i = 0; i < length; i++)
 				{
-					for (int i = 0; i < length; i++)
-					{
-						byte b;
-						if (mem.TryGetValue(address + i, out b))
-							data[i] = b;
-					}
+					byte[] page = Page(memoryType, address + i, false);
+					if (page != null)
+						data[i] = page[(address + i) & (PageSize - 1)];
 				}
 				return data;
 			}
@@ -130,17 +126,24 @@ namespace EIBA.Falcon.Interop
 		{
 			lock (this)
 			{
-				Dictionary<int, byte> mem;
-				if (!memory.TryGetValue(memoryType, out mem))
-				{
-					mem = new Dictionary<int, byte>();
-					memory[memoryType] = mem;
-				}
 				for (int i = 0; i < data.Length; i++)
 				{
-					mem[address + i] = data[i];
+					Page(memoryType, address + i, true)[(address + i) & (PageSize - 1)] = data[i];
 				}
 			}
+		}
+
+		// Memory is kept in pages of PageSize bytes, made on first write.
+		private byte[] Page(int memoryType, int address, bool create)
+		{
+			long key = ((long)memoryType << 32) | (uint)(address & ~(PageSize - 1));
+			byte[] page;
+			if (!memory.TryGetValue(key, out page) && create)
+			{
+				page = new byte[PageSize];
+				memory[key] = page;
+			}
+			return page;
 		}
 
 		/// <summary>
@@ -258,7 +261,8 @@ namespace EIBA.Falcon.Interop
 		private int maskRelease;
 		private int physicalAddress;
 		private int domainAddress;
-		private Dictionary<int, Dictionary<int, byte>> memory = new Dictionary<int, Dictionary<int, byte>>();
+		private const int PageSize = 0x1000;
+		private Dictionary<long, byte[]> memory = new Dictionary<long, byte[]>();
 		private Dictionary<long, Property> properties = new Dictionary<long, Property>();
 	}
 }
