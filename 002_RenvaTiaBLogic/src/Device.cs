@@ -789,7 +789,7 @@ namespace RenvaTia.BLogic
 						DateTime stopTime = DateTime.Now.AddMilliseconds(2000);
 						while (DateTime.Now < stopTime)
 						{
-							if (!Callback.QueryContinue())
+							if (!opg.QueryContinue())
 							    throw new AbortedException();
 							System.Threading.Thread.Sleep(10);
 						}

@@ -625,7 +625,8 @@ namespace MELMENEX.rcp.Controls
 		}
 
 		/// <summary>
-		/// Adds an action to the room of the inner project.
+		/// Adds an action to the room of the inner project. The inner project lives in memory and
+		/// goes to the host as a whole, so the action is not written anywhere on its own.
 		/// </summary>
 		private IAction CreateAction(string name, int number, bool internalAddress)
 		{
@@ -635,7 +636,6 @@ namespace MELMENEX.rcp.Controls
 			action.Name = name;
 			action.GroupAddress = number;
 			((RenvaTia.BLogic.Action)action).InternalAddress = internalAddress;
-			this.Room.Actions.Update(action);
 			return action;
 		}
 		#endregion

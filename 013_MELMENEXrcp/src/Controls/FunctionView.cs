@@ -311,7 +311,6 @@ namespace MELMENEX.rcp.Controls
 				newAction.Name = internalAddress.Name;
 				((RenvaTia.BLogic.Action)newAction).InternalAddress = true;
 			}
-			room.Actions.Update(newAction);
 			return newAction;
 		}
 		#endregion

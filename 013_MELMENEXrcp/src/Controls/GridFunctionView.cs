@@ -385,11 +385,8 @@ namespace MELMENEX.rcp.Controls
 			info.Text = (text == null) ? "" : text.Replace("\n", " ");
 
 			DataGridViewRow row = new DataGridViewRow();
-			row.CreateCells(this);
-			if (valueCell != null)
-			{
-				row.Cells[1] = valueCell;
-			}
+			row.Cells.Add(new DataGridViewTextBoxCell());
+			row.Cells.Add((valueCell != null) ? valueCell : new DataGridViewTextBoxCell());
 			row.Cells[1].Value = value;
 			row.Tag = info;
 			rows.Add(row);

@@ -514,7 +514,7 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
             Utilities.WriteLine("Info RCPImageCommunication_Exit()");
             // Application.Exit ends the message loops of the hosting process, not just this
             // object.
-            Application.Exit();
+            System.Windows.Forms.Application.Exit();
         }
 
         int IRCPImageCommunication.ImageSize
