@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using RenvaTia.PDBEnums;
+using RenvaTia.ProductData;
+using Xunit;
+
+namespace RCP.Tests
+{
+	public class ProductDatabaseTests
+	{
+		static Assembly LoadDatabase(out string path)
+		{
+			string dir = Path.GetDirectoryName(typeof(ProductDatabaseTests).Assembly.Location);
+			path = Path.Combine(Path.Combine(Path.Combine(dir, "Products"), "RCP"), "PDB_6936_30M_101.dll");
+			return Assembly.LoadFrom(path);
+		}
+
+		[Fact]
+		public void DatabaseInProductsRcpListsItsProducts()
+		{
+			string path;
+			Assembly asm = LoadDatabase(out path);
+			FileVersionInfo info = FileVersionInfo.GetVersionInfo(path);
+			Assert.Equal("7", info.CompanyName);
+			Assert.Equal("10", info.LegalTrademarks);
+			Assert.Equal("PDB_6936_30M_101.dll", info.OriginalFilename);
+			Assert.Equal(1, asm.GetName().Version.Major);
+			Assert.Equal("MELMENEX.RCP.ProductDatabase", ((Type)asm.GetExportedTypes().GetValue(0)).Namespace);
+
+			// As ProductFactory.Products: every type derived from Product, made by its static Create().
+			List<string> names = new List<string>();
+			foreach (Type type in asm.GetTypes())
+			{
+				if (type.BaseType == typeof(Product))
+				{
+					Product product = (Product)type.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
+					Assert.False(string.IsNullOrEmpty(product.Name));
+					names.Add(type.Name);
+				}
+			}
+			Assert.Contains("Prod_HomepageButtons", names);
+			Assert.Contains("Prod_BasicSettings", names);
+			Assert.Equal(10, names.Count);
+		}
+
+		[Fact]
+		public void SwitchKeyCompilesItsChannelImage()
+		{
+			string path;
+			Assembly asm = LoadDatabase(out path);
+			Type appType = asm.GetType("MELMENEX.RCP.ProductDatabase.App_CtrlASwitch", true);
+			Application app = (Application)appType.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
+			ProdObject obj = (ProdObject)appType.GetNestedType("Obj_Switch").InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
+			Product product = (Product)asm.GetType("MELMENEX.RCP.ProductDatabase.Prod_HomepageButtons", true)
+				.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
+
+			CreateImageData.CommunicationObjectData objData = new CreateImageData.CommunicationObjectData();
+			objData.ProdObject = obj;
+			objData.Size = obj.Size;
+			objData.IsSend = obj.IsSend;
+			objData.IsReceive = obj.IsReceive;
+			objData.Associations = new uint[0];
+			CreateImageData.ChannelData channel = new CreateImageData.ChannelData();
+			channel.Application = app;
+			channel.ChannelNumber = 0x0102;
+			channel.ParameterData = new CreateImageData.ParameterData[0];
+			channel.CommunicationObjectData = new CreateImageData.CommunicationObjectData[] { objData };
+			CreateImageData data = new CreateImageData();
+			data.Product = product;
+			data.Channels = new CreateImageData.ChannelData[] { channel };
+
+			CreateImageContext ctxt = new CreateImageContext();
+			ctxt.MemResources = new CreateImageContext.MemoryResource[9];
+			CreateImageContext.MemoryResource code = new CreateImageContext.MemoryResource();
+			ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.ApplCode] = code;
+			ushort segment = code.AddSegment(CreateImageContext.SegmentId.ChannelParameter, true, CreateImageContext.Affinity.FreeAddr, 1, 0, -1);
+
+			app.CompileImage(ctxt, data, 0, ChangeHint.Complete());
+
+			// The 214-byte block starts with the channel number and the object number after it.
+			byte[] block = code.GetSegment(segment).Data;
+			Assert.True(block.Length >= 214);
+			Assert.Equal(new byte[] { 0x01, 0x02, 0x00, 0x01 }, new byte[] { block[0], block[1], block[2], block[3] });
+			Assert.Equal(1, ctxt.FunctionTable[0].FunctionCode);
+			Assert.Equal(2, ctxt.FunctionTable[0].ObjectIndexParameterOffset);
+			Assert.NotEmpty(ctxt.CommObjTable);
+		}
+	}
+}
