@@ -77,8 +77,117 @@ namespace RCP.Tests
 		}
 
 		/// <summary>
-		/// Every significant byte (under its mask) of each memory resource the driver writes reads
-		/// back from the device as built in the device's ProjectedImage. skip: bytes the driver
+		/// Test data: the product database holds no BCU1 product, so a small one on the
+		/// ProductData base classes, compiled once into its own assembly (the loader takes a
+		/// database by its file and version resource). A switch actuator for mask 0x1012 with one
+		/// channel: one parameter byte and one communication object.
+		/// </summary>
+		const string Bcu1Database = @"
+using System;
+using System.Reflection;
+using System.Runtime.Serialization;
+using RenvaTia.PDBEnums;
+using RenvaTia.ProductData;
+[assembly: AssemblyCompany(""7"")]
+[assembly: AssemblyVersion(""1.0.0.0"")]
+[assembly: AssemblyFileVersion(""1.0.0.0"")]
+namespace BusTestsBcu1
+{
+	public class DatabaseHeader
+	{
+		public static string Structure { get { return ""0100h""; } }
+		public static uint Code { get { return 98; } }
+		public static string PDName { get { return ""BusTestsBcu1""; } }
+		public string PDVersion { get { return GetType().Assembly.GetName().Version.ToString(); } }
+		public static int Manufacturer { get { return 7; } }
+	}
+	[Serializable, ProductAttribute(""BCU1"", ""3E5B8C0A-6F1D-4C2B-9A47-1B2C3D4E5F60"", Conditional = false)]
+	public class Prod_Actuator : Product
+	{
+		Prod_Actuator() { }
+		public static Prod_Actuator Create()
+		{
+			Prod_Actuator p = new Prod_Actuator();
+			p.Initialize(""Actuator"", BCUType.BCU1, 0, ""T-1"", 2, ProductType.AKTOR, 0x2011, Status.OK, """", """", """", 0, 0, 0, 0x1012, 0, IconID.GlobalDeviceIcon, DialogID.Standard, new Guid(""3E5B8C0A-6F1D-4C2B-9A47-1B2C3D4E5F60""));
+			return p;
+		}
+		[Serializable, ChannelAttribute(""8A1F0D4E-2B3C-4D5E-8F60-718293A4B5C6"", Conditional = false)]
+		public class Channel_Output : Channel
+		{
+			Channel_Output() { }
+			protected Channel_Output(SerializationInfo info, StreamingContext context) : base(info, context) { }
+			public static Channel_Output Create() { Channel_Output c = new Channel_Output(); c.Initialize(""Output"", 0, null, 0, true, 0, new Guid(""8A1F0D4E-2B3C-4D5E-8F60-718293A4B5C6"")); return c; }
+			public override string[] Applications { get { return new string[] { ""App_Switch"" }; } }
+		}
+	}
+	[Serializable, ApplicationAttribute(""C4D5E6F7-0812-4A3B-9C4D-5E6F708192A3"", Conditional = false)]
+	public class App_Switch : Application
+	{
+		App_Switch() { }
+		public static App_Switch Create()
+		{
+			App_Switch a = new App_Switch();
+			a.Initialize(""Switch"", 1, 1, Status.OK, AppType.SINGLE, 0x1012, 0, false, false, new Guid(""C4D5E6F7-0812-4A3B-9C4D-5E6F708192A3""));
+			return a;
+		}
+		// the parameter block and the object, as the database's applications do
+		public override void CompileImage(CreateImageContext ctxt, CreateImageData data, ushort channelNumber, ChangeHint changeHint)
+		{
+			CreateImageData.ChannelData c = data.Channels[channelNumber];
+			uint size = CreateImageContext.GetTotalParameterSize(ref c.ParameterData);
+			ctxt.CreateStdParameters(size, ref c.ParameterData, changeHint);
+			ctxt.CreateStdCommunicationObjects(ref c.CommunicationObjectData, ref data, changeHint);
+		}
+		[Serializable, ParameterAttribute(""D5E6F708-1923-4B4C-8D5E-6F708192A3B4"", Conditional = false)]
+		public class Par_Delay : Parameter
+		{
+			Par_Delay() { }
+			public static Par_Delay Create()
+			{
+				Par_Delay p = new Par_Delay();
+				p.Initialize(0, AddrAttribute.RelOffset, 1, 0xFF, 0, 0x5A, ParamType.V_UNSIGNED, ""Delay"", null, 0, 0, true, new Guid(""D5E6F708-1923-4B4C-8D5E-6F708192A3B4""));
+				return p;
+			}
+		}
+		[Serializable, ObjectAttribute(""E6F70819-2A34-4C5D-9E6F-708192A3B4C5"", Conditional = false)]
+		public class Obj_Switch : ProdObject
+		{
+			Obj_Switch() { }
+			public static Obj_Switch Create()
+			{
+				Obj_Switch o = new Obj_Switch();
+				o.Initialize(""Switch"", 0, 0, ObjectMemoryLocation.LowRam, true, false, true, false, 0, ObjectType.EIS1_switch, new Guid(""E6F70819-2A34-4C5D-9E6F-708192A3B4C5""));
+				return o;
+			}
+		}
+	}
+}";
+		static string bcu1Database;
+
+		static string Bcu1DatabasePath
+		{
+			get
+			{
+				if (bcu1Database == null)
+				{
+					string dir = Path.Combine(Path.GetTempPath(), "rcp-bustests-" + Guid.NewGuid().ToString("N"));
+					Directory.CreateDirectory(dir);
+					System.CodeDom.Compiler.CompilerParameters cp = new System.CodeDom.Compiler.CompilerParameters(new string[] {
+						"System.dll", typeof(RenvaTia.ProductData.Product).Assembly.Location, typeof(BCUType).Assembly.Location });
+					cp.OutputAssembly = Path.Combine(dir, "PDB_BusTestsBcu1.dll");
+					System.CodeDom.Compiler.CompilerResults cr = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(cp, Bcu1Database);
+					foreach (System.CodeDom.Compiler.CompilerError e in cr.Errors)
+						Assert.True(e.IsWarning, e.ToString());
+					bcu1Database = cp.OutputAssembly;
+				}
+				return bcu1Database;
+			}
+		}
+
+		/// <summary>
+		/// Every significant byte (under its mask) of each memory resource the driver writes, from
+		/// firstResource on, reads back from the device as built in the device's ProjectedImage;
+		/// address gives the device address of a byte of a resource. skip: bytes the driver
 		/// legitimately changes.
 		/// </summary>
 		static void AssertMemoryMatchesImage(RenvaTia.BLogic.IDevice device, BusDevice busDevice, int firstResource, Func<int, int, int> address, params int[] skip)
@@ -103,10 +212,19 @@ namespace RCP.Tests
 					compared++;
 				}
 			}
-			string info = "compared " + compared;
-			for (int i = 0; i < ctxt.MemResources.Length; i++) if (ctxt.MemResources[i] != null) info += string.Format(" res{0} base {1:X} len {2} mask {3}", i, ctxt.MemResources[i].BaseAddr, ctxt.MemResources[i].CompiledData == null ? -1 : ctxt.MemResources[i].CompiledData.Length, ctxt.MemResources[i].CompiledMask == null ? "null" : "yes");
-			for (int o = 0; o < ctxt.GetPropertyValueObjects(); o++) { Hashtable ht = ctxt.GetPropertyValues(o); if (ht != null) foreach (DictionaryEntry de in ht) info += string.Format(" prop {0}/{1}={2}", o, de.Key, busDevice.GetProperty(o, (int)de.Key) == null ? "null" : BitConverter.ToString(busDevice.GetProperty(o, (int)de.Key))); }
-			Assert.True(false, info);
+			Assert.True(compared > 0);
+			// interface object properties (the panel's), as the image holds them
+			for (int obj = 0; obj < ctxt.GetPropertyValueObjects(); obj++)
+			{
+				Hashtable values = ctxt.GetPropertyValues(obj);
+				if (values == null)
+					continue;
+				foreach (DictionaryEntry de in values)
+				{
+					byte[] value = (de.Value is byte) ? new byte[] { (byte)de.Value } : (byte[])de.Value;
+					Assert.Equal(value, busDevice.GetProperty(obj, (int)de.Key));
+				}
+			}
 		}
 
 		[Fact]
@@ -131,6 +249,134 @@ namespace RCP.Tests
 				AssertMemoryMatchesImage(panel, busDevice, 4, (res, addr) => (res << 24) | addr);
 				// the local interface is given back after setting its domain address
 				bc.OpenLocalDeviceConnection(null).Close();
+			}
+			finally
+			{
+				bc.Close();
+			}
+		}
+
+		[Fact]
+		public void Bcu1DownloadWritesTheBuiltImage()
+		{
+			IBusConnection bc;
+			Bus bus = OpenBus(out bc);
+			try
+			{
+				RenvaTia.BLogic.IDevice device = NewDevice(Bcu1DatabasePath, "Prod_Actuator", 0x1105);
+				// a new device: default address, put into programming mode
+				BusDevice busDevice = new BusDevice(0x1012, 0xFFFF, null);
+				bus.Devices.Add(busDevice);
+				busDevice.ProgMode = true;
+
+				// address first (no callback), then the application at the new address
+				device.Download(DownloadOptions.Address | DownloadOptions.Ap, null);
+
+				Assert.True(device.AddressProgrammed);
+				Assert.True(device.ApplicationProgrammed);
+				Assert.Equal(0x1105, busDevice.PhysicalAddress);
+				Assert.False(busDevice.ProgMode);
+				Assert.Equal(2, busDevice.RestartCount);
+				// the driver starts the application again (0x010D); the rest is the image at its
+				// own addresses
+				Assert.Equal(0xFF, busDevice.ReadMemory(BusDevice.StandardMemory, 0x010D, 1)[0]);
+				AssertMemoryMatchesImage(device, busDevice, 4, (res, addr) => addr, 0x010D);
+			}
+			finally
+			{
+				bc.Close();
+			}
+		}
+
+		[Fact]
+		public void UnloadStopsTheApplications()
+		{
+			IBusConnection bc;
+			Bus bus = OpenBus(out bc);
+			try
+			{
+				RenvaTia.BLogic.IDevice panel = NewDevice(PanelDatabase, "Prod_HomepageButtons", 0);
+				BusDevice panelBus = new BusDevice(0x17B0, panel.PhysAddr, null);
+				RenvaTia.BLogic.IDevice bcu1 = NewDevice(Bcu1DatabasePath, "Prod_Actuator", 0x1105);
+				BusDevice bcu1Bus = new BusDevice(0x1012, 0x1105, null);
+				bus.Devices.Add(panelBus);
+				bus.Devices.Add(bcu1Bus);
+				panel.Download(DownloadOptions.Ap, null);
+				bcu1.Download(DownloadOptions.Ap, null);
+
+				panel.Unload(0, null);
+				bcu1.Unload(0, null);
+
+				foreach (RenvaTia.BLogic.IDevice d in new RenvaTia.BLogic.IDevice[] { panel, bcu1 })
+				{
+					Assert.False(d.ApplicationProgrammed);
+					Assert.Null(d.LoadedImage);
+				}
+				// panel: size words of the CODE1 and CODE2 pointer blocks cleared, restarted
+				Assert.Equal(new byte[4], panelBus.ReadMemory(BusDevice.StandardMemory, 4 << 24, 4));
+				Assert.Equal(new byte[4], panelBus.ReadMemory(BusDevice.StandardMemory, 5 << 24, 4));
+				Assert.Equal(2, panelBus.RestartCount);
+				// BCU1: application stopped, address table without group addresses
+				Assert.Equal(0x00, bcu1Bus.ReadMemory(BusDevice.StandardMemory, 0x010D, 1)[0]);
+				Assert.Equal(0x01, bcu1Bus.ReadMemory(BusDevice.StandardMemory, 0x0116, 1)[0]);
+			}
+			finally
+			{
+				bc.Close();
+			}
+		}
+
+		[Fact]
+		public void NetworkManagementWritesAddressesOfTheDeviceInProgMode()
+		{
+			IBusConnection bc;
+			Bus bus = OpenBus(out bc);
+			try
+			{
+				BusDevice device = new BusDevice(0x1012, 0x1105, null);
+				device.DomainAddress = 0x0001;
+				bus.Devices.Add(device);
+				device.ProgMode = true;
+				INetworkManagement nm = bc.NetworkManagement;
+
+				// another address: the overwrite prompt; Cancel ends the job, nothing written
+				Prompt cancel = new Prompt(2);
+				Assert.Throws<AbortedException>(() => nm.WritePhysAndDomainAddress(0x0002, 0x1107, cancel));
+				Assert.Equal(1, cancel.Prompts);
+				Assert.Equal(0x1105, device.PhysicalAddress);
+				Assert.Equal(0x0001, device.DomainAddress);
+				Assert.True(device.ProgMode);
+
+				// no callback: no prompt, written; the restart ends the programming mode
+				nm.WritePhysAndDomainAddress(0x0002, 0x1107, null);
+				Assert.Equal(0x1107, device.PhysicalAddress);
+				Assert.Equal(0x0002, device.DomainAddress);
+				Assert.False(device.ProgMode);
+				Assert.Equal(1, device.RestartCount);
+			}
+			finally
+			{
+				bc.Close();
+			}
+		}
+
+		[Fact]
+		public void LocalNetworkManagementReadsAndWritesTheInterfaceAddresses()
+		{
+			IBusConnection bc;
+			Bus bus = OpenBus(out bc);
+			try
+			{
+				INetworkManagement lnm = bc.LocalNetworkManagement;
+
+				lnm.WritePhysAndDomainAddress(0x00A5, 0x11FE, null);
+				Assert.Equal(new int[] { (0x00A5 << 16) | 0x11FE }, lnm.ReadDomainAddress(null));
+				Assert.Equal(new int[] { 0x11FE }, lnm.ReadPhysicalAddress(null));
+
+				lnm.WritePhysicalAddress(0x1201, null);
+				Assert.Equal(new int[] { 0x1201 }, lnm.ReadPhysicalAddress(null));
+				Assert.Equal(0x1201, bus.LocalInterface.PhysicalAddress);
+				Assert.Equal(0x00A5, bus.LocalInterface.DomainAddress);
 			}
 			finally
 			{

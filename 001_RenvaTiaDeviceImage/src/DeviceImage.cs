@@ -761,6 +761,7 @@ namespace RenvaTia.DeviceImage
 				case ChangeHint.EventType.None:
 				case ChangeHint.EventType.AddGroupAddress:
 				case ChangeHint.EventType.InsertChannel:
+				case ChangeHint.EventType.ChangedRcpPartDevice:	// a new context too (CreateRcpImage)
 				{
 					// Each action yields exactly one address table entry at the same index, so
 					// association indices into Actions stay valid as address table indices.
@@ -2627,7 +2628,7 @@ namespace RenvaTia.DeviceImage
 									if (bHaveMask)
 									{
 										segment.UseMask(0);
-										segment.Mask = r.ReadBytes((int) allocSize);
+										segment.Data = r.ReadBytes((int) allocSize);
 									}
 								}
 							}

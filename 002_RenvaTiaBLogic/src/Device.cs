@@ -778,7 +778,8 @@ namespace RenvaTia.BLogic
                         waitRequired = true;
                     }
 					((IDevice)this).AddressProgrammed = true;
-                    ((IDevice)this).Room.Devices.Update(this);
+                    if ( !PlugIn )
+                        ((IDevice)this).Room.Devices.Update(this);
 				}
 				/* Teilnehmer Parameter schreiben ---------------------------- */
                 if ((Options & (RenvaTia.BusAccess.DownloadOptions.Repeater | RenvaTia.BusAccess.DownloadOptions.Parameters | RenvaTia.BusAccess.DownloadOptions.Ap)) != 0)
@@ -905,7 +906,8 @@ namespace RenvaTia.BLogic
                 ((IDevice)this).RepeaterProgrammed = false;
                 ((IDevice)this).ApplicationProgrammed = false;
                 ((IDevice)this).LoadedImage = null;
-                ((IDevice)this).Room.Devices.Update(this);
+                if ( !PlugIn )
+                    ((IDevice)this).Room.Devices.Update(this);
 			}
 			finally
 			{

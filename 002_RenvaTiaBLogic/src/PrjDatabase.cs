@@ -494,6 +494,18 @@ namespace RenvaTia.BLogic
                         ((Description)description).eDataType = Description.DataType.SpecialDayName;
                         break;
                     }
+                case "SpecialDay":
+                    {
+                        // No business object wraps a special day: the client gets its ID and type.
+                        ((Description)description).eDataType = Description.DataType.SpecialDay;
+                        break;
+                    }
+                // Project and Setting have no DataType for clients: nothing to ask, not cancelled.
+                case "Project":
+                case "Setting":
+                    {
+                        return false;
+                    }
                 // A new persisted type must get its own case here. Otherwise every change notice
                 // for it ends in this exception, and the whole notification fails.
                 default:
@@ -781,7 +793,7 @@ namespace RenvaTia.BLogic
 		{
 			try
 			{
-                //delete all ldf-files
+                //delete the ldf-files of the project databases in the folder
                 DirectoryInfo prjDirectory = new DirectoryInfo(path);
                 // A missing folder skips the clean-up. The folder is still handed to ProjectInfos
                 // below.
@@ -790,6 +802,17 @@ namespace RenvaTia.BLogic
                     FileInfo[] ldfFiles = prjDirectory.GetFiles("*.ldf");
                     foreach (FileInfo ldfFile in ldfFiles)
                     {
+                        // Only the log of a project database beside it ("X_log.ldf" or "X.ldf" of
+                        // "X.mdf") is deleted; other programs' files in the folder stay.
+                        string dbName = Path.GetFileNameWithoutExtension(ldfFile.Name);
+                        if (dbName.EndsWith("_log", StringComparison.OrdinalIgnoreCase))
+                        {
+                            dbName = dbName.Substring(0, dbName.Length - 4);
+                        }
+                        if (!File.Exists(Path.Combine(prjDirectory.FullName, dbName + ".mdf")))
+                        {
+                            continue;
+                        }
                         try
                         {
                             File.Delete(Path.Combine(prjDirectory.FullName, ldfFile.Name));

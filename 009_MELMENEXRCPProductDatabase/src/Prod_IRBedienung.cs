@@ -58,7 +58,7 @@ namespace MELMENEX.RCP.ProductDatabase
 
 			// The text is taken from the resource manager when Create runs, so the name follows
 			// the UI language active at that moment.
-			p.Initialize( ResourceFactory.RManager.GetString( "Text_IRApplication" ), BCUType.BCU1, 0, "6136", 0, ProductType.IP, 24886, Status.Actual, "", "", "", 0, 0, 0, 0x17D0, 0, IconID.None, DialogID.None, new Guid("BFF279F8-9B4D-4ACA-A2B5-27C165C6A8E4"));
+			p.Initialize( ResourceFactory.RManager.GetString( "Text_IRApplication" ), BCUType.BCU7, 0, "6136", 0, ProductType.IP, 24886, Status.Actual, "", "", "", 0, 0, 0, 0x17D0, 0, IconID.None, DialogID.None, new Guid("BFF279F8-9B4D-4ACA-A2B5-27C165C6A8E4"));
 
 			return p;
 		}

@@ -152,7 +152,7 @@ namespace MELMENEX.RCP.ProductDatabase
 		public static new Prod_LightSceneActor Create ()
 		{
 			Prod_LightSceneActor obj = new Prod_LightSceneActor ();
-			obj.Initialize (ResourceFactory.RManager.GetString ("Text_Lichtszene"), BCUType.BCU2, 0, "", 0, ProductType.PT_JUNIOR, 0, Status.Active, "", "", "", 0, 0, 0, 6064, 0, IconID.ICON_JalControl, DialogID.DIALOG_SingleChannel, new System.Guid("114D552E-6BE6-4F6C-82DB-75E6CA3FEBEB"));
+			obj.Initialize (ResourceFactory.RManager.GetString ("Text_Lichtszene"), BCUType.BCU7, 0, "", 0, ProductType.PT_JUNIOR, 0, Status.Active, "", "", "", 0, 0, 0, 6064, 0, IconID.ICON_JalControl, DialogID.DIALOG_SingleChannel, new System.Guid("114D552E-6BE6-4F6C-82DB-75E6CA3FEBEB"));
 			return obj;
 		}
 

@@ -54,13 +54,53 @@ namespace RenvaTia.Persistence
         public Connection()
 		{
             data = new ConnectionData();
-			data.server = @".\pp40";
+			data.server = ServerName;
 			data.user = "sa";
 			data.password = "<password>";
 
 		}
 
         #endregion constructors
+        #region settings
+        /// <summary>
+        /// The database server from the program's config (appSettings "ProjectDatabaseServer"),
+        /// the local instance .\pp40 when the config names none.
+        /// </summary>
+        internal static string ServerName
+        {
+            get
+            {
+                string server = System.Configuration.ConfigurationManager.AppSettings["ProjectDatabaseServer"];
+                return (server == null || server.Equals("")) ? @".\pp40" : server;
+            }
+        }
+
+        /// <summary>
+        /// The service of that server from the program's config (appSettings
+        /// "ProjectDatabaseService"), MSSQL$PP40 when the config names none.
+        /// </summary>
+        internal static string ServiceName
+        {
+            get
+            {
+                string service = System.Configuration.ConfigurationManager.AppSettings["ProjectDatabaseService"];
+                return (service == null || service.Equals("")) ? "MSSQL$PP40" : service;
+            }
+        }
+
+        /// <summary>
+        /// True where the config names the stand-in server (appSettings "ProjectDatabaseStandIn" =
+        /// true); the server's own administration (service start/stop, osql scripts) is then skipped.
+        /// </summary>
+        internal static bool StandIn
+        {
+            get
+            {
+                bool standIn;
+                return bool.TryParse(System.Configuration.ConfigurationManager.AppSettings["ProjectDatabaseStandIn"], out standIn) && standIn;
+            }
+        }
+        #endregion settings
         #region database methods
 
 		/// <summary>

@@ -1103,15 +1103,17 @@ namespace RenvaTia.Persistence
 
 			bool bIncludeRcpData = false;
 			// Extra channel names and communication flags are added to the image data only for
-			// Minus5 BCUs.
+			// the panel's BCU (BCUAT, as the product database names it).
 			if (data.Product.BCU == BCUType.Minus5)
 			{
 				bIncludeRcpData = true;
 			}
 
-			// The repeater flag is set only for a complete image or a mask-version change; a
+			// The repeater flag is set only for a complete image (also the one CreateRcpImage builds
+			// for an RCP part device, which starts with a new context too) or a mask-version change; a
 			// device that is itself a repeater forces it to true, otherwise the domain decides.
 			if (hint.Event == ProductData.ChangeHint.EventType.Complete
+				|| hint.Event == ProductData.ChangeHint.EventType.ChangedRcpPartDevice
 				|| hint.Event == ProductData.ChangeHint.EventType.MaskVersion)
 			{
 				if ((((IDevice)this).Product.Type & ProductType.Repeater) != 0)
@@ -1127,6 +1129,7 @@ namespace RenvaTia.Persistence
 			// Parameters, channels and actions are gathered only for these hint events; for any
 			// other event only the header fields set above are filled in.
 			if (hint.Event == ProductData.ChangeHint.EventType.Complete
+				|| hint.Event == ProductData.ChangeHint.EventType.ChangedRcpPartDevice
 				|| hint.Event == ProductData.ChangeHint.EventType.GlobalParameter
 				|| hint.Event == ProductData.ChangeHint.EventType.VersionPartTimser
 				|| hint.Event == ProductData.ChangeHint.EventType.VersionPartApplicationProgram
@@ -1170,8 +1173,8 @@ namespace RenvaTia.Persistence
 				else
 				{
 					// With no downloadable channels, the image is made absolute unless the BCU is
-					// Minus5.
-					if (data.Product.BCU != BCUType.Minus5)
+					// the panel's (BCUAT).
+					if (data.Product.BCU != BCUType.BCUAT)
 					{
 						data.AbsoluteImage = true;
 					}

@@ -433,7 +433,9 @@ namespace RenvaTia.Persistence
 
 			// The stored procedure takes no parameters, so the database side holds one snapshot at
 			// a time. SQL errors are traced and rethrown unchanged.
-			using (SqlConnection myConnection = this.DBConnection.Get())
+			// The connection is the database's shared one: it is closed, not disposed, so that
+			// later calls can open it again.
+			SqlConnection myConnection = this.DBConnection.Get();
 			{
 				try
 				{
@@ -445,6 +447,10 @@ namespace RenvaTia.Persistence
 				{
 					Trace.Write("SqlException in Factory.PushSnapshot: \n" + exc.Message);
 					throw;
+				}
+				finally
+				{
+					myConnection.Close();
 				}
 			}
 		}
@@ -469,7 +475,9 @@ namespace RenvaTia.Persistence
 		/// </summary>
 		public void PopSnapshot(IDevice device)
 		{
-			using (SqlConnection myConnection = this.DBConnection.Get())
+			// The connection is the database's shared one: it is closed, not disposed, so that
+			// later calls can open it again.
+			SqlConnection myConnection = this.DBConnection.Get();
 			{
 				try
 				{
@@ -484,6 +492,10 @@ namespace RenvaTia.Persistence
 				{
 					Trace.Write("SqlException in Factory.PopSnapshot: \n" + exc.Message);
 					throw;
+				}
+				finally
+				{
+					myConnection.Close();
 				}
 			}
 

@@ -1329,6 +1329,10 @@ namespace RenvaTia.Persistence
 		/// <param name="option"></param>
 		/// <returns></returns>
 		private int SCM(ServerOption option){
+			// The stand-in server is no service of this machine; it is started and stopped on its own.
+			if(Connection.StandIn){
+				return 0;
+			}
 			try{
 				RegistryKey regKey2 = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Microsoft SQL Server\80\Tools\ClientSetup");
 				string regValue = (string)regKey2.GetValue("SQLPath");
@@ -1343,10 +1347,10 @@ namespace RenvaTia.Persistence
 					string execFile = Path.Combine(Path.Combine(regValue, "Binn"), "scm.exe");
 					string execParams;
 					if(option == ServerOption.START){
-						execParams = " -Action 1 -Silent 1 -Service MSSQL$PP40 -Server (local)";
+						execParams = " -Action 1 -Silent 1 -Service " + Connection.ServiceName + " -Server (local)";
 					}
 					else{
-						execParams = " -Action 6 -Silent 1 -Service MSSQL$PP40 -Server (local)";
+						execParams = " -Action 6 -Silent 1 -Service " + Connection.ServiceName + " -Server (local)";
 					}
 					System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(execFile,execParams);
 					psi.CreateNoWindow = true;
@@ -1363,7 +1367,7 @@ namespace RenvaTia.Persistence
 				}
 				else
 				{
-					SQLServer sqlServer = new SQLServer("MSSQL$PP40");
+					SQLServer sqlServer = new SQLServer(Connection.ServiceName);
 					ServiceControllerStatus status = sqlServer.ServerStatus();
 					// Requests that already match the current state do nothing; a paused service
 					// is continued on start and stopped on stop.
@@ -1416,11 +1420,18 @@ namespace RenvaTia.Persistence
 
 		#region configuration
 		private bool StartScript(string ScriptName, string dbName){
+			return StartScript(ScriptName, dbName, true);
+		}
+		private bool StartScript(string ScriptName, string dbName, bool retry){
+			// The stand-in server carries its procedures itself; osql is not run against it.
+			if(Connection.StandIn){
+				return true;
+			}
 			try{
 				// Builds the osql command line; the database name is quoted with embedded double
 				// quotes escaped, and the script is passed by file name only, so the working
 				// directory chosen below decides which folder it is read from.
-				string execParams = " /U sa /P \"<sa-password>\" /S \"(local)\\PP40\" /d \"" + dbName.Replace("\"", "\\\"") + "\" /i  " + ScriptName;
+				string execParams = " /U sa /P \"<sa-password>\" /S \"" + Connection.ServerName + "\" /d \"" + dbName.Replace("\"", "\\\"") + "\" /i  " + ScriptName;
 				string execFile = "osql.exe";
 				System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(execFile,execParams);
 				psi.CreateNoWindow = true;
@@ -1442,14 +1453,17 @@ namespace RenvaTia.Persistence
 					System.Threading.Thread.Sleep(1000);
 				}
 				p.WaitForExit();
-				// Only exit code 0 counts as success; any other code starts the same script again
-				// by recursion, with no limit on the number of attempts.
+				// Only exit code 0 counts as success; any other code starts the same script once
+				// more, and a second failure returns false.
 				if(p.ExitCode == 0){
 					return true;	
 				}
-				else{
+				else if(retry){
 					System.Diagnostics.Trace.Write("SQL Script " + ScriptName + "konnte nicht auf dem Server aktualisiert werden \n Es wird versucht es nochmal zu starten.");
-					return StartScript(ScriptName,dbName);
+					return StartScript(ScriptName,dbName,false);
+				}
+				else{
+					return false;
 				}
 			}
 			catch(Exception e){
@@ -1458,6 +1472,10 @@ namespace RenvaTia.Persistence
 		}
 		bool IPrjDatabase.UpdateSQLScripts(){
 			try{
+				// The stand-in server carries its procedures itself; no script is run against it.
+				if(Connection.StandIn){
+					return true;
+				}
 				DirectoryInfo dirInfo = new DirectoryInfo(SQLScriptsPath);
 				if(dirInfo.Exists){
 					DirectoryInfo saveDir = dirInfo.CreateSubdirectory("SaveSQL");

@@ -16,7 +16,7 @@ namespace RenvaTia.Persistence
 	/// </summary>
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None) ]
-	public class Project : Data , IProject
+	public class Project : Data , IProject, System.Runtime.Serialization.ISerializable
 	{
 		/// <summary>
 		/// These are marked NonSerialized, yet the ISerializable methods below add them by name, so
@@ -378,12 +378,12 @@ namespace RenvaTia.Persistence
 					IDevice device;
 					foreach(IProductDescription description in ((IProject)this).Products)
 					{
-						// AddNew hands out the next physical address, so each product description
-						// gives one device with its own address.
+						// AddNew hands out the list index, not an address: the panel's functions (RCP
+						// products) have physical address 0, as BLogic's PhysAddr setter keeps it.
 						rcpDevices.AddNew ( out device, out physAddr);
 						
 						device.ProductTypeName = description.ProductTypeName;
-						device.PhysAddr = physAddr;
+						device.PhysAddr = 0;
 						((Device)device).PlugIn = true; // wg. Fehlerbehebung
 					}
 					return rcpDevices;

@@ -399,9 +399,10 @@ namespace MELMENEX.rcp.Controls
 				internalAddressList = new InternalAddresses();
 			}
 			int number = 0;
+			ArrayList used = InternalNumbers();
 			for (int candidate = 1; candidate <= 32767 && number == 0; candidate++)
 			{
-				if (!IsInternalAddressUsed(candidate))
+				if (!used.Contains(candidate))
 				{
 					number = candidate;
 				}
@@ -500,6 +501,7 @@ namespace MELMENEX.rcp.Controls
 		private void InsertSubGroup(MainGroup mainGroup, MiddleGroup middleGroup, TreeNode parentNode)
 		{
 			int address = -1;
+			ArrayList actionNumbers = ExternalActionNumbers();
 			GroupAddress groupAddress = new GroupAddress(addressLevel);
 			groupAddress.MainGroup = mainGroup.address;
 			if (middleGroup != null)
@@ -508,7 +510,7 @@ namespace MELMENEX.rcp.Controls
 				for (int candidate = 0; candidate <= 255 && address < 0; candidate++)
 				{
 					groupAddress.SubGroup = candidate;
-					if (!IsSubGroupUsed(middleGroup.subGroups, candidate) && !IsExternalActionUsed(groupAddress.Number))
+					if (!IsSubGroupUsed(middleGroup.subGroups, candidate) && !actionNumbers.Contains(groupAddress.Number))
 					{
 						address = candidate;
 					}
@@ -519,7 +521,7 @@ namespace MELMENEX.rcp.Controls
 				for (int candidate = 0; candidate <= 2047 && address < 0; candidate++)
 				{
 					groupAddress.SubGroup = candidate;
-					bool used = IsExternalActionUsed(groupAddress.Number);
+					bool used = actionNumbers.Contains(groupAddress.Number);
 					foreach (MiddleGroup m in mainGroup.middleGroups)
 					{
 						used = used || IsSubGroupUsed(m.subGroups, candidate);
@@ -681,39 +683,44 @@ namespace MELMENEX.rcp.Controls
 			return byAddress;
 		}
 
-		private bool IsInternalAddressUsed(int number)
+		/// <summary>
+		/// The numbers of the internal addresses and of the internal actions of the inner project.
+		/// </summary>
+		private ArrayList InternalNumbers()
 		{
+			ArrayList numbers = new ArrayList();
 			foreach (InternalAddress internalAddress in internalAddressList)
 			{
-				if (internalAddress.Address == (uint)number)
-				{
-					return true;
-				}
+				numbers.Add((int)internalAddress.Address);
 			}
 			foreach (IAction action in this.Room.Actions)
 			{
-				if (IsInternal(action) && action.GroupAddress == number)
+				if (IsInternal(action))
 				{
-					return true;
+					numbers.Add(action.GroupAddress);
 				}
 			}
-			return false;
+			return numbers;
 		}
 
-		private bool IsExternalActionUsed(int number)
+		/// <summary>
+		/// The group addresses of the external actions of the inner project.
+		/// </summary>
+		private ArrayList ExternalActionNumbers()
 		{
+			ArrayList numbers = new ArrayList();
 			if (this.Room == null)
 			{
-				return false;
+				return numbers;
 			}
 			foreach (IAction action in this.Room.Actions)
 			{
-				if (!IsInternal(action) && action.GroupAddress == number)
+				if (!IsInternal(action))
 				{
-					return true;
+					numbers.Add(action.GroupAddress);
 				}
 			}
-			return false;
+			return numbers;
 		}
 
 		private static bool IsSubGroupUsed(ArrayList subGroups, int address)

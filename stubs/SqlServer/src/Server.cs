@@ -128,6 +128,10 @@ namespace SqlServerStub
 			while (!stopping)
 			{
 				Thread.Sleep(1000);
+				if (stopping)
+				{
+					return;
+				}
 				lock (catalog.Sync)
 				{
 					catalog.Checkpoint();
@@ -340,6 +344,17 @@ namespace SqlServerStub
 			}
 		}
 
+		/// <summary>An error of the server itself (a file that can't be written, ...) goes to the client too.</summary>
+		private static ServerError Failure(Exception ex)
+		{
+			ServerError e = ex as ServerError;
+			if (e == null)
+			{
+				e = new ServerError(50000, ex.GetType().Name + ": " + ex.Message);
+			}
+			return e;
+		}
+
 		/// <summary>PRELOGIN reply: version, no encryption (ENCRYPT_NOT_SUP), no MARS.</summary>
 		private static byte[] PreLoginReply()
 		{
@@ -423,32 +438,12 @@ namespace SqlServerStub
 			TdsWriter w = new TdsWriter();
 			try
 			{
-				lock (server.Catalog.Sync)
-				{
-					string target = Procedures.UseTarget(sql);
-					if (target != null)
-					{
-						server.Procedures.CheckDatabase(target);
-						if (Catalog.IsMaster(target))
-						{
-							target = Catalog.Master;
-						}
-						else
-						{
-							target = server.Catalog.Get(target).Name;
-						}
-						w.EnvChange(1, target, database);
-						database = target;
-					}
-					else
-					{
-						server.Procedures.RunBatch(database, sql);
-					}
-				}
+				RunSql(sql, w);
 				w.Done(0xFD, 0, 0, 0);
 			}
-			catch (ServerError e)
+			catch (Exception ex)
 			{
+				ServerError e = Failure(ex);
 				w = new TdsWriter();
 				w.Error(e.Number, 1, e.Class, e.Message, "");
 				w.Done(0xFD, 0x0002, 0, 0);
@@ -458,6 +453,33 @@ namespace SqlServerStub
 				}
 			}
 			return w.ToArray();
+		}
+
+		/// <summary>Runs SQL text: "use" switches the session's database, the rest goes to Procedures.</summary>
+		private void RunSql(string sql, TdsWriter w)
+		{
+			lock (server.Catalog.Sync)
+			{
+				string target = Procedures.UseTarget(sql);
+				if (target != null)
+				{
+					server.Procedures.CheckDatabase(target);
+					if (Catalog.IsMaster(target))
+					{
+						target = Catalog.Master;
+					}
+					else
+					{
+						target = server.Catalog.Get(target).Name;
+					}
+					w.EnvChange(1, target, database);
+					database = target;
+				}
+				else
+				{
+					server.Procedures.RunBatch(database, sql);
+				}
+			}
 		}
 
 		private byte[] Rpc(byte[] payload)
@@ -477,9 +499,19 @@ namespace SqlServerStub
 					Console.Error.WriteLine("[{0}] {1}: exec {2}{3}", Spid, database, call.Name, sb);
 				}
 				Execution x;
-				lock (server.Catalog.Sync)
+				if (call.Name == "#10" || string.Equals(call.Name, "sp_executesql", StringComparison.OrdinalIgnoreCase))
 				{
-					x = server.Procedures.Run(database, call);
+					// a text command with parameters: the statement is the first parameter; the
+					// statements the client sends this way take no values from the others
+					x = new Execution();
+					RunSql(call.Parameters.Count > 0 ? Convert.ToString(call.Parameters[0].Value) : "", w);
+				}
+				else
+				{
+					lock (server.Catalog.Sync)
+					{
+						x = server.Procedures.Run(database, call);
+					}
 				}
 				foreach (ResultSet set in x.Sets)
 				{
@@ -495,8 +527,9 @@ namespace SqlServerStub
 				}
 				w.Done(0xFE, 0, 0xE0, 0);
 			}
-			catch (ServerError e)
+			catch (Exception ex)
 			{
+				ServerError e = Failure(ex);
 				w = new TdsWriter();
 				w.Error(e.Number, 1, e.Class, e.Message, (call == null) ? "" : call.Name);
 				w.Done(0xFE, 0x0002, 0xE0, 0);

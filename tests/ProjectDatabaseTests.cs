@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using RenvaTia.BLogic;
+using Xunit;
+
+namespace RCP.Tests
+{
+	/// <summary>
+	/// The project model's database paths (002 BLogic over 011 Persistence) against the database
+	/// server's stand-in (stubs/SqlServer, bin/SqlServerStub.exe), started here as its own process
+	/// on a free loopback port. The project model takes the server from its program's config, so the
+	/// scenario runs in an application domain whose config names the stand-in.
+	/// </summary>
+	public class ProjectDatabaseTests
+	{
+		[Fact]
+		public void CreateFillSaveReopenCopyRename()
+		{
+			string root = Path.Combine(Path.GetTempPath(), "rcp-prjdb-" + Guid.NewGuid().ToString("N"));
+			string projects = Path.Combine(root, "projects");
+			Directory.CreateDirectory(projects);
+			Dictionary<string, string> r;
+			try
+			{
+				using (StandIn server = new StandIn(Path.Combine(root, "server")))
+				{
+					string config = Path.Combine(root, "scenario.config");
+					File.WriteAllText(config,
+						"<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n"
+						+ "    <add key=\"ProjectDatabaseServer\" value=\"127.0.0.1," + server.Port + "\" />\n"
+						+ "    <add key=\"ProjectDatabaseStandIn\" value=\"true\" />\n"
+						+ "  </appSettings>\n  <system.diagnostics>\n    <assert assertuienabled=\"false\" />\n  </system.diagnostics>\n</configuration>\n");
+					AppDomainSetup setup = new AppDomainSetup();
+					setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
+					setup.ConfigurationFile = config;
+					AppDomain domain = AppDomain.CreateDomain("project database scenario", null, setup);
+					try
+					{
+						Scenario scenario = (Scenario)domain.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName);
+						r = scenario.Run(projects);
+
+						Assert.StartsWith("TestProject___", r["created"]);
+						Assert.Equal("TestProject|Living room|Prod_Logic|Ceiling light 2049 Lighting", r["reopened"]);
+						Assert.StartsWith("CopyProject___", r["copy"]);
+						Assert.Equal("CopyProject|Living room|Prod_Logic|Ceiling light 2049 Lighting", r["copy reopened"]);
+						Assert.StartsWith("RenamedProject___", r["renamed"]);
+						Assert.Equal("RenamedProject|Living room|Prod_Logic|Ceiling light 2049 Lighting", r["renamed reopened"]);
+						Assert.Equal(r["copy"] + "|" + r["renamed"], r["listed"]);
+					}
+					finally
+					{
+						AppDomain.Unload(domain);
+					}
+				}
+				// the files of the databases, written out by the server
+				Assert.False(File.Exists(Path.Combine(projects, r["created"] + ".mdf")));
+				Assert.True(File.Exists(Path.Combine(projects, r["renamed"] + ".mdf")));
+				Assert.True(File.Exists(Path.Combine(projects, r["copy"] + ".mdf")));
+			}
+			finally
+			{
+				Directory.Delete(root, true);
+			}
+		}
+
+		/// <summary>
+		/// The stand-in server as a process: port 0 lets it take a free one, which it names in its
+		/// first line; closing its standard input stops it after it has written its files.
+		/// </summary>
+		sealed class StandIn : IDisposable
+		{
+			readonly Process process;
+
+			public StandIn(string dataFolder)
+			{
+				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServerStub.exe");
+				string args = "--port 0 --stdin --data \"" + dataFolder + "\"";
+				ProcessStartInfo psi = (Type.GetType("Mono.Runtime") != null)
+					? new ProcessStartInfo("mono", "\"" + exe + "\" " + args)
+					: new ProcessStartInfo(exe, args);
+				psi.UseShellExecute = false;
+				psi.RedirectStandardInput = true;
+				psi.RedirectStandardOutput = true;
+				process = Process.Start(psi);
+				string line = process.StandardOutput.ReadLine() ?? "";
+				Assert.StartsWith("listening on 127.0.0.1,", line);
+				Port = int.Parse(line.Substring(line.IndexOf(',') + 1));
+			}
+
+			public int Port { get; private set; }
+
+			public void Dispose()
+			{
+				process.StandardInput.Close();
+				if (!process.WaitForExit(10000))
+				{
+					process.Kill();
+				}
+				process.Dispose();
+			}
+		}
+
+		/// <summary>Runs in the application domain whose config names the stand-in.</summary>
+		public sealed class Scenario : MarshalByRefObject
+		{
+			public Dictionary<string, string> Run(string folder)
+			{
+				Dictionary<string, string> r = new Dictionary<string, string>();
+				IPrjDatabase db = new PrjDatabase();
+				string name = db.Create("TestProject", folder, "");
+				r["created"] = name;
+				db.Open(name, folder);
+
+				IProject project;
+				int i;
+				db.Projects.AddNew(out project, out i);
+				project.Name = "TestProject";
+				project.ProductDatabaseName = "MELMENEX_RCP";
+				project.ProductDatabaseVersion = "1.0.0.0";
+				project.ProductDatabasePath = Path.Combine("RCP", "PDB_6936_30M_101.dll");
+				project.Manufacturer = 7;
+				project.Created = DateTime.Now;
+				project.Changed = DateTime.Now;
+				db.Projects.Update(project);
+				IDomain domain;
+				project.Domains.AddNew(out domain, out i);
+				domain.Name = "House";
+				project.Domains.Update(domain);
+				IRoom room;
+				domain.Rooms.AddNew(out room, out i);
+				room.Name = "Living room";
+				room.Number = 1;
+				domain.Rooms.Update(room);
+				IFunction function;
+				project.Functions.AddNew(out function, out i);
+				function.Name = "Lighting";
+				project.Functions.Update(function);
+				IAction action;
+				room.Actions.AddNew(out action, out i);
+				action.Name = "Ceiling light";
+				action.GroupAddress = 2049;
+				action.Function = function;
+				room.Actions.Update(action);
+				IDevice device;
+				room.Devices.AddNew(out device, out i);
+				device.ProductTypeName = "Prod_Logic";
+				room.Devices.Update(device);
+				db.Save();
+				db.Close(name);
+
+				IPrjDatabase reopened = new PrjDatabase();
+				reopened.Open(name, folder);
+				r["reopened"] = Describe(reopened);
+				string copy = reopened.SaveAs("CopyProject", folder, "");
+				r["copy"] = copy;
+
+				IPrjDatabase copied = new PrjDatabase();
+				copied.Open(copy, folder);
+				r["copy reopened"] = Describe(copied);
+				copied.Close(copy);
+
+				IPrjDatabase original = new PrjDatabase();
+				original.Open(name, folder);
+				original.Rename("RenamedProject");
+				string renamed = null;
+				List<string> listed = new List<string>();
+				IPrjDBInfos infos = original.ProjectDBInfos(folder);
+				for (int k = 0; k < infos.Count; k++)
+				{
+					listed.Add(infos.Item(k).DBName);
+					if (infos.Item(k).DBName.StartsWith("RenamedProject___"))
+					{
+						renamed = infos.Item(k).DBName;
+					}
+				}
+				listed.Sort(StringComparer.Ordinal);
+				r["listed"] = string.Join("|", listed.ToArray());
+				r["renamed"] = renamed;
+				original.Close(renamed);
+
+				IPrjDatabase again = new PrjDatabase();
+				again.Open(renamed, folder);
+				r["renamed reopened"] = Describe(again);
+				again.Close(renamed);
+				return r;
+			}
+
+			/// <summary>"project|room|device product|action group address function" of the first of each.</summary>
+			static string Describe(IPrjDatabase db)
+			{
+				IProject project = db.Projects.Item(0);
+				IRoom room = project.Domains.Item(0).Rooms.Item(0);
+				IDevice device = room.Devices.Item(0);
+				IAction action = room.Actions.Item(0);
+				return project.Name + "|" + room.Name + "|" + device.ProductTypeName + "|"
+					+ action.Name + " " + action.GroupAddress + " " + action.Function.Name;
+			}
+		}
+	}
+}
