@@ -2628,7 +2628,7 @@ namespace RenvaTia.DeviceImage
 									if (bHaveMask)
 									{
 										segment.UseMask(0);
-										segment.Data = r.ReadBytes((int) allocSize);
+										segment.Mask = r.ReadBytes((int) allocSize);
 									}
 								}
 							}

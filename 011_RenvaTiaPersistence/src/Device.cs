@@ -1104,7 +1104,7 @@ namespace RenvaTia.Persistence
 			bool bIncludeRcpData = false;
 			// Extra channel names and communication flags are added to the image data only for
 			// the panel's BCU (BCUAT, as the product database names it).
-			if (data.Product.BCU == BCUType.Minus5)
+			if (data.Product.BCU == BCUType.BCUAT)
 			{
 				bIncludeRcpData = true;
 			}
