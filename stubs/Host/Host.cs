@@ -8,6 +8,7 @@ using System.IO;
 using System.Text;
 using MELMENEX.rcp.PlugInCommunication;
 using MELMENEX.RCPDeviceImage.RCPImageCommunication;
+using RenvaTia.BLogic;
 
 namespace RCPHost
 {
@@ -114,26 +115,32 @@ namespace RCPHost
 		{
 			if (args.Length < 1)
 			{
-				Console.WriteLine("usage: RCPHost <device file> [-blob <file>] [-image] [-close <seconds>]");
+				Console.WriteLine("usage: RCPHost <device file> [-blob <file>] [-db <folder>] [-image] [-close <seconds>]");
 				return 2;
 			}
 			SampleDevice dev = new SampleDevice(args[0]);
 			string blobFile = null;
+			string dbFolder = dev["projectfolder"] == null ? null : Path.Combine(Path.GetTempPath(), dev["projectfolder"]);
 			bool image = false;
 			int closeAfter = 0;
 			for (int i = 1; i < args.Length; i++)
 			{
 				if (args[i] == "-blob") blobFile = args[++i];
+				else if (args[i] == "-db") dbFolder = args[++i];
 				else if (args[i] == "-image") image = true;
 				else if (args[i] == "-close") closeAfter = int.Parse(args[++i]);
 			}
 			byte[] blob = (blobFile != null && File.Exists(blobFile)) ? File.ReadAllBytes(blobFile) : null;
-			if (image)
-				return BuildImage(dev, blob);
-			return ShowPlugIn(dev, blob, blobFile ?? Path.Combine(Path.GetTempPath(), "rcp-blob.bin"), closeAfter);
+			// The actions host keeps its project, and the plug-in's blob with the panel device, in its database.
+			using (HostDatabase db = dev["version"] == "POWERPRO_40" ? new HostDatabase(dev, dbFolder) : null)
+			{
+				if (image)
+					return BuildImage(dev, blob, db);
+				return ShowPlugIn(dev, blob, blobFile ?? Path.Combine(Path.GetTempPath(), "rcp-blob.bin"), closeAfter, db);
+			}
 		}
 
-		static int ShowPlugIn(SampleDevice dev, byte[] blob, string blobFile, int closeAfter)
+		static int ShowPlugIn(SampleDevice dev, byte[] blob, string blobFile, int closeAfter, HostDatabase db)
 		{
 			HostEvents events = new HostEvents();
 			events.BlobFile = blobFile;
@@ -151,11 +158,17 @@ namespace RCPHost
 			p.SetInstallationPlace(dev["room"]);
 			p.SetMediumType(dev.Int("medium"));
 			p.SetGroupAddressLevel(dev.Int("levels"));
-			FeedObjects(p, dev);
-			if (dev["version"] == "POWERPRO_40")
-				FeedActions(p, dev);
+			if (db != null)
+			{
+				p.SetPrjDatabase(db.Db);
+				p.SetDevice(db.Panel);
+				FeedActions(p, dev, db);
+			}
 			else
+			{
+				FeedObjects(p, dev);
 				FeedGroups(p, dev);
+			}
 			FeedParameters(p, dev);
 			if (blob != null)
 				p.SetDeviceBlobData(blob);
@@ -166,6 +179,14 @@ namespace RCPHost
 					MELMENEX.rcp.MainForm f = PlugInData.rcp;
 					if (f != null && f.IsHandleCreated)
 					{
+						f.Invoke(new MethodInvoker(delegate {
+							object a = f.GetType().GetField("addressCtrl", System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance).GetValue(f);
+							System.Windows.Forms.Control ac = (System.Windows.Forms.Control)a;
+							Console.WriteLine("DBG addressCtrl " + ac.Bounds + " visible " + ac.Visible);
+							foreach (System.Windows.Forms.Control c in ac.Controls) Console.WriteLine("DBG  " + c.Name + " " + c.GetType().Name + " " + c.Bounds + " vis " + c.Visible + " en " + c.Enabled + " back " + c.BackColor);
+							System.Windows.Forms.TreeView tv = (System.Windows.Forms.TreeView)a.GetType().GetField("externalAddresses").GetValue(a);
+							Console.WriteLine("DBG nodes " + tv.Nodes.Count + (tv.Nodes.Count > 0 ? " " + tv.Nodes[0].Text + " " + tv.Nodes[0].Nodes.Count : ""));
+						}));
 						Console.WriteLine("host: closing the plug-in window");
 						f.BeginInvoke(new MethodInvoker(f.Close));
 						t.Dispose();
@@ -244,43 +265,72 @@ namespace RCPHost
 				p.SetAssociations3(ssub, obj, send, ack);
 		}
 
-		static void FeedActions(IPlugInData p, SampleDevice dev)
+		static string Id(Guid id) { return id.ToString("B"); }
+
+		/// <summary>
+		/// Rooms, functions and actions of the host's project, and the panel device's associations,
+		/// as the host reads them from its database.
+		/// </summary>
+		static void FeedActions(IPlugInData p, SampleDevice dev, HostDatabase db)
 		{
-			// roomview | n ; ppfunction | id | number | order | central | name | roomIds,...
-			// pproom | id | number | order | name | functionIds,... ;
-			// action | id | roomId | functionId | groupaddress | order | objecttype | central | name
-			// ppassoc | actionId | objectId | speaker | send | order
 			p.SetRoomView(dev.Int("roomview"));
-			foreach (string[] r in dev.Rows("pproom"))
+			IProject project = db.Db.Projects.Item(0);
+			ArrayList actions = new ArrayList();
+			foreach (IDomain domain in project.Domains)
 			{
-				p.SetGuids(r[5].Split(','));
-				p.SetRooms(r[1], r[4], int.Parse(r[2]), int.Parse(r[3]));
+				foreach (IRoom room in domain.Rooms)
+				{
+					ArrayList functionIds = new ArrayList();
+					foreach (IAction action in room.Actions)
+					{
+						actions.Add(action);
+						if (!functionIds.Contains(Id(action.Function.ItemID)))
+							functionIds.Add(Id(action.Function.ItemID));
+					}
+					p.SetGuids((string[])functionIds.ToArray(typeof(string)));
+					p.SetRooms(Id(room.ItemID), room.Name, room.Number, room.DisplayOrder);
+				}
 			}
-			foreach (string[] f in dev.Rows("ppfunction"))
+			foreach (IFunction function in project.Functions)
 			{
-				p.SetGuids(f[6].Split(','));
-				p.SetFunctions(f[1], f[5], int.Parse(f[2]), int.Parse(f[3]), f[4] == "1");
+				ArrayList roomIds = new ArrayList();
+				foreach (IAction action in actions)
+					if (action.Function.ItemID == function.ItemID && !roomIds.Contains(Id(action.Room.ItemID)))
+						roomIds.Add(Id(action.Room.ItemID));
+				p.SetGuids((string[])roomIds.ToArray(typeof(string)));
+				p.SetFunctions(Id(function.ItemID), function.Name, function.Number, function.DisplayOrder, function.Central);
 			}
-			ArrayList rows = dev.Rows("action");
-			int n = rows.Count;
-			string[] id = new string[n]; string[] room = new string[n]; string[] func = new string[n]; string[] name = new string[n];
+			int n = actions.Count;
+			string[] id = new string[n]; string[] rid = new string[n]; string[] func = new string[n]; string[] name = new string[n];
 			int[] ga = new int[n]; int[] order = new int[n]; int[] type = new int[n]; bool[] central = new bool[n];
 			for (int i = 0; i < n; i++)
 			{
-				string[] a = (string[])rows[i];
-				id[i] = a[1]; room[i] = a[2]; func[i] = a[3]; ga[i] = int.Parse(a[4]); order[i] = int.Parse(a[5]);
-				type[i] = int.Parse(a[6]); central[i] = a[7] == "1"; name[i] = a[8];
+				IAction a = (IAction)actions[i];
+				id[i] = Id(a.ItemID); rid[i] = Id(a.Room.ItemID); func[i] = Id(a.Function.ItemID); ga[i] = a.GroupAddress;
+				order[i] = a.DisplayOrder; type[i] = a.ObjectType; central[i] = a.Central; name[i] = a.Name;
 			}
-			p.SetActions(id, room, func, name, ga, order, type, central);
-			rows = dev.Rows("ppassoc");
-			n = rows.Count;
+			p.SetActions(id, rid, func, name, ga, order, type, central);
+			ArrayList associations = PanelAssociations(db);
+			n = associations.Count;
 			string[] act = new string[n]; string[] obj = new string[n]; bool[] speaker = new bool[n]; bool[] send = new bool[n]; int[] ord = new int[n];
 			for (int i = 0; i < n; i++)
 			{
-				string[] a = (string[])rows[i];
-				act[i] = a[1]; obj[i] = a[2]; speaker[i] = a[3] == "1"; send[i] = a[4] == "1"; ord[i] = int.Parse(a[5]);
+				IAssociation a = (IAssociation)associations[i];
+				act[i] = Id(a.Action.ItemID); obj[i] = Id(a.CommunicationObject.ItemID); speaker[i] = a.GroupSpeaker; send[i] = a.Send; ord[i] = a.DisplayOrder;
 			}
 			p.SetAssociationsPP(act, obj, speaker, send, ord);
+		}
+
+		/// <summary>The associations of the panel device's communication objects with the host's actions.</summary>
+		static ArrayList PanelAssociations(HostDatabase db)
+		{
+			ArrayList associations = new ArrayList();
+			foreach (IChannel channel in db.Panel.Channels)
+				foreach (ICommunicationObject o in channel.Application.CommunicationObjects)
+					foreach (IAssociation a in o.Associations)
+						associations.Add(a);
+			Console.WriteLine("host: panel device " + db.Panel.ProductTypeName + " has " + associations.Count + " associations");
+			return associations;
 		}
 
 		static void FeedParameters(IPlugInData p, SampleDevice dev)
@@ -301,7 +351,7 @@ namespace RCPHost
 			p.SetParameterInfos(order, rights, name, desc);
 		}
 
-		static int BuildImage(SampleDevice dev, byte[] blob)
+		static int BuildImage(SampleDevice dev, byte[] blob, HostDatabase db)
 		{
 			IRCPImageCommunication c = (IRCPImageCommunication)new RCPImageCommunication();
 			string version = dev["version"];
@@ -317,16 +367,21 @@ namespace RCPHost
 			c.SetImagCommData(7, 0, 0x17B0, 0, (short)dev.Int("physaddress"), (short)dev.Int("domain"), 0);
 			if (version == "POWERPRO_40")
 			{
+				// The actions, the panel's links with them and the stored blob come from the host's database.
 				Hashtable addrs = new Hashtable(); Hashtable sends = new Hashtable(); Hashtable acks = new Hashtable();
-				foreach (string[] a in dev.Rows("action"))
-					addrs[a[1].ToLower()] = int.Parse(a[4]);
-				foreach (string[] a in dev.Rows("ppassoc"))
+				foreach (IDomain domain in db.Db.Projects.Item(0).Domains)
+					foreach (IRoom room in domain.Rooms)
+						foreach (IAction a in room.Actions)
+							addrs[Id(a.ItemID).ToLower()] = a.GroupAddress;
+				foreach (IAssociation a in PanelAssociations(db))
 				{
-					sends[a[1].ToLower()] = a[4] == "1";
-					acks[a[1].ToLower()] = a[3] == "1";
+					sends[Id(a.Action.ItemID).ToLower()] = a.Send;
+					acks[Id(a.Action.ItemID).ToLower()] = a.GroupSpeaker;
 				}
 				c.SetImageActions(addrs, sends, acks);
-				c.SetInnerProject(blob);
+				System.Data.SqlTypes.SqlBinary stored = ((Device)db.Panel).LoadInnerProject();
+				Console.WriteLine("host: inner project read from the database: " + (stored.IsNull ? "none" : stored.Length + " bytes"));
+				c.SetInnerProject(stored.IsNull ? null : stored.Value);
 				c.CreateRcpImagePP(null);
 			}
 			else

@@ -1,0 +1,225 @@
+using System;
+using System.Collections;
+using System.Data.SqlTypes;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using MELMENEX.rcp.RCPData;
+using MELMENEX.rcp.RCPData.RCPImage;
+using MELMENEX.rcp.RCPTypes;
+using RenvaTia.BLogic;
+using RenvaTia.Utilities;
+using Xunit;
+
+namespace RCP.Tests
+{
+	/// <summary>
+	/// 014 RCPData: the panel's inner project as the plug-in and the image program use it, for the
+	/// product database of family code 10 (Unicode texts and user symbols, code > 6), with the
+	/// RCPInit.xml, system-text file, Products/RCP and native stand-ins of bin/.
+	/// </summary>
+	public class RCPDataTests : IDisposable
+	{
+		const string Host = "ETS3 PROFESSIONAL";
+		const int Code = 10;
+
+		/// <summary>Answers the language question without a dialog: the given cultures in turn.</summary>
+		class Answers : IAskForLanguage
+		{
+			readonly string[] cultures;
+			public int Asked;
+			public Answers(params string[] cultures) { this.cultures = cultures; }
+			public string SelectLanguage() { return cultures[Math.Min(Asked++, cultures.Length - 1)]; }
+			public bool IsLanguageInstalled(string cultureName) { return cultureName == "en-US"; }
+		}
+
+		readonly ArrayList symbolFiles = new ArrayList();
+
+		public RCPDataTests()
+		{
+			// The inner project's pools are static: each test starts from none.
+			InnerProject.askForLanguage = new Answers("en-US");
+			InnerProject.RCPSupports = null;
+			InnerProject.RCPSystemTexts = null;
+			InnerProject.RCPFont = null;
+			InnerProject.RCPUserBitmaps = null;
+			InnerProject.ForceUpdate = false;
+			InnerProject.SetActualProjectData(null, null, null, null, null);
+		}
+
+		public void Dispose()
+		{
+			foreach (string file in symbolFiles)
+				foreach (string prefix in new[] { "s1_", "s2_", "s3_" })
+					File.Delete(Path.Combine(SymbolDir, prefix + file));
+		}
+
+		static string SymbolDir
+		{
+			get { return Path.Combine(Utilities.CurrentDir, RCPInit.PathOfSymbolFiles); }
+		}
+
+		/// <summary>A bitmap of the given size in the import folder, taken by the next symbol management.</summary>
+		static void PlaceBitmap(string name, int width, int height)
+		{
+			string import = Path.Combine(SymbolDir, "import");
+			Directory.CreateDirectory(import);
+			using (Bitmap bmp = new Bitmap(width, height))
+				bmp.Save(Path.Combine(import, name), ImageFormat.Bmp);
+		}
+
+		/// <summary>Imports the bitmaps of the import folder and returns the new symbols.</summary>
+		UserSymbol[] ImportSymbols()
+		{
+			Assert.True(InnerProject.RCPUserBitmaps.SymbolManagement());
+			ArrayList imported = new ArrayList();
+			foreach (UserSymbol symbol in InnerProject.RCPUserBitmaps.UserSymbols)
+				if (symbol.FileName != null)
+				{
+					symbolFiles.Add(symbol.FileName);
+					imported.Add(symbol);
+				}
+			return (UserSymbol[])imported.ToArray(typeof(UserSymbol));
+		}
+
+		static byte[] Serialize(InnerProject ip)
+		{
+			MemoryStream stream = new MemoryStream();
+			new BinaryFormatter().Serialize(stream, ip);
+			return stream.ToArray();
+		}
+
+		[Fact]
+		public void RunsInTheProgramFolder()
+		{
+			Assert.Equal(Path.GetDirectoryName(typeof(InnerProject).Assembly.Location), Utilities.CurrentDir);
+			Assert.Equal("SystemText.xml", RCPInit.SystemResourceFile);
+		}
+
+		[Fact]
+		public void NewProjectWithCharactersAndSymbolIsSavedReloadedAndBuiltIntoTheImage()
+		{
+			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
+			Assert.True(ip.NewProject);
+			int devices = ip.RCPDevicesList.Count;
+			Assert.True(devices > 0);
+
+			// Characters: the system texts' characters are in the pool already, two new ones take two places.
+			int free = InnerProject.RCPFont.FreeNumberOfCharacters;
+			Assert.True(InnerProject.RCPFont.AddString("ÄÖO"));
+			Assert.Equal(free - 2, InnerProject.RCPFont.FreeNumberOfCharacters);
+
+			// A symbol from the import folder, referenced once.
+			PlaceBitmap("lamp.bmp", 24, 12);
+			UserSymbol[] symbols = ImportSymbols();
+			Assert.Single(symbols);
+			Assert.EndsWith("_lamp.bmp", symbols[0].FileName);
+			InnerProject.RCPUserBitmaps.AddReference(symbols[0].Index);
+
+			// Saved into the host's blob and read back: the pools come from the blob.
+			byte[] blob = Serialize(ip);
+			InnerProject.RCPFont = null;
+			InnerProject.RCPUserBitmaps = null;
+			InnerProject reloaded = InnerProject.GetProjectData(Host, new SqlBinary(blob), Code);
+			Assert.Equal(devices, reloaded.RCPDevicesList.Count);
+			Assert.Equal(free - 2, InnerProject.RCPFont.FreeNumberOfCharacters);
+			UserSymbol symbol = InnerProject.RCPUserBitmaps[symbols[0].Index];
+			Assert.Equal(symbols[0].FileName, symbol.FileName);
+			Assert.Equal(1u, symbol.ReferenceCount);
+
+			// The image of the saved project: one part per device, then font, symbols and texts, packed.
+			object info;
+			byte[] image = new RCPImage().CreateImageETS(Host, blob, out info);
+			BinaryReader r = new BinaryReader(new MemoryStream(image));
+			Assert.Equal(1, r.ReadUInt16());
+			r.BaseStream.Position = 16;
+			int count = r.ReadUInt16();
+			Assert.Equal(devices + 3, count);
+			uint offset = (uint)(18 + 32 * count);
+			uint address = 0;
+			ArrayList kinds = new ArrayList();
+			byte[][] data = new byte[count][];
+			for (int i = 0; i < count; i++)
+			{
+				ushort kind = r.ReadUInt16();
+				ushort number = r.ReadUInt16();
+				r.ReadBytes(16);
+				uint start = r.ReadUInt32();
+				Assert.Equal(offset, r.ReadUInt32());
+				uint length = r.ReadUInt32();
+				Assert.True(length > 0);
+				kinds.Add(kind);
+				data[i] = new byte[length];
+				Array.Copy(image, offset, data[i], 0, length);
+				offset += length;
+				if (kind == 1)
+					Assert.Equal(i, number);
+				else
+				{
+					// Font, symbols and texts follow each other without a gap.
+					if (address != 0)
+						Assert.Equal(address, start);
+					address = start + length;
+				}
+			}
+			Assert.Equal(offset, (uint)image.Length);
+			Assert.Equal(new ushort[] { 3, 4, 5 }, kinds.GetRange(devices, 3).ToArray(typeof(ushort)));
+			Assert.Equal(1024 - (free - 2), BitConverter.ToUInt16(data[devices], 0));
+			Assert.Equal(1 + symbol.BigImage.Length + symbol.SmallImage.Length, data[devices + 1].Length);
+			Assert.Equal(symbol.Index, data[devices + 1][0]);
+			Assert.Equal(devices, ((RCPImage.RcpImageInfo)info).m_innerDeviceInfo.Length);
+		}
+
+		[Fact]
+		public void SymbolImageIsFoundByItsIndex()
+		{
+			PlaceBitmap("a.bmp", 20, 10);
+			PlaceBitmap("b.bmp", 30, 15);
+			UserSymbol[] symbols = ImportSymbols();
+			Assert.Equal(2, symbols.Length);
+			RCPUserBitmaps pool = InnerProject.RCPUserBitmaps;
+			foreach (UserSymbol symbol in symbols)
+				Assert.Equal(symbol.PreviewImage.Size, pool.GetImage(symbol.Index).Size);
+			Assert.NotEqual(pool.GetImage(symbols[0].Index).Size, pool.GetImage(symbols[1].Index).Size);
+			// An index no symbol carries gives the default symbol (16 x 16).
+			Assert.Equal(new Size(16, 16), pool.GetImage(RCPInit.SymbolValueRangeMax).Size);
+		}
+
+		[Fact]
+		public void SystemTextLanguageIsAskedUntilAnInstalledOneIsChosen()
+		{
+			Answers answers = new Answers("xx-NOT-A-CULTURE", "en-US");
+			RCPSystemTexts texts = new RCPSystemTexts(answers);
+			Assert.Equal(2, answers.Asked);
+			Assert.Equal("en-US", texts.CultureName);
+			Assert.False(texts.IsFirmwarePart);
+			Assert.True(texts.IsFontDefined());
+			Assert.Equal(new[] { "OK", "Cancel", "On", "Off" }, Array.ConvertAll(texts.SystemTextItems, item => item.text));
+			Assert.True(new AskForLanguage().IsLanguageInstalled("en-US"));
+		}
+
+		[Fact]
+		public void InternalAddressesLieIn1To32767AndTakeTheActionsType()
+		{
+			InternalAddress address = new InternalAddress();
+			foreach (string text in new[] { "0", "32768" })
+				Assert.ThrowsAny<Exception>(() => address.AddressText = text);
+			address.AddressText = "1";
+			Assert.Equal(1u, address.Address);
+			address.AddressText = "32767";
+			Assert.Equal(32767u, address.Address);
+
+			Assert.False(address.HasAssociations);
+			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
+			IAction action;
+			int index;
+			ip.RCPDevicesList.Item(0).Room.Actions.AddNew(out action, out index);
+			action.ObjectType = (int)RenvaTia.PDBEnums.ObjectType.EIS5_value_temp;
+			address.SetType(action);
+			Assert.True(address.HasAssociations);
+			Assert.Equal((uint)((RenvaTia.BLogic.Action)action).ObjectSize, address.ObjectSize);
+			Assert.Equal(action.ObjectType, address.ObjectType);
+		}
+	}
+}
