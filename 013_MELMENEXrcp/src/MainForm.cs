@@ -247,9 +247,6 @@ namespace MELMENEX.rcp
             this.addressCtrl.internalAddresses.DragEnter += new DragEventHandler(this.internalAddresses_DragEnter);
             this.addressCtrl.internalAddresses.DragDrop += new DragEventHandler(this.internalAddresses_DragDrop);
 
-            // The resize handler reads SplitterPosFactor, which is assigned later in this method.
-            this.addressCtrl.SizeChanged += new EventHandler(this.addressCtrl_SizeChanged);
-
             this.SizeChanged += new EventHandler(this.MainForm_SizeChanged);
 
             // Defaults are written only when the whole key is missing. Every value is later read
@@ -547,6 +544,8 @@ namespace MELMENEX.rcp
             // the content is loaded. For example, 300 / 600 gives 0.5, which
             // addressCtrl_SizeChanged keeps applying on every resize.
             this.addressCtrl.SplitterPosFactor = (float)this.addressCtrl.externalAddresses.Size.Height / (float)this.addressCtrl.Size.Height;
+            // The resize handler applies SplitterPosFactor, so it is hooked once the factor is set.
+            this.addressCtrl.SizeChanged += new EventHandler(this.addressCtrl_SizeChanged);
             // Any nonzero AutoSave value enables the timer.
             if ((int)rk.GetValue("AutoSave") != 0)
             {

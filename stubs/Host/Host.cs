@@ -183,8 +183,9 @@ namespace RCPHost
 							object a = f.GetType().GetField("addressCtrl", System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance).GetValue(f);
 							System.Windows.Forms.Control ac = (System.Windows.Forms.Control)a;
 							Console.WriteLine("DBG addressCtrl " + ac.Bounds + " visible " + ac.Visible);
-							foreach (System.Windows.Forms.Control c in ac.Controls) Console.WriteLine("DBG  " + c.Name + " " + c.GetType().Name + " " + c.Bounds + " vis " + c.Visible + " en " + c.Enabled + " back " + c.BackColor);
+							foreach (System.Windows.Forms.Control c in ac.Controls) Console.WriteLine("DBG  " + c.Name + " " + c.GetType().Name + " " + c.Bounds + " vis " + c.Visible + " en " + c.Enabled + " back " + c.BackColor + " dock " + c.Dock + " handle " + c.IsHandleCreated);
 							System.Windows.Forms.TreeView tv = (System.Windows.Forms.TreeView)a.GetType().GetField("externalAddresses").GetValue(a);
+							Console.WriteLine("DBG factor " + a.GetType().GetProperty("SplitterPosFactor").GetValue(a, null));
 							Console.WriteLine("DBG nodes " + tv.Nodes.Count + (tv.Nodes.Count > 0 ? " " + tv.Nodes[0].Text + " " + tv.Nodes[0].Nodes.Count : ""));
 						}));
 						Console.WriteLine("host: closing the plug-in window");
