@@ -647,7 +647,7 @@ namespace MELMENEX.rcp
 					IFormatter formatter = new BinaryFormatter();
 					MemoryStream stream = new MemoryStream();
 					formatter.Serialize(stream, InnerProject);
-					SqlBinary data = new SqlBinary(stream.GetBuffer());
+					SqlBinary data = new SqlBinary(stream.ToArray());
 					stream.Close();
 					((Device)Device).SaveInnerProject(data);
 					break;
@@ -658,7 +658,7 @@ namespace MELMENEX.rcp
 					IFormatter formatter2 = new BinaryFormatter();
 					MemoryStream stream2 = new MemoryStream();
 					formatter2.Serialize(stream2, InnerProject);
-					SqlBinary data2 = new SqlBinary(stream2.GetBuffer());
+					SqlBinary data2 = new SqlBinary(stream2.ToArray());
 					stream2.Close();
 					
 					PlugInData.BlobData = data2;

@@ -1,7 +1,9 @@
 // Stand-in for the host configuration tool, which starts the plug-in over COM on Windows.
 // It plays the host's part only: it reads a sample device from a data file, creates PlugInData
 // (or, with -image, RCPImageCommunication) as COM would, calls the setters in the order the
-// plug-in needs, and prints what the plug-in hands back through its host callbacks.
+// plug-in needs, and prints what the plug-in hands back through its host callbacks. The actions
+// host ("POWERPRO_40") hands instead its project database and the panel device (HostDatabase.cs),
+// with which the plug-in keeps its blob.
 using System;
 using System.Collections;
 using System.IO;
@@ -179,15 +181,6 @@ namespace RCPHost
 					MELMENEX.rcp.MainForm f = PlugInData.rcp;
 					if (f != null && f.IsHandleCreated)
 					{
-						f.Invoke(new MethodInvoker(delegate {
-							object a = f.GetType().GetField("addressCtrl", System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance).GetValue(f);
-							System.Windows.Forms.Control ac = (System.Windows.Forms.Control)a;
-							Console.WriteLine("DBG addressCtrl " + ac.Bounds + " visible " + ac.Visible);
-							foreach (System.Windows.Forms.Control c in ac.Controls) Console.WriteLine("DBG  " + c.Name + " " + c.GetType().Name + " " + c.Bounds + " vis " + c.Visible + " en " + c.Enabled + " back " + c.BackColor + " dock " + c.Dock + " handle " + c.IsHandleCreated);
-							System.Windows.Forms.TreeView tv = (System.Windows.Forms.TreeView)a.GetType().GetField("externalAddresses").GetValue(a);
-							Console.WriteLine("DBG factor " + a.GetType().GetProperty("SplitterPosFactor").GetValue(a, null));
-							Console.WriteLine("DBG nodes " + tv.Nodes.Count + (tv.Nodes.Count > 0 ? " " + tv.Nodes[0].Text + " " + tv.Nodes[0].Nodes.Count : ""));
-						}));
 						Console.WriteLine("host: closing the plug-in window");
 						f.BeginInvoke(new MethodInvoker(f.Close));
 						t.Dispose();
@@ -197,6 +190,13 @@ namespace RCPHost
 			Console.WriteLine("host: Show()");
 			p.Show();
 			Console.WriteLine("host: plug-in closed");
+			if (db != null)
+			{
+				// what the plug-in stored with the panel device (Device.SaveInnerProject)
+				System.Data.SqlTypes.SqlBinary stored = ((Device)db.Panel).LoadInnerProject();
+				Console.WriteLine("host: inner project of the panel device in the database: " + (stored.IsNull ? "none" : stored.Length + " bytes"));
+				PanelAssociations(db);
+			}
 			return 0;
 		}
 
@@ -383,7 +383,8 @@ namespace RCPHost
 				System.Data.SqlTypes.SqlBinary stored = ((Device)db.Panel).LoadInnerProject();
 				Console.WriteLine("host: inner project read from the database: " + (stored.IsNull ? "none" : stored.Length + " bytes"));
 				c.SetInnerProject(stored.IsNull ? null : stored.Value);
-				c.CreateRcpImagePP(null);
+				// the host's own image of the panel device, which the plug-in's parts are added to
+				c.CreateRcpImagePP(db.Panel.ImageForController);
 			}
 			else
 			{

@@ -76,7 +76,10 @@ namespace RCPHost
 			psi.RedirectStandardInput = true;
 			psi.RedirectStandardOutput = true;
 			server = Process.Start(psi);
-			Console.WriteLine("host: database server " + server.StandardOutput.ReadLine());
+			string line = server.StandardOutput.ReadLine();
+			if (line == null || !line.StartsWith("listening on "))
+				throw new InvalidOperationException("the database server did not start on port " + port + " (is another host running?)");
+			Console.WriteLine("host: database server " + line);
 		}
 
 		/// <summary>

@@ -606,6 +606,11 @@ namespace MELMENEX.rcp.Controls
 			{
 				return;
 			}
+			// An action of the actions host always has a function; on a room it takes the project's first.
+			if (function == null && hostRoom.Domain.Project.Functions.Count > 0)
+			{
+				function = hostRoom.Domain.Project.Functions.Item(0);
+			}
 
 			IAction action;
 			int index;

@@ -80,6 +80,7 @@ namespace MELMENEX.rcp.Controls
 			this.CellMouseClick += new DataGridViewCellMouseEventHandler(this.grid_CellMouseClick);
 			this.CellValueChanged += new DataGridViewCellEventHandler(this.grid_CellValueChanged);
 			this.CurrentCellDirtyStateChanged += new EventHandler(this.grid_CurrentCellDirtyStateChanged);
+			this.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.grid_EditingControlShowing);
 			this.DataError += new DataGridViewDataErrorEventHandler(this.grid_DataError);
 			this.DragOver += new DragEventHandler(this.grid_DragOver);
 			this.DragDrop += new DragEventHandler(this.grid_DragDrop);
@@ -605,6 +606,25 @@ namespace MELMENEX.rcp.Controls
 		}
 
 		/// <summary>
+		/// The list of a choice cell reports its choice, so that the cell is marked changed then
+		/// (not every framework marks it before the cell is left).
+		/// </summary>
+		private void grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+		{
+			ComboBox comboBox = e.Control as ComboBox;
+			if (comboBox != null)
+			{
+				comboBox.SelectionChangeCommitted -= new EventHandler(this.comboBox_SelectionChangeCommitted);
+				comboBox.SelectionChangeCommitted += new EventHandler(this.comboBox_SelectionChangeCommitted);
+			}
+		}
+
+		private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			this.NotifyCurrentCellDirty(true);
+		}
+
+		/// <summary>
 		/// A choice is taken over as soon as it is made, not only when the cell is left.
 		/// </summary>
 		private void grid_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -672,13 +692,24 @@ namespace MELMENEX.rcp.Controls
 				MessageBox.Show(ex.Message, ResourceFactory.RManager.GetString("general_#Hinweis"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			IDevice device = info.Device;
+			// The channel of the row above; a parameter of the device itself has none (BLogic's
+			// IParameter.Channel does not end for those).
+			object owner = device;
+			for (RowInfo parent = info.Parent; parent != null; parent = parent.Parent)
+			{
+				if (parent.Item is IChannel)
+				{
+					owner = parent.Item;
+					break;
+				}
+			}
 			this.BeginInvoke(new MethodInvoker(delegate()
 			{
 				RefreshDevice(device);
 				SelectObject(parameter);
 				if (functionView != null)
 				{
-					functionView.OnProjectChanged((parameter.Channel != null) ? (object)parameter.Channel : (object)parameter.Device);
+					functionView.OnProjectChanged(owner);
 				}
 			}));
 		}
