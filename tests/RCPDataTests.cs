@@ -1,9 +1,12 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using MELMENEX.rcp.RCPData;
 using MELMENEX.rcp.RCPData.RCPImage;
@@ -220,6 +223,82 @@ namespace RCP.Tests
 			Assert.True(address.HasAssociations);
 			Assert.Equal((uint)((RenvaTia.BLogic.Action)action).ObjectSize, address.ObjectSize);
 			Assert.Equal(action.ObjectType, address.ObjectType);
+		}
+
+		/// <summary>Reads the whole project as the form does: devices, parameters, channels, objects, associations.</summary>
+		static void ReadAll(InnerProject ip)
+		{
+			foreach (IDomain domain in ip.Project.Domains)
+				foreach (IRoom room in domain.Rooms)
+					foreach (IAction action in room.Actions)
+						Assert.NotNull(action.Associations);
+			foreach (IDevice device in ip.RCPDevicesList)
+			{
+				Assert.NotNull(device.Parameters);
+				foreach (IChannel channel in device.Channels)
+					ReadChannel(channel);
+			}
+		}
+
+		static void ReadChannel(IChannel channel)
+		{
+			foreach (IChannel sub in ((Channel)channel).Channels)
+				ReadChannel(sub);
+			if (channel.Application != null)
+				foreach (ICommunicationObject o in channel.Application.CommunicationObjects)
+					Assert.NotNull(o.Associations);
+		}
+
+		/// <summary>
+		/// The objects of the graph stored in a blob, each counted once (the blob's length is no
+		/// measure: the formatter writes the same graph in more or fewer bytes by the order it meets it).
+		/// </summary>
+		static int CountObjects(byte[] blob)
+		{
+			ObjectIDGenerator ids = new ObjectIDGenerator();
+			Stack<object> open = new Stack<object>();
+			open.Push(new BinaryFormatter().Deserialize(new MemoryStream(blob)));
+			int count = 0;
+			while (open.Count > 0)
+			{
+				object o = open.Pop();
+				bool first;
+				ids.GetId(o, out first);
+				if (!first || o is MemberInfo)
+					continue;
+				count++;
+				if (o is Array)
+				{
+					foreach (object element in (Array)o)
+						if (element != null && !element.GetType().IsPrimitive)
+							open.Push(element);
+					continue;
+				}
+				for (Type t = o.GetType(); t != null; t = t.BaseType)
+					foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+						if (!field.FieldType.IsPrimitive && !field.FieldType.IsPointer && field.GetValue(o) != null)
+							open.Push(field.GetValue(o));
+			}
+			return count;
+		}
+
+		[Fact]
+		public void ProjectReadBackAndSavedAgainUnchangedDoesNotGrow()
+		{
+			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
+			ReadAll(ip);
+			byte[] blob = Serialize(ip);
+			int[] counts = new int[4];
+			for (int i = 0; i < counts.Length; i++)
+			{
+				// as the plug-in loads the host's blob, shows it and hands it back on Close
+				InnerProject.ForceUpdate = true;
+				ip = InnerProject.GetProjectData(Host, new SqlBinary(blob), Code);
+				ReadAll(ip);
+				blob = Serialize(ip);
+				counts[i] = CountObjects(blob);
+			}
+			Assert.Equal(new[] { counts[0], counts[0], counts[0], counts[0] }, counts);
 		}
 	}
 }

@@ -3,6 +3,7 @@
     using System;
     using System.Collections;
     using System.Runtime.InteropServices;
+    using System.Runtime.Serialization;
 
 /// <summary>
 /// Summary description for ObjectFactory.
@@ -14,6 +15,12 @@ public class ObjectFactory
 			{
 			#region internal Variables
 			private Hashtable objects;
+			/// <summary>
+			/// Keyed by the persistence collections' ItemIDs, which are not serialized: a deserialized
+			/// collection gets a new ID, under which its wrapper registers again when its PersObject is
+			/// set. Old keys could never be found again, so the table is not serialized and starts empty.
+			/// </summary>
+			[NonSerialized]
 			private Hashtable collections;
 			#endregion internal Variables
 
@@ -38,6 +45,12 @@ public class ObjectFactory
 				{
 				objects = new Hashtable();
                 collections = new Hashtable();
+				}
+
+			[OnDeserialized]
+			private void OnDeserialized(StreamingContext context)
+				{
+				collections = new Hashtable();
 				}
 
 			/// <summary>

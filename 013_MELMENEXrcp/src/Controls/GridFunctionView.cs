@@ -10,9 +10,10 @@ using RenvaTia.PDBEnums;
 namespace MELMENEX.rcp.Controls
 {
 	/// <summary>
-	/// The value cell of a channel row: the name of the channel's application.
+	/// The value cell of a channel row: the name of the channel's application, chosen from the
+	/// applications the channel can take.
 	/// </summary>
-	public class ApplicationCell : DataGridViewTextBoxCell
+	public class ApplicationCell : DataGridViewComboBoxCell
 	{
 	}
 
@@ -418,7 +419,18 @@ namespace MELMENEX.rcp.Controls
 				return;
 			}
 			IApplication application = channel.Application;
-			RowInfo channelInfo = AddRow(rows, channel, level, parent, parent.Device, channel.Name, new ApplicationCell(), (application == null) ? "" : application.Name, false);
+			ApplicationCell cell = new ApplicationCell();
+			cell.FlatStyle = FlatStyle.Flat;
+			for (int i = 0; i < channel.Applications.Count; i++)
+			{
+				cell.Items.Add(channel.Applications.Item(i).Name);
+			}
+			string name = (application == null) ? "" : application.Name;
+			if (!cell.Items.Contains(name))
+			{
+				cell.Items.Add(name);
+			}
+			RowInfo channelInfo = AddRow(rows, channel, level, parent, parent.Device, channel.Name, cell, name, channel.Applications.Count > 1);
 			if (application == null)
 			{
 				return;
@@ -606,8 +618,8 @@ namespace MELMENEX.rcp.Controls
 		}
 
 		/// <summary>
-		/// The list of a choice cell reports its choice, so that the cell is marked changed then
-		/// (not every framework marks it before the cell is left).
+		/// The list of a choice cell hands its choice over at once (not every framework marks the
+		/// cell changed before it is left).
 		/// </summary>
 		private void grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
@@ -621,7 +633,7 @@ namespace MELMENEX.rcp.Controls
 
 		private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			this.NotifyCurrentCellDirty(true);
+			this.CommitEdit(DataGridViewDataErrorContexts.Commit);
 		}
 
 		/// <summary>
@@ -647,6 +659,11 @@ namespace MELMENEX.rcp.Controls
 				return;
 			}
 			RowInfo info = (RowInfo)this.Rows[e.RowIndex].Tag;
+			if (info.Item is IChannel)
+			{
+				SetApplication(info.Device, (IChannel)info.Item, Convert.ToString(this.Rows[e.RowIndex].Cells[1].Value));
+				return;
+			}
 			IParameter parameter = info.Item as IParameter;
 			if (parameter == null)
 			{
@@ -710,6 +727,42 @@ namespace MELMENEX.rcp.Controls
 				if (functionView != null)
 				{
 					functionView.OnProjectChanged(owner);
+				}
+			}));
+		}
+
+		/// <summary>
+		/// Gives a channel the application of that name; BLogic carries the channel's associations
+		/// over to the new objects of the same type. The device's rows are made again afterwards.
+		/// </summary>
+		private void SetApplication(IDevice device, IChannel channel, string name)
+		{
+			if (channel.Application != null && channel.Application.Name == name)
+			{
+				return;
+			}
+			for (int i = 0; i < channel.Applications.Count; i++)
+			{
+				if (channel.Applications.Item(i).Name == name)
+				{
+					try
+					{
+						channel.SetApplication(channel.Applications.Item(i));
+					}
+					catch (Exception ex)
+					{
+						MessageBox.Show(ex.Message, ResourceFactory.RManager.GetString("general_#Hinweis"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					}
+					break;
+				}
+			}
+			this.BeginInvoke(new MethodInvoker(delegate()
+			{
+				RefreshDevice(device);
+				SelectObject(channel);
+				if (functionView != null)
+				{
+					functionView.OnProjectChanged(channel);
 				}
 			}));
 		}
