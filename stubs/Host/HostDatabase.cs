@@ -152,6 +152,15 @@ namespace RCPHost
 				device.PhysAddr = dev.Int("physaddress");
 				device.InstallationPlace = dev["room"];
 				room.Devices.Update(device);
+				// The plug-in links the panel with the actions on the objects of its first channel's
+				// application (as BLogic's Device.RemoveAssociationFromPP40 takes them off again).
+				IChannel channel = device.Channels.Item(0);
+				for (int k = 0; k < channel.Applications.Count; k++)
+					if (channel.Applications.Item(k).Name == dev["panelapplication"])
+					{
+						channel.SetApplication(channel.Applications.Item(k));
+						device.Channels.Update(channel);
+					}
 			}
 		}
 

@@ -175,7 +175,29 @@ namespace MELMENEX.rcp.Controls
 			{
 				return null;
 			}
-			return ((RowInfo)this.CurrentRow.Tag).Item;
+			RowInfo info = (RowInfo)this.CurrentRow.Tag;
+			// A parameter of the device itself stands for its device: BLogic's IParameter.Channel
+			// does not end for those.
+			if (info.Item is IParameter && !(OwnerOf(info) is IChannel))
+			{
+				return info.Device;
+			}
+			return info.Item;
+		}
+
+		/// <summary>
+		/// The channel of the rows above a row, else its device.
+		/// </summary>
+		private static object OwnerOf(RowInfo info)
+		{
+			for (RowInfo parent = info.Parent; parent != null; parent = parent.Parent)
+			{
+				if (parent.Item is IChannel)
+				{
+					return parent.Item;
+				}
+			}
+			return info.Device;
 		}
 
 		/// <summary>
@@ -709,17 +731,7 @@ namespace MELMENEX.rcp.Controls
 				MessageBox.Show(ex.Message, ResourceFactory.RManager.GetString("general_#Hinweis"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			IDevice device = info.Device;
-			// The channel of the row above; a parameter of the device itself has none (BLogic's
-			// IParameter.Channel does not end for those).
-			object owner = device;
-			for (RowInfo parent = info.Parent; parent != null; parent = parent.Parent)
-			{
-				if (parent.Item is IChannel)
-				{
-					owner = parent.Item;
-					break;
-				}
-			}
+			object owner = OwnerOf(info);
 			this.BeginInvoke(new MethodInvoker(delegate()
 			{
 				RefreshDevice(device);
