@@ -69,7 +69,7 @@ namespace RCP.Tests
 		/// The stand-in server as a process: port 0 lets it take a free one, which it names in its
 		/// first line; closing its standard input stops it after it has written its files.
 		/// </summary>
-		sealed class StandIn : IDisposable
+		internal sealed class StandIn : IDisposable
 		{
 			readonly Process process;
 

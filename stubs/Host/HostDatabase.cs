@@ -49,6 +49,8 @@ namespace RCPHost
 					foreach (IDevice device in room.Devices)
 						if (device.ProductTypeName == dev["panel"])
 							Panel = device;
+			if (Panel == null)
+				throw new InvalidOperationException("the project database in " + this.folder + " has no panel device " + dev["panel"] + " (made from an older data file?): delete the folder, the next run makes it anew");
 		}
 
 		static string FileName(string project)

@@ -716,8 +716,23 @@ namespace MELMENEX.rcp.Controls
 						break;
 					}
 					case ParamType.V_STRING:
+					{
+						// With a Unicode panel the characters of the texts take places in the
+						// panel's font; a text that finds no more places keeps the old one.
+						if (RCPData.InnerProject.RCPSupports.SupportsUnicode)
+						{
+							string oldText = parameter.StringValue;
+							RCPData.InnerProject.RCPFont.RemoveString(oldText);
+							if (!RCPData.InnerProject.RCPFont.AddString(text))
+							{
+								RCPData.InnerProject.RCPFont.AddString(oldText);
+								MessageBox.Show(ResourceFactory.RManager.GetString("functionView_#Die maximale Anzahl der verfügbaren Zeichen ist überschritten."), ResourceFactory.RManager.GetString("general_#Hinweis"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+								text = oldText;
+							}
+						}
 						parameter.StringValue = text;
 						break;
+					}
 					case ParamType.V_FLOAT:
 						parameter.FloatValue = float.Parse(text, CultureInfo.CurrentCulture);
 						break;
