@@ -66,7 +66,8 @@ namespace RCP.Tests
 				{
 					r = InDomain(root, server.Port, s => s.RunActionsHost(projects));
 				}
-				Assert.Equal(new[] { "closed: 1 association, Simulation1 - Ceiling light on/off, inner project stored", "reopened: 1 association, Simulation1 - Ceiling light on/off, inner project stored" }, r.ToArray());
+				// on the first object of the panel's application that takes the action
+				Assert.Equal(new[] { "closed: 1 association, Freigabe - Ceiling light on/off, inner project stored", "reopened: 1 association, Freigabe - Ceiling light on/off, inner project stored" }, r.ToArray());
 			}
 			finally
 			{
@@ -391,9 +392,7 @@ namespace RCP.Tests
 				for (int i = after + 1; i < grid.Rows.Count; i++)
 					if (Convert.ToString(grid.Rows[i].Cells[0].Value).Trim().TrimStart('+', '-').Trim() == name)
 						return i;
-				string dbg = "";
-				for (int i = 0; i < 30 && i < grid.Rows.Count; i++) dbg += "|" + grid.Rows[i].Cells[0].Value + "=" + grid.Rows[i].Cells[1].Value + (ItemOf(grid.Rows[i]) is IChannel && ((IChannel)ItemOf(grid.Rows[i])).Application != null ? "/" + ((IChannel)ItemOf(grid.Rows[i])).Application.Name : "");
-				throw new InvalidOperationException("no row " + name + " among " + grid.Rows.Count + " after " + after + dbg);
+				throw new InvalidOperationException("no row " + name + " below row " + after);
 			}
 
 			/// <summary>A choice in the list of a row's value cell, as the list's commit hands it to the grid.</summary>

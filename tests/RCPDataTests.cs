@@ -282,10 +282,12 @@ namespace RCP.Tests
 			return count;
 		}
 
-		[Fact]
-		public void ProjectReadBackAndSavedAgainUnchangedDoesNotGrow()
+		[Theory]
+		[InlineData("ETS3 PROFESSIONAL")]
+		[InlineData("POWERPRO_40")]
+		public void ProjectReadBackAndSavedAgainUnchangedDoesNotGrow(string host)
 		{
-			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
+			InnerProject ip = InnerProject.GetProjectData(host, null, Code);
 			ReadAll(ip);
 			byte[] blob = Serialize(ip);
 			int[] counts = new int[4];
@@ -293,7 +295,7 @@ namespace RCP.Tests
 			{
 				// as the plug-in loads the host's blob, shows it and hands it back on Close
 				InnerProject.ForceUpdate = true;
-				ip = InnerProject.GetProjectData(Host, new SqlBinary(blob), Code);
+				ip = InnerProject.GetProjectData(host, new SqlBinary(blob), Code);
 				ReadAll(ip);
 				blob = Serialize(ip);
 				counts[i] = CountObjects(blob);
