@@ -267,7 +267,7 @@ namespace RenvaTia.BLogic
 			get
 			{
 				if(parameter == null)
-					return ((IParameter)this).Channel;
+					return channel;
 				return ((Parameter)((IParameter)this).Parameter).GetChannel;
 			}
 		}
