@@ -169,7 +169,7 @@ namespace RCPHost
 			else
 			{
 				FeedObjects(p, dev);
-				FeedGroups(p, dev);
+				FeedGroups(p, null, dev);
 			}
 			FeedParameters(p, dev);
 			if (blob != null)
@@ -219,10 +219,11 @@ namespace RCPHost
 			p.SetDeviceCommObjects(id, name, fn, desc, vis, prio, rd, wr, com, tr, upd, type, num);
 		}
 
-		static void FeedGroups(IPlugInData p, SampleDevice dev)
+		static void FeedGroups(IPlugInData p, IRCPImageCommunication c, SampleDevice dev)
 		{
 			// main | id | address | name ; middle | mainId | id | address | name ;
 			// sub | middleId | id | address | type | groupaddress | name ; assoc | subId | objectId | send | ack
+			// The group tree goes to the plug-in (p) or to the image program (c), whichever is given.
 			bool ets2 = dev["version"] == "ETS2V13";
 			foreach (string[] m in dev.Rows("main"))
 			{
@@ -244,26 +245,44 @@ namespace RCPHost
 						mid[i] = int.Parse(s[1]); iid[i] = int.Parse(s[2]); sid[i] = s[2]; addr[i] = int.Parse(s[3]);
 						type[i] = short.Parse(s[4]); ga[i] = int.Parse(s[5]); name[i] = s[6]; desc[i] = "";
 					}
-					if (ets2)
-						p.SetSubGroups(mid, iid, addr, name, desc, type, pass, central, ga, link);
+					if (p != null)
+					{
+						if (ets2)
+							p.SetSubGroups(mid, iid, addr, name, desc, type, pass, central, ga, link);
+						else
+							p.SetSubGroups3(mid, sid, addr, name, desc, type, pass, central, ga, link);
+						p.SetMiddleGroup(int.Parse(md[1]), int.Parse(md[2]), short.Parse(md[3]), md[4], "", false);
+					}
 					else
-						p.SetSubGroups3(mid, sid, addr, name, desc, type, pass, central, ga, link);
-					p.SetMiddleGroup(int.Parse(md[1]), int.Parse(md[2]), short.Parse(md[3]), md[4], "", false);
+					{
+						if (ets2)
+							c.SetSubGroups(mid, iid, addr, name, desc, type, pass, central, ga, link);
+						else
+							c.SetSubGroups3(mid, sid, addr, name, desc, type, pass, central, ga, link);
+						c.SetMiddleGroup(int.Parse(md[1]), int.Parse(md[2]), short.Parse(md[3]), md[4], "", false);
+					}
 				}
-				p.SetMainGroup(int.Parse(m[1]), short.Parse(m[2]), m[3], "", false);
+				if (p != null)
+					p.SetMainGroup(int.Parse(m[1]), short.Parse(m[2]), m[3], "", false);
+				else
+					c.SetMainGroup(int.Parse(m[1]), short.Parse(m[2]), m[3], "", false);
 			}
 			ArrayList rows = dev.Rows("assoc");
-			int c = rows.Count;
-			int[] sub = new int[c]; string[] ssub = new string[c]; int[] obj = new int[c]; bool[] send = new bool[c]; bool[] ack = new bool[c];
-			for (int i = 0; i < c; i++)
+			int k = rows.Count;
+			int[] sub = new int[k]; string[] ssub = new string[k]; int[] obj = new int[k]; bool[] send = new bool[k]; bool[] ack = new bool[k];
+			for (int i = 0; i < k; i++)
 			{
 				string[] f = (string[])rows[i];
 				sub[i] = int.Parse(f[1]); ssub[i] = f[1]; obj[i] = int.Parse(f[2]); send[i] = f[3] == "1"; ack[i] = f[4] == "1";
 			}
-			if (ets2)
+			if (p != null && ets2)
 				p.SetAssociations(sub, obj, send, ack);
-			else
+			else if (p != null)
 				p.SetAssociations3(ssub, obj, send, ack);
+			else if (ets2)
+				c.SetAssociations(sub, obj, send, ack);
+			else
+				c.SetAssociations3(ssub, obj, send, ack);
 		}
 
 		static string Id(Guid id) { return id.ToString("B"); }
@@ -390,7 +409,7 @@ namespace RCPHost
 			{
 				if (blob != null)
 					c.SetDeviceBlobData(blob);
-				FeedGroupsImage(c, dev);
+				FeedGroups(null, c, dev);
 				c.CreateRcpImage();
 			}
 			object image;
@@ -416,50 +435,12 @@ namespace RCPHost
 				u.SetPlugInVersion(version);
 				u.SetUpdateBlobFlag(1);
 				u.SetDeviceBlobData(blob);
-				FeedGroupsImage(u, dev);
+				FeedGroups(null, u, dev);
 				string updated;
 				u.UpdateBlob(out updated);
 				Console.WriteLine("updated blob: " + updated + " (" + new FileInfo(updated).Length + " bytes)");
 			}
 			return bytes == null ? 1 : 0;
-		}
-
-		static void FeedGroupsImage(IRCPImageCommunication c, SampleDevice dev)
-		{
-			foreach (string[] m in dev.Rows("main"))
-			{
-				foreach (string[] md in dev.Rows("middle"))
-				{
-					if (md[1] != m[1])
-						continue;
-					ArrayList subs = new ArrayList();
-					foreach (string[] s in dev.Rows("sub"))
-						if (s[1] == md[2])
-							subs.Add(s);
-					int n = subs.Count;
-					int[] mid = new int[n]; string[] sid = new string[n]; int[] addr = new int[n]; string[] name = new string[n];
-					string[] desc = new string[n]; short[] type = new short[n]; bool[] pass = new bool[n]; bool[] central = new bool[n];
-					int[] ga = new int[n]; bool[] link = new bool[n];
-					for (int i = 0; i < n; i++)
-					{
-						string[] s = (string[])subs[i];
-						mid[i] = int.Parse(s[1]); sid[i] = s[2]; addr[i] = int.Parse(s[3]); type[i] = short.Parse(s[4]);
-						ga[i] = int.Parse(s[5]); name[i] = s[6]; desc[i] = "";
-					}
-					c.SetSubGroups3(mid, sid, addr, name, desc, type, pass, central, ga, link);
-					c.SetMiddleGroup(int.Parse(md[1]), int.Parse(md[2]), short.Parse(md[3]), md[4], "", false);
-				}
-				c.SetMainGroup(int.Parse(m[1]), short.Parse(m[2]), m[3], "", false);
-			}
-			ArrayList rows = dev.Rows("assoc");
-			int k = rows.Count;
-			string[] sub = new string[k]; int[] obj = new int[k]; bool[] send = new bool[k]; bool[] ack = new bool[k];
-			for (int i = 0; i < k; i++)
-			{
-				string[] f = (string[])rows[i];
-				sub[i] = f[1]; obj[i] = int.Parse(f[2]); send[i] = f[3] == "1"; ack[i] = f[4] == "1";
-			}
-			c.SetAssociations3(sub, obj, send, ack);
 		}
 	}
 }
