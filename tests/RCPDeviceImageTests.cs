@@ -131,6 +131,32 @@ namespace RCP.Tests
 		}
 
 		[Fact]
+		public void ActionsHostImageHoldsTheApplicationChosenInTheInnerProject()
+		{
+			// one inner project, stored before and after Button1 takes "Control Function"
+			InnerProject ip = InnerProject.GetProjectData("POWERPRO_40", null, 10);
+			byte[][] images = new byte[2][];
+			for (int i = 0; i < 2; i++)
+			{
+				foreach (IDevice d in ip.RCPDevicesList)
+					if (i == 1 && d.ProductTypeName.EndsWith("Prod_HomepageButtons"))
+						Assert.NotNull(d.GetApplicationFromChannel("App_HPControl", d.Channels.Item(0)));
+				MemoryStream stream = new MemoryStream();
+				new BinaryFormatter().Serialize(stream, ip);
+				IRCPImageCommunication c = NewImageCommunication();
+				c.SetImageActions(new Hashtable(), new Hashtable(), new Hashtable());
+				c.SetInnerProject(stream.ToArray());
+				c.CreateRcpImagePP(new byte[] { 1, 2, 3, 4, 5 });
+				object image;
+				c.GetImage(out image);
+				images[i] = (byte[])image;
+			}
+			// after the host's part come the inner project's devices, which hold the choice
+			Assert.Equal(1, BitConverter.ToUInt16(images[1], 18 + 32));
+			Assert.NotEqual(images[0], images[1]);
+		}
+
+		[Fact]
 		public void UpdateBlobTakesTheHostsRenumberedIdAndName()
 		{
 			byte[] blob = SavedProject();

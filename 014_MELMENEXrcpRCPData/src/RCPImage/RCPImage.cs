@@ -168,11 +168,11 @@ namespace MELMENEX.rcp.RCPData.RCPImage {
 				host = "POWERPRO_40";
 			}
 			Utilities.WriteLine(string.Format("Info RCPImage_CreateImagePPWithBuffer(host={0})", host));
-			GetInnerProject(innerProject);
 			ArrayList parts = new ArrayList();
 			if (imageBuffer != null) {
 				parts.Add(new Part(PartHostImage, 0, Guid.Empty, 0, imageBuffer));
 			}
+			AddDevices(parts, GetInnerProject(innerProject), -1, null);
 			AddResources(parts);
 			return Link(parts);
 		}
