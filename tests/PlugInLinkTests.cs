@@ -54,6 +54,23 @@ namespace RCP.Tests
 		}
 
 		[Fact]
+		public void GroupOfAnotherTypeThanTheObjectIsRefused()
+		{
+			string root = Path.Combine(Path.GetTempPath(), "rcp-link-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(root);
+			try
+			{
+				List<string> calls = InDomain(root, 0, s => s.RunDropOfAnotherType());
+				Assert.Contains("refused", calls);
+				Assert.DoesNotContain(calls, c => c.StartsWith("CreateAssociation("));
+			}
+			finally
+			{
+				Directory.Delete(root, true);
+			}
+		}
+
+		[Fact]
 		public void ActionsHostKeepsTheAssociationInItsProjectDatabase()
 		{
 			string root = Path.Combine(Path.GetTempPath(), "rcp-link-" + Guid.NewGuid().ToString("N"));
@@ -197,6 +214,38 @@ namespace RCP.Tests
 					form.addressCtrl.IncludeExternalAddress();
 					TreeNode inserted = FindNode(tree.Nodes, n => n.Tag is SubGroup && ((SubGroup)n.Tag).guid != Guid.Empty);
 					return new[] { existing, inserted };
+				});
+				lock (host.Calls)
+					return new List<string>(host.Calls);
+			}
+
+			/// <summary>
+			/// Sub group 1/0/2 (2050) of the host is a byte and linked with nothing; it is dropped on the
+			/// switch object (one bit), and the plug-in's message is answered OK and handed back as "refused".
+			/// </summary>
+			public List<string> RunDropOfAnotherType()
+			{
+				HostEvents host = new HostEvents();
+				IPlugInData p = NewPlugIn("ETS3 PROFESSIONAL", host);
+				p.SetDeviceCommObjects(new[] { 501 }, new[] { "Switch" }, new[] { "" }, new[] { "" }, new[] { true }, new short[1], new bool[1], new[] { true }, new[] { true }, new[] { true }, new bool[1], new short[] { 0 }, new short[] { 0 });
+				p.SetSubGroups3(new[] { 11 }, new[] { "102" }, new[] { 2 }, new[] { "Ceiling light value" }, new[] { "" }, new short[] { 7 }, new bool[1], new bool[1], new[] { 2050 }, new bool[1]);
+				p.SetMiddleGroup(1, 11, 0, "Ground floor", "", false);
+				p.SetMainGroup(1, 1, "Lighting", "", false);
+				p.SetAssociations3(new string[0], new int[0], new bool[0], new bool[0]);
+				Parameters(p);
+
+				Drive(p, delegate(MainForm form)
+				{
+					Thread answer = new Thread(delegate()
+					{
+						Form message = WaitFor(() => OpenForm(f => f.GetType().Name.Contains("MessageBox") && FindControl(f, c => c.Text == "OK") != null));
+						lock (host.Calls)
+							host.Calls.Add("refused");
+						message.BeginInvoke(new MethodInvoker(((Button)FindControl(message, c => c.Text == "OK")).PerformClick));
+					});
+					answer.IsBackground = true;
+					answer.Start();
+					return new[] { FindNode(form.addressCtrl.externalAddresses.Nodes, n => n.Tag is SubGroup) };
 				});
 				lock (host.Calls)
 					return new List<string>(host.Calls);

@@ -299,6 +299,14 @@ namespace MELMENEX.rcp.Controls
 			{
 				newAction.Name = subGroup.name;
 				((RenvaTia.BLogic.Action)newAction).ExternalGroupAddressID = subGroup.id;
+				// the host's type is an object size: the action takes the first type of that size
+				for (int type = 1; type <= 30 && newAction.ObjectType == (int)ObjectType.NotDefined; type++)
+				{
+					if (InnerProject.ObjectSize(type) == (uint)subGroup.objectSize)
+					{
+						newAction.ObjectType = type;
+					}
+				}
 			}
 			else if (hostAction != null)
 			{
