@@ -28,10 +28,10 @@ case "${1:-test}" in
 test)
 	runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 	set +e
-	xvfb-run -a mono "$runner" bin/RCP.Tests.dll -noshadow -parallel none | tee /tmp/rcp-tests.log
+	xvfb-run -a mono "$runner" bin/RCP.Tests.dll -noshadow -parallel none | tee bin/rcp-tests.log
 	rc=${PIPESTATUS[0]}
 	set -e
-	line=$(grep -E "Total: [0-9]+" /tmp/rcp-tests.log | tail -1)
+	line=$(grep -E "Total: [0-9]+" bin/rcp-tests.log | tail -1)
 	total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 	failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 	errors=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
