@@ -387,7 +387,7 @@ namespace RCP.Tests
 				return null;
 			}
 
-			static int FindRow(GridFunctionView grid, int after, string name)
+			internal static int FindRow(GridFunctionView grid, int after, string name)
 			{
 				for (int i = after + 1; i < grid.Rows.Count; i++)
 					if (Convert.ToString(grid.Rows[i].Cells[0].Value).Trim().TrimStart('+', '-').Trim() == name)
@@ -396,7 +396,7 @@ namespace RCP.Tests
 			}
 
 			/// <summary>A choice in the list of a row's value cell, as the list's commit hands it to the grid.</summary>
-			static void Choose(GridFunctionView grid, int row, string choice)
+			internal static void Choose(GridFunctionView grid, int row, string choice)
 			{
 				grid.Rows[row].Cells[1].Value = choice;
 				typeof(DataGridView).GetMethod("OnCellValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row) });

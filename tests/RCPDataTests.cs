@@ -8,6 +8,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using MELMENEX.rcp.Controls;
 using MELMENEX.rcp.RCPData;
 using MELMENEX.rcp.RCPData.RCPImage;
 using MELMENEX.rcp.RCPTypes;
@@ -187,6 +188,51 @@ namespace RCP.Tests
 			Assert.NotEqual(pool.GetImage(symbols[0].Index).Size, pool.GetImage(symbols[1].Index).Size);
 			// An index no symbol carries gives the default symbol (16 x 16).
 			Assert.Equal(new Size(16, 16), pool.GetImage(RCPInit.SymbolValueRangeMax).Size);
+		}
+
+		[Fact]
+		public void SymbolChosenInTheFunctionViewIsBuiltIntoTheImage()
+		{
+			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
+			PlaceBitmap("a.bmp", 20, 10);
+			PlaceBitmap("b.bmp", 30, 15);
+			UserSymbol[] symbols = ImportSymbols();
+			FunctionView view = new FunctionView();
+			view.Project = ip.Project;
+			view.Devices = ip.RCPDevicesList;
+			GridFunctionView grid = view.GridFunctionView;
+			Assert.NotEqual(IntPtr.Zero, grid.Handle);
+
+			// Button1's first control button: a switch with user symbols, its "on" symbol chosen twice.
+			int row = Choose(grid, -1, "Button1", "Control Function");
+			row = Choose(grid, row, "Control Button0", "Switch");
+			Choose(grid, row, "Button Type", "User Symbol");
+			Choose(grid, row, "User Symbol On", symbols[0].Index.ToString());
+			Choose(grid, row, "User Symbol On", symbols[1].Index.ToString());
+
+			// Only the symbol chosen last goes into the image: its part (kind 4) in the part table
+			// (kind, number, GUID, start, offset, length) holds its index and its two bitmaps.
+			object info;
+			BinaryReader r = new BinaryReader(new MemoryStream(new RCPImage().CreateImageETS(Host, Serialize(ip), out info)));
+			r.BaseStream.Position = 16;
+			int count = r.ReadUInt16();
+			for (int i = 0; i < count && r.ReadUInt16() != 4; i++)
+				r.BaseStream.Position = 18 + 32 * (i + 1);
+			r.BaseStream.Position += 22;
+			uint offset = r.ReadUInt32();
+			Assert.Equal(1 + symbols[1].BigImage.Length + symbols[1].SmallImage.Length, (int)r.ReadUInt32());
+			r.BaseStream.Position = offset;
+			Assert.Equal(symbols[1].Index, r.ReadByte());
+			Assert.Equal(symbols[1].BigImage, r.ReadBytes(symbols[1].BigImage.Length));
+		}
+
+		/// <summary>A choice in the value cell of the first row of that name below a row; the rows are made again after it.</summary>
+		static int Choose(GridFunctionView grid, int after, string name, string choice)
+		{
+			int row = PlugInLinkTests.Scenario.FindRow(grid, after, name);
+			PlugInLinkTests.Scenario.Choose(grid, row, choice);
+			System.Windows.Forms.Application.DoEvents();
+			return row;
 		}
 
 		[Fact]

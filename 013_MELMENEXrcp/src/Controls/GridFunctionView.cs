@@ -18,6 +18,14 @@ namespace MELMENEX.rcp.Controls
 	}
 
 	/// <summary>
+	/// The value cell of a symbol parameter: the indices of the pool's user symbols, each shown with
+	/// its image.
+	/// </summary>
+	public class SymbolCell : DataGridViewComboBoxCell
+	{
+	}
+
+	/// <summary>
 	/// The grid of the function view: one row per device, and below it, indented, the device's
 	/// parameters and channels, each channel with its application's parameters, sub-channels and
 	/// communication objects. The first column holds the names (a click on "+"/"-" opens and closes a
@@ -476,8 +484,8 @@ namespace MELMENEX.rcp.Controls
 
 		/// <summary>
 		/// A row per visible parameter and its visible sub-parameters. Choice parameters get a list
-		/// of their options, number and text parameters a text cell; titles and the other types are
-		/// shown only.
+		/// of their options, symbol parameters of the pool's symbols, number and text parameters a
+		/// text cell; titles and the other types are shown only.
 		/// </summary>
 		private void AddParameterRows(IParameter parameter, int level, RowInfo parent, ArrayList rows)
 		{
@@ -512,7 +520,8 @@ namespace MELMENEX.rcp.Controls
 				case ParamType.V_UNSIGNED:
 				case ParamType.V_FLOAT:
 				case ParamType.V_STRING:
-					parameterInfo = AddRow(rows, parameter, level, parent, parent.Device, parameter.Text, null, GetParameterText(parameter), true);
+				case ParamType.V_UserBitmap:
+					parameterInfo = AddRow(rows, parameter, level, parent, parent.Device, parameter.Text, SymbolCellOf(parameter), GetParameterText(parameter), true);
 					break;
 				default:
 					parameterInfo = AddRow(rows, parameter, level, parent, parent.Device, parameter.Text, null, GetParameterText(parameter), false);
@@ -522,6 +531,30 @@ namespace MELMENEX.rcp.Controls
 			{
 				AddParameterRows(subParameter, level + 1, parameterInfo, rows);
 			}
+		}
+
+		/// <summary>
+		/// The list of the pool's symbols for a symbol parameter (its variable takes the symbol index
+		/// range), null for other parameters.
+		/// </summary>
+		private static DataGridViewCell SymbolCellOf(IParameter parameter)
+		{
+			IVariable_UnSigned variable = parameter.Variable as IVariable_UnSigned;
+			if (variable == null || variable.Min != RCPData.RCPInit.SymbolValueRangeMin || variable.Max != RCPData.RCPInit.SymbolValueRangeMax)
+			{
+				return null;
+			}
+			SymbolCell cell = new SymbolCell();
+			cell.FlatStyle = FlatStyle.Flat;
+			foreach (MELMENEX.rcp.RCPTypes.UserSymbol symbol in RCPData.InnerProject.RCPUserBitmaps.UserSymbols)
+			{
+				cell.Items.Add(symbol.Index.ToString());
+			}
+			if (!cell.Items.Contains(GetParameterText(parameter)))
+			{
+				cell.Items.Add(GetParameterText(parameter));
+			}
+			return cell;
 		}
 
 		/// <summary>
@@ -650,7 +683,25 @@ namespace MELMENEX.rcp.Controls
 			{
 				comboBox.SelectionChangeCommitted -= new EventHandler(this.comboBox_SelectionChangeCommitted);
 				comboBox.SelectionChangeCommitted += new EventHandler(this.comboBox_SelectionChangeCommitted);
+				comboBox.DrawMode = (this.CurrentCell is SymbolCell) ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
+				comboBox.DrawItem -= new DrawItemEventHandler(this.comboBox_DrawItem);
+				comboBox.DrawItem += new DrawItemEventHandler(this.comboBox_DrawItem);
 			}
+		}
+
+		/// <summary>
+		/// The list of a symbol cell shows each symbol's image in front of its index.
+		/// </summary>
+		private void comboBox_DrawItem(object sender, DrawItemEventArgs e)
+		{
+			e.DrawBackground();
+			if (e.Index < 0)
+			{
+				return;
+			}
+			string text = Convert.ToString(((ComboBox)sender).Items[e.Index]);
+			e.Graphics.DrawImage(RCPData.InnerProject.RCPUserBitmaps.GetImage(ushort.Parse(text)), e.Bounds.X, e.Bounds.Y, e.Bounds.Height, e.Bounds.Height);
+			TextRenderer.DrawText(e.Graphics, text, e.Font, new Point(e.Bounds.X + e.Bounds.Height + 2, e.Bounds.Y), e.ForeColor);
 		}
 
 		private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
@@ -737,8 +788,18 @@ namespace MELMENEX.rcp.Controls
 						parameter.FloatValue = float.Parse(text, CultureInfo.CurrentCulture);
 						break;
 					default:
+					{
+						long oldValue = parameter.Value;
 						parameter.Value = long.Parse(text, CultureInfo.CurrentCulture);
+						// A symbol parameter holds a reference to its symbol: the chosen symbol
+						// takes it over from the old one, so that only used symbols go into the image.
+						if (this.Rows[e.RowIndex].Cells[1] is SymbolCell)
+						{
+							RCPData.InnerProject.RCPUserBitmaps.RemoveReference((int)oldValue);
+							RCPData.InnerProject.RCPUserBitmaps.AddReference((int)parameter.Value);
+						}
 						break;
+					}
 				}
 			}
 			catch (Exception ex)
