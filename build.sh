@@ -41,6 +41,15 @@ test)
 	;;
 start)
 	shift
+	# The printer: Debian's CUPS with its PDF printer stands in for it (a queue PDF, made the
+	# default); cups-pdf writes each print job as a PDF file to ~/PDF (Out in /etc/cups/cups-pdf.conf).
+	if [ ! -e /usr/sbin/cupsd ] || [ ! -e /usr/lib/cups/backend/cups-pdf ]; then
+		apt-get update -q
+		DEBIAN_FRONTEND=noninteractive apt-get install -y -q cups printer-driver-cups-pdf
+	fi
+	lpstat -r 2>/dev/null | grep -q "is running" || { /usr/sbin/cupsd; sleep 2; }
+	lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
+	lpstat -d 2>/dev/null | grep -q "destination:" || lpadmin -d PDF
 	if [ -z "$DISPLAY" ]; then
 		exec xvfb-run -a mono bin/RCPHost.exe "$@"
 	fi

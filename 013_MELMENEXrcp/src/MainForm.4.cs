@@ -357,14 +357,7 @@ namespace MELMENEX.rcp
                 // The handler is added just for this run and removed in finally. Without that,
                 // repeated prints would stack handlers and draw every page several times.
                 PrintDocument.PrintPage += new PrintPageEventHandler(PrintDocument_PrintPage);
-                if (PrintDocument.PrinterSettings.IsValid)
-                {
-                  PrintDocument.Print();
-                }
-                else
-                {
-                  PrintToFiles();
-                }
+                PrintDocument.Print();
               }
               finally
               {
@@ -383,41 +376,6 @@ namespace MELMENEX.rcp
           }
 
 
-
-        /// <summary>
-        /// Without an installed printer the pages go to image files instead: A4 with margins of one
-        /// inch, in 1/100 inch as on a printer, drawn by PrintDocument_PrintPage. The first page
-        /// takes the chosen file name, the next ones get _2, _3 ... before the extension.
-        /// </summary>
-        private void PrintToFiles()
-        {
-          saveFileDialog.FileName = ReplaceCharacters(PlugInData.ProjectName) + ".png";
-          saveFileDialog.Filter = "(*.png)|*.png|" + ResourceFactory.RManager.GetString("fileSaveDialogFilter1_#Alle Dateien") + "(*.*)|*.*";
-          if (saveFileDialog.ShowDialog() != DialogResult.OK)
-          {
-            return;
-          }
-          string fileName = saveFileDialog.FileName;
-          Rectangle pageBounds = new Rectangle(0, 0, 827, 1169);
-          Rectangle marginBounds = new Rectangle(100, 100, 627, 969);
-          bool morePages = true;
-          for (int page = 1; morePages; page++)
-          {
-            using (Bitmap bitmap = new Bitmap(pageBounds.Width, pageBounds.Height))
-            {
-              bitmap.SetResolution(100, 100);
-              using (Graphics graphics = Graphics.FromImage(bitmap))
-              {
-                graphics.Clear(Color.White);
-                PrintPageEventArgs ev = new PrintPageEventArgs(graphics, marginBounds, pageBounds, null);
-                PrintDocument_PrintPage(PrintDocument, ev);
-                morePages = ev.HasMorePages;
-              }
-              string pageFile = (page == 1) ? fileName : Path.Combine(Path.GetDirectoryName(fileName), Path.GetFileNameWithoutExtension(fileName) + "_" + page + Path.GetExtension(fileName));
-              bitmap.Save(pageFile, System.Drawing.Imaging.ImageFormat.Png);
-            }
-          }
-        }
 
         private void WriteDeviceLineToFile(IDevice device, StreamWriter streamWriter)
         {
