@@ -4,7 +4,6 @@ using System.IO;
 using EIBA.Falcon.Interop;
 using RenvaTia.BLogic;
 using RenvaTia.BusAccess;
-using RenvaTia.PDBEnums;
 using RenvaTia.ProductData;
 using RenvaTia.Utilities;
 using Xunit;
@@ -74,114 +73,6 @@ namespace RCP.Tests
 			bc = new BusConnection();
 			bc.Open(name, null);
 			return bus;
-		}
-
-		/// <summary>
-		/// Test data: the product database holds no BCU1 product, so a small one on the
-		/// ProductData base classes, compiled once into its own assembly (the loader takes a
-		/// database by its file and version resource). A switch actuator for mask 0x1012 with one
-		/// channel: one parameter byte and one communication object.
-		/// </summary>
-		const string Bcu1Database = @"
-using System;
-using System.Reflection;
-using System.Runtime.Serialization;
-using RenvaTia.PDBEnums;
-using RenvaTia.ProductData;
-[assembly: AssemblyCompany(""7"")]
-[assembly: AssemblyVersion(""1.0.0.0"")]
-[assembly: AssemblyFileVersion(""1.0.0.0"")]
-namespace BusTestsBcu1
-{
-	public class DatabaseHeader
-	{
-		public static string Structure { get { return ""0100h""; } }
-		public static uint Code { get { return 98; } }
-		public static string PDName { get { return ""BusTestsBcu1""; } }
-		public string PDVersion { get { return GetType().Assembly.GetName().Version.ToString(); } }
-		public static int Manufacturer { get { return 7; } }
-	}
-	[Serializable, ProductAttribute(""BCU1"", ""3E5B8C0A-6F1D-4C2B-9A47-1B2C3D4E5F60"", Conditional = false)]
-	public class Prod_Actuator : Product
-	{
-		Prod_Actuator() { }
-		public static Prod_Actuator Create()
-		{
-			Prod_Actuator p = new Prod_Actuator();
-			p.Initialize(""Actuator"", BCUType.BCU1, 0, ""T-1"", 2, ProductType.AKTOR, 0x2011, Status.OK, """", """", """", 0, 0, 0, 0x1012, 0, IconID.GlobalDeviceIcon, DialogID.Standard, new Guid(""3E5B8C0A-6F1D-4C2B-9A47-1B2C3D4E5F60""));
-			return p;
-		}
-		[Serializable, ChannelAttribute(""8A1F0D4E-2B3C-4D5E-8F60-718293A4B5C6"", Conditional = false)]
-		public class Channel_Output : Channel
-		{
-			Channel_Output() { }
-			protected Channel_Output(SerializationInfo info, StreamingContext context) : base(info, context) { }
-			public static Channel_Output Create() { Channel_Output c = new Channel_Output(); c.Initialize(""Output"", 0, null, 0, true, 0, new Guid(""8A1F0D4E-2B3C-4D5E-8F60-718293A4B5C6"")); return c; }
-			public override string[] Applications { get { return new string[] { ""App_Switch"" }; } }
-		}
-	}
-	[Serializable, ApplicationAttribute(""C4D5E6F7-0812-4A3B-9C4D-5E6F708192A3"", Conditional = false)]
-	public class App_Switch : Application
-	{
-		App_Switch() { }
-		public static App_Switch Create()
-		{
-			App_Switch a = new App_Switch();
-			a.Initialize(""Switch"", 1, 1, Status.OK, AppType.SINGLE, 0x1012, 0, false, false, new Guid(""C4D5E6F7-0812-4A3B-9C4D-5E6F708192A3""));
-			return a;
-		}
-		// the parameter block and the object, as the database's applications do
-		public override void CompileImage(CreateImageContext ctxt, CreateImageData data, ushort channelNumber, ChangeHint changeHint)
-		{
-			CreateImageData.ChannelData c = data.Channels[channelNumber];
-			uint size = CreateImageContext.GetTotalParameterSize(ref c.ParameterData);
-			ctxt.CreateStdParameters(size, ref c.ParameterData, changeHint);
-			ctxt.CreateStdCommunicationObjects(ref c.CommunicationObjectData, ref data, changeHint);
-		}
-		[Serializable, ParameterAttribute(""D5E6F708-1923-4B4C-8D5E-6F708192A3B4"", Conditional = false)]
-		public class Par_Delay : Parameter
-		{
-			Par_Delay() { }
-			public static Par_Delay Create()
-			{
-				Par_Delay p = new Par_Delay();
-				p.Initialize(0, AddrAttribute.RelOffset, 1, 0xFF, 0, 0x5A, ParamType.V_UNSIGNED, ""Delay"", null, 0, 0, true, new Guid(""D5E6F708-1923-4B4C-8D5E-6F708192A3B4""));
-				return p;
-			}
-		}
-		[Serializable, ObjectAttribute(""E6F70819-2A34-4C5D-9E6F-708192A3B4C5"", Conditional = false)]
-		public class Obj_Switch : ProdObject
-		{
-			Obj_Switch() { }
-			public static Obj_Switch Create()
-			{
-				Obj_Switch o = new Obj_Switch();
-				o.Initialize(""Switch"", 0, 0, ObjectMemoryLocation.LowRam, true, false, true, false, 0, ObjectType.EIS1_switch, new Guid(""E6F70819-2A34-4C5D-9E6F-708192A3B4C5""));
-				return o;
-			}
-		}
-	}
-}";
-		static string bcu1Database;
-
-		static string Bcu1DatabasePath
-		{
-			get
-			{
-				if (bcu1Database == null)
-				{
-					string dir = Path.Combine(Path.GetTempPath(), "rcp-bustests-" + Guid.NewGuid().ToString("N"));
-					Directory.CreateDirectory(dir);
-					System.CodeDom.Compiler.CompilerParameters cp = new System.CodeDom.Compiler.CompilerParameters(new string[] {
-						"System.dll", typeof(RenvaTia.ProductData.Product).Assembly.Location, typeof(BCUType).Assembly.Location });
-					cp.OutputAssembly = Path.Combine(dir, "PDB_BusTestsBcu1.dll");
-					System.CodeDom.Compiler.CompilerResults cr = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(cp, Bcu1Database);
-					foreach (System.CodeDom.Compiler.CompilerError e in cr.Errors)
-						Assert.True(e.IsWarning, e.ToString());
-					bcu1Database = cp.OutputAssembly;
-				}
-				return bcu1Database;
-			}
 		}
 
 		/// <summary>
@@ -263,7 +154,7 @@ namespace BusTestsBcu1
 			Bus bus = OpenBus(out bc);
 			try
 			{
-				RenvaTia.BLogic.IDevice device = NewDevice(Bcu1DatabasePath, "Prod_Actuator", 0x1105);
+				RenvaTia.BLogic.IDevice device = NewDevice(DeviceImageTests.Bcu1DatabasePath(), "Prod_Switch2", 0x1105);
 				// a new device: default address, put into programming mode
 				BusDevice busDevice = new BusDevice(0x1012, 0xFFFF, null);
 				bus.Devices.Add(busDevice);
@@ -297,7 +188,7 @@ namespace BusTestsBcu1
 			{
 				RenvaTia.BLogic.IDevice panel = NewDevice(PanelDatabase, "Prod_HomepageButtons", 0);
 				BusDevice panelBus = new BusDevice(0x17B0, panel.PhysAddr, null);
-				RenvaTia.BLogic.IDevice bcu1 = NewDevice(Bcu1DatabasePath, "Prod_Actuator", 0x1105);
+				RenvaTia.BLogic.IDevice bcu1 = NewDevice(DeviceImageTests.Bcu1DatabasePath(), "Prod_Switch2", 0x1105);
 				BusDevice bcu1Bus = new BusDevice(0x1012, 0x1105, null);
 				bus.Devices.Add(panelBus);
 				bus.Devices.Add(bcu1Bus);

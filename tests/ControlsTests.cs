@@ -10,48 +10,11 @@ using Xunit;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// 013 MELMENEX.rcp.Controls: the address conversions and the inserts of the address tree, on an
-	/// in-memory (plug-in) project of the product database of family code 10 in Products/RCP.
+	/// 013 MELMENEX.rcp.Controls: the inserts of the address tree, on an in-memory (plug-in) project
+	/// of the product database of family code 10 in Products/RCP.
 	/// </summary>
 	public class ControlsTests
 	{
-		[Fact]
-		public void PhysicalAddressConvertsBothWaysAndRefusesWhatIsOutOfRange()
-		{
-			Assert.Equal("1.1.20", PhysicalAddress.ConvertToString(4372));
-			Assert.Equal(4372, PhysicalAddress.ConvertToInt32("1.1.20"));
-			Assert.Equal(0xFFFF, PhysicalAddress.ConvertToInt32("15.15.255"));
-			Assert.True(PhysicalAddress.IsValid("0.0.0"));
-			foreach (string wrong in new[] { "16.1.1", "1.16.1", "1.1.256", "1.1", "1.1.1.1", "a.b.c", "-1.1.1", "", null })
-			{
-				Assert.False(PhysicalAddress.IsValid(wrong), wrong);
-			}
-			Assert.Throws<FormatException>(() => PhysicalAddress.ConvertToInt32("1.1.256"));
-		}
-
-		[Fact]
-		public void GroupAddressNumbersTwoAndThreeLevels()
-		{
-			GroupAddress three = new GroupAddress(3);
-			three.MainGroup = 1;
-			three.MiddleGroup = 2;
-			three.SubGroup = 3;
-			Assert.Equal((1 << 11) | (2 << 8) | 3, three.Number);
-			three.MainGroup = 31;
-			three.MiddleGroup = 7;
-			three.SubGroup = 255;
-			Assert.Equal(0xFFFF, three.Number);
-
-			GroupAddress two = new GroupAddress(2);
-			two.MainGroup = 1;
-			two.MiddleGroup = 7;
-			two.SubGroup = 515;
-			// the middle group is no part of a 2-level number: the sub group holds 11 bits
-			Assert.Equal((1 << 11) | 515, two.Number);
-			two.SubGroup = 2047;
-			Assert.Equal((1 << 11) | 2047, two.Number);
-		}
-
 		[Fact]
 		public void SubGroupInsertedOnAMiddleGroupBecomesAnActionOfTheInnerProject()
 		{

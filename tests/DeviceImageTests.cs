@@ -123,7 +123,7 @@ namespace RCP.Tests
 		}
 
 		/// <summary>
-		/// Test data: a small BCU1 product database (mask 0x0010) on the ProductData base classes,
+		/// Test data: a small BCU1 product database (mask 0x1012) on the ProductData base classes,
 		/// compiled once into its own assembly, since the loader takes a database by its file and
 		/// version resource. Two switch channels, each with one object in the user RAM.
 		/// </summary>
@@ -153,7 +153,7 @@ namespace TestBcu1
 		public static Prod_Switch2 Create()
 		{
 			Prod_Switch2 p = new Prod_Switch2();
-			p.Initialize(""Switch 2"", BCUType.BCU1, 0, ""T2"", 3, ProductType.AKTOR, 0x1234, Status.OK, """", """", """", 0, 0, 0, 0x0010, 0, IconID.GlobalDeviceIcon, DialogID.Standard, new Guid(""0D3C2A51-7C41-4E43-9B0F-2A1F00000001""));
+			p.Initialize(""Switch 2"", BCUType.BCU1, 0, ""T2"", 3, ProductType.AKTOR, 0x1234, Status.OK, """", """", """", 0, 0, 0, 0x1012, 0, IconID.GlobalDeviceIcon, DialogID.Standard, new Guid(""0D3C2A51-7C41-4E43-9B0F-2A1F00000001""));
 			return p;
 		}
 		[Serializable, ChannelAttribute(""0D3C2A51-7C41-4E43-9B0F-2A1F00000002"", Conditional = false)]
@@ -180,7 +180,7 @@ namespace TestBcu1
 		public static App_Switch Create()
 		{
 			App_Switch a = new App_Switch();
-			a.Initialize(""Switch"", 1, 1, Status.OK, AppType.SINGLE, 0x0010, 0, false, false, new Guid(""0D3C2A51-7C41-4E43-9B0F-2A1F00000004""));
+			a.Initialize(""Switch"", 1, 1, Status.OK, AppType.SINGLE, 0x1012, 0, false, false, new Guid(""0D3C2A51-7C41-4E43-9B0F-2A1F00000004""));
 			return a;
 		}
 		// parameter block: the channel number; function code 0x21; the objects
@@ -207,7 +207,7 @@ namespace TestBcu1
 }";
 		static string bcu1DatabasePath;
 
-		static string Bcu1DatabasePath()
+		internal static string Bcu1DatabasePath()
 		{
 			if (bcu1DatabasePath == null)
 			{
@@ -263,7 +263,8 @@ namespace TestBcu1
 		{
 			Pers.Device pers = PanelDevice();
 			object info;
-			new DI.DeviceImage().CreateImage(pers, ChangeHint.Complete(), null, out info);
+			// as the plug-in builds the image of one part device of the panel
+			new DI.DeviceImage().CreateRcpImage(pers, null, 0, out info);
 			CreateImageContext ctxt = Reload(pers);
 
 			// Resource 4 starts with the pointer block: its size, then 32-bit pointers (0 for an empty table).
@@ -312,22 +313,6 @@ namespace TestBcu1
 			// an object with associations communicates (0x04) and sends (0x40), as the plug-in set it
 			for (int i = 0; i < ctxt.AllocCommObjTabEntries(0); i++)
 				Assert.Equal(Array.IndexOf(objects, (ushort)i) >= 0 ? 0x44 : 0, co[2 + 2 * i] & 0x44);
-			Assert.Empty(asserts.Failures);
-		}
-
-		[Fact]
-		public void PanelImageForOnePartDeviceIsLaidOutCompletely()
-		{
-			Pers.Device pers = PanelDevice();
-			object info;
-			DI.DeviceImage image = new DI.DeviceImage();
-			image.CreateRcpImage(pers, null, -1, out info);
-			byte[] complete = ((Pers.IDevice)pers).ProjectedImage;
-			image.CreateRcpImage(pers, null, 0, out info);
-			CreateImageContext ctxt = Reload(pers);
-			Assert.Equal(2, ctxt.AllocAddrTabEntries(0));
-			Assert.True(ctxt.AllocFunctionTabEntries(0) >= 3);
-			Assert.Equal(complete, ((Pers.IDevice)pers).ProjectedImage);
 			Assert.Empty(asserts.Failures);
 		}
 

@@ -33,7 +33,7 @@ namespace RCP.Tests
 			Directory.CreateDirectory(root);
 			try
 			{
-				List<string> calls = InDomain(root, 0, s => s.RunGroupAddressHost());
+				List<string> calls = InDomain(root, 0, (Scenario s) => s.RunGroupAddressHost());
 
 				// the sub group inserted in the plug-in is made in the host, and linked with the object
 				Assert.Contains(calls, c => c.StartsWith("CreateSubGroup(1, 0, 0, "));
@@ -64,7 +64,7 @@ namespace RCP.Tests
 				List<string> r;
 				using (ProjectDatabaseTests.StandIn server = new ProjectDatabaseTests.StandIn(Path.Combine(root, "server")))
 				{
-					r = InDomain(root, server.Port, s => s.RunActionsHost(projects));
+					r = InDomain(root, server.Port, (Scenario s) => s.RunActionsHost(projects));
 				}
 				// on the first object of the panel's application that takes the action
 				Assert.Equal(new[] { "closed: 1 association, Freigabe - Ceiling light on/off, inner project stored", "reopened: 1 association, Freigabe - Ceiling light on/off, inner project stored" }, r.ToArray());
@@ -79,7 +79,7 @@ namespace RCP.Tests
 		/// Runs the scenario in an application domain of its own, with a config that opens no assert
 		/// dialog and, for a port, names the database server's stand-in.
 		/// </summary>
-		static List<string> InDomain(string root, int port, Func<Scenario, List<string>> run)
+		internal static R InDomain<S, R>(string root, int port, Func<S, R> run)
 		{
 			string config = Path.Combine(root, "scenario.config");
 			File.WriteAllText(config,
@@ -93,7 +93,7 @@ namespace RCP.Tests
 			AppDomain domain = AppDomain.CreateDomain("plug-in link scenario", null, setup);
 			try
 			{
-				return run((Scenario)domain.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName));
+				return run((S)domain.CreateInstanceAndUnwrap(typeof(S).Assembly.FullName, typeof(S).FullName));
 			}
 			finally
 			{
@@ -211,43 +211,10 @@ namespace RCP.Tests
 				IPrjDatabase db = new PrjDatabase();
 				string name = db.Create("LinkTest", folder, "");
 				db.Open(name, folder);
-				int i;
-				IProject project;
-				db.Projects.AddNew(out project, out i);
-				project.Name = "LinkTest";
-				project.ProductDatabaseName = "MELMENEX_RCP";
-				project.ProductDatabaseVersion = "1.0.0.0";
-				project.ProductDatabasePath = Path.Combine("RCP", "PDB_6936_30M_101.dll");
-				project.Manufacturer = 7;
-				project.Created = DateTime.Now;
-				project.Changed = DateTime.Now;
-				db.Projects.Update(project);
-				IDomain domain;
-				project.Domains.AddNew(out domain, out i);
-				domain.Name = "House";
-				project.Domains.Update(domain);
-				IRoom room;
-				domain.Rooms.AddNew(out room, out i);
-				room.Name = "Living room";
-				room.Number = 1;
-				domain.Rooms.Update(room);
-				IFunction function;
-				project.Functions.AddNew(out function, out i);
-				function.Name = "Lighting";
-				function.Number = 1;
-				project.Functions.Update(function);
-				IAction action;
-				room.Actions.AddNew(out action, out i);
-				action.Name = "Ceiling light on/off";
-				action.GroupAddress = 2049;
-				action.DisplayOrder = 1;
-				action.Function = function;
-				room.Actions.Update(action);
-				IDevice panel;
-				room.Devices.AddNew(out panel, out i);
-				panel.ProductTypeName = "Prod_Presenssimulation";
-				panel.PhysAddr = 4372;
-				room.Devices.Update(panel);
+				IRoom room = ProjectDatabaseTests.Scenario.Fill(db, "LinkTest", "Prod_Presenssimulation");
+				IAction action = room.Actions.Item(0);
+				IFunction function = action.Function;
+				IDevice panel = room.Devices.Item(0);
 				IChannel channel = panel.Channels.Item(0);
 				for (int k = 0; k < channel.Applications.Count; k++)
 					if (channel.Applications.Item(k).Name == "Aktiv")

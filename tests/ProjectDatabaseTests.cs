@@ -26,34 +26,15 @@ namespace RCP.Tests
 			{
 				using (StandIn server = new StandIn(Path.Combine(root, "server")))
 				{
-					string config = Path.Combine(root, "scenario.config");
-					File.WriteAllText(config,
-						"<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n"
-						+ "    <add key=\"ProjectDatabaseServer\" value=\"127.0.0.1," + server.Port + "\" />\n"
-						+ "    <add key=\"ProjectDatabaseStandIn\" value=\"true\" />\n"
-						+ "  </appSettings>\n  <system.diagnostics>\n    <assert assertuienabled=\"false\" />\n  </system.diagnostics>\n</configuration>\n");
-					AppDomainSetup setup = new AppDomainSetup();
-					setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
-					setup.ConfigurationFile = config;
-					AppDomain domain = AppDomain.CreateDomain("project database scenario", null, setup);
-					try
-					{
-						Scenario scenario = (Scenario)domain.CreateInstanceAndUnwrap(typeof(Scenario).Assembly.FullName, typeof(Scenario).FullName);
-						r = scenario.Run(projects);
-
-						Assert.StartsWith("TestProject___", r["created"]);
-						Assert.Equal("TestProject|Living room|Prod_Logic|Ceiling light 2049 Lighting", r["reopened"]);
-						Assert.StartsWith("CopyProject___", r["copy"]);
-						Assert.Equal("CopyProject|Living room|Prod_Logic|Ceiling light 2049 Lighting", r["copy reopened"]);
-						Assert.StartsWith("RenamedProject___", r["renamed"]);
-						Assert.Equal("RenamedProject|Living room|Prod_Logic|Ceiling light 2049 Lighting", r["renamed reopened"]);
-						Assert.Equal(r["copy"] + "|" + r["renamed"], r["listed"]);
-					}
-					finally
-					{
-						AppDomain.Unload(domain);
-					}
+					r = PlugInLinkTests.InDomain(root, server.Port, (Scenario s) => s.Run(projects));
 				}
+				Assert.StartsWith("TestProject___", r["created"]);
+				Assert.Equal("TestProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["reopened"]);
+				Assert.StartsWith("CopyProject___", r["copy"]);
+				Assert.Equal("CopyProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["copy reopened"]);
+				Assert.StartsWith("RenamedProject___", r["renamed"]);
+				Assert.Equal("RenamedProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["renamed reopened"]);
+				Assert.Equal(r["copy"] + "|" + r["renamed"], r["listed"]);
 				// the files of the databases, written out by the server
 				Assert.False(File.Exists(Path.Combine(projects, r["created"] + ".mdf")));
 				Assert.True(File.Exists(Path.Combine(projects, r["renamed"] + ".mdf")));
@@ -112,41 +93,7 @@ namespace RCP.Tests
 				string name = db.Create("TestProject", folder, "");
 				r["created"] = name;
 				db.Open(name, folder);
-
-				IProject project;
-				int i;
-				db.Projects.AddNew(out project, out i);
-				project.Name = "TestProject";
-				project.ProductDatabaseName = "MELMENEX_RCP";
-				project.ProductDatabaseVersion = "1.0.0.0";
-				project.ProductDatabasePath = Path.Combine("RCP", "PDB_6936_30M_101.dll");
-				project.Manufacturer = 7;
-				project.Created = DateTime.Now;
-				project.Changed = DateTime.Now;
-				db.Projects.Update(project);
-				IDomain domain;
-				project.Domains.AddNew(out domain, out i);
-				domain.Name = "House";
-				project.Domains.Update(domain);
-				IRoom room;
-				domain.Rooms.AddNew(out room, out i);
-				room.Name = "Living room";
-				room.Number = 1;
-				domain.Rooms.Update(room);
-				IFunction function;
-				project.Functions.AddNew(out function, out i);
-				function.Name = "Lighting";
-				project.Functions.Update(function);
-				IAction action;
-				room.Actions.AddNew(out action, out i);
-				action.Name = "Ceiling light";
-				action.GroupAddress = 2049;
-				action.Function = function;
-				room.Actions.Update(action);
-				IDevice device;
-				room.Devices.AddNew(out device, out i);
-				device.ProductTypeName = "Prod_Logic";
-				room.Devices.Update(device);
+				Fill(db, "TestProject", "Prod_Logic");
 				db.Save();
 				db.Close(name);
 
@@ -185,6 +132,52 @@ namespace RCP.Tests
 				r["renamed reopened"] = Describe(again);
 				again.Close(renamed);
 				return r;
+			}
+
+			/// <summary>
+			/// A project of that name in the open database: a room with an action of a function, and a
+			/// device of the product in the room.
+			/// </summary>
+			internal static IRoom Fill(IPrjDatabase db, string name, string product)
+			{
+				IProject project;
+				int i;
+				db.Projects.AddNew(out project, out i);
+				project.Name = name;
+				project.ProductDatabaseName = "MELMENEX_RCP";
+				project.ProductDatabaseVersion = "1.0.0.0";
+				project.ProductDatabasePath = Path.Combine("RCP", "PDB_6936_30M_101.dll");
+				project.Manufacturer = 7;
+				project.Created = DateTime.Now;
+				project.Changed = DateTime.Now;
+				db.Projects.Update(project);
+				IDomain domain;
+				project.Domains.AddNew(out domain, out i);
+				domain.Name = "House";
+				project.Domains.Update(domain);
+				IRoom room;
+				domain.Rooms.AddNew(out room, out i);
+				room.Name = "Living room";
+				room.Number = 1;
+				domain.Rooms.Update(room);
+				IFunction function;
+				project.Functions.AddNew(out function, out i);
+				function.Name = "Lighting";
+				function.Number = 1;
+				project.Functions.Update(function);
+				IAction action;
+				room.Actions.AddNew(out action, out i);
+				action.Name = "Ceiling light on/off";
+				action.GroupAddress = 2049;
+				action.DisplayOrder = 1;
+				action.Function = function;
+				room.Actions.Update(action);
+				IDevice device;
+				room.Devices.AddNew(out device, out i);
+				device.ProductTypeName = product;
+				device.PhysAddr = 4372;
+				room.Devices.Update(device);
+				return room;
 			}
 
 			/// <summary>"project|room|device product|action group address function" of the first of each.</summary>

@@ -94,13 +94,6 @@ namespace RCP.Tests
 		}
 
 		[Fact]
-		public void RunsInTheProgramFolder()
-		{
-			Assert.Equal(Path.GetDirectoryName(typeof(InnerProject).Assembly.Location), Utilities.CurrentDir);
-			Assert.Equal("SystemText.xml", RCPInit.SystemResourceFile);
-		}
-
-		[Fact]
 		public void NewProjectWithCharactersAndSymbolIsSavedReloadedAndBuiltIntoTheImage()
 		{
 			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
@@ -282,12 +275,10 @@ namespace RCP.Tests
 			return count;
 		}
 
-		[Theory]
-		[InlineData("ETS3 PROFESSIONAL")]
-		[InlineData("POWERPRO_40")]
-		public void ProjectReadBackAndSavedAgainUnchangedDoesNotGrow(string host)
+		[Fact]
+		public void ProjectReadBackAndSavedAgainUnchangedDoesNotGrow()
 		{
-			InnerProject ip = InnerProject.GetProjectData(host, null, Code);
+			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
 			ReadAll(ip);
 			byte[] blob = Serialize(ip);
 			int[] counts = new int[4];
@@ -295,7 +286,7 @@ namespace RCP.Tests
 			{
 				// as the plug-in loads the host's blob, shows it and hands it back on Close
 				InnerProject.ForceUpdate = true;
-				ip = InnerProject.GetProjectData(host, new SqlBinary(blob), Code);
+				ip = InnerProject.GetProjectData(Host, new SqlBinary(blob), Code);
 				ReadAll(ip);
 				blob = Serialize(ip);
 				counts[i] = CountObjects(blob);

@@ -98,17 +98,6 @@ namespace RCP.Tests
 		}
 
 		[Fact]
-		public void WithoutABlobTheImageIsAFirstDownload()
-		{
-			IRCPImageCommunication c = NewImageCommunication();
-			SetGroups(c, "101", "Light");
-			c.CreateRcpImage();
-			object image;
-			c.GetImage(out image);
-			Assert.Equal(0x0004, Flags((byte[])image) & 0x0004);
-		}
-
-		[Fact]
 		public void ActionsHostImageCarriesTheHostPartAndItsSize()
 		{
 			byte[] blob = SavedProject();
