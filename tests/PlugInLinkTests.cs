@@ -60,7 +60,7 @@ namespace RCP.Tests
 			Directory.CreateDirectory(root);
 			try
 			{
-				List<string> calls = InDomain(root, 0, s => s.RunDropOfAnotherType());
+				List<string> calls = InDomain(root, 0, (Scenario s) => s.RunDropOfAnotherType());
 				Assert.Contains("refused", calls);
 				Assert.DoesNotContain(calls, c => c.StartsWith("CreateAssociation("));
 			}
