@@ -54,7 +54,7 @@ namespace RCP.Tests
 		}
 
 		/// <summary>The first object ("Backlight") of the basic settings' display channel.</summary>
-		static ICommunicationObject Backlight(IProject project)
+		internal static ICommunicationObject Backlight(IProject project)
 		{
 			foreach (IChannel channel in CatalogueDevice(project, "Prod_BasicSettings").Channels)
 				if (channel.Name == "Display")
@@ -62,7 +62,7 @@ namespace RCP.Tests
 			throw new InvalidOperationException("no display channel");
 		}
 
-		static IFunction NewFunction(IProject project, string name)
+		internal static IFunction NewFunction(IProject project, string name)
 		{
 			IFunction function;
 			int index;
@@ -73,7 +73,7 @@ namespace RCP.Tests
 		}
 
 		/// <summary>An action of a room and a function (an action always has one), announced by Update.</summary>
-		static IAction NewAction(IRoom room, IFunction function, string name, int groupAddress, int displayOrder)
+		internal static IAction NewAction(IRoom room, IFunction function, string name, int groupAddress, int displayOrder)
 		{
 			IAction action;
 			int index;
@@ -86,7 +86,7 @@ namespace RCP.Tests
 			return action;
 		}
 
-		static IAssociation Associate(ICommunicationObject communicationObject, IAction action)
+		internal static IAssociation Associate(ICommunicationObject communicationObject, IAction action)
 		{
 			IAssociation association;
 			int index;

@@ -225,6 +225,32 @@ namespace RCP.Tests
 			Assert.Equal(action.ObjectType, address.ObjectType);
 		}
 
+		[Fact]
+		public void DeleteAfterReloadTakesTheAssociationsAlong()
+		{
+			InnerProject ip = InnerProject.GetProjectData(Host, null, Code);
+			IRoom panel = ip.RCPDevicesList.Item(0).Room;
+			IRooms rooms = ip.Project.Domains.Item(0).Rooms;
+			IRoom hall;
+			int index;
+			rooms.AddNew(out hall, out index);
+			rooms.Update(hall);
+			IFunction light = ProjectModelTests.NewFunction(ip.Project, "Light");
+			ProjectModelTests.Associate(ProjectModelTests.Backlight(ip.Project), ProjectModelTests.NewAction(panel, light, "On", 100, 1));
+			ProjectModelTests.Associate(ProjectModelTests.Backlight(ip.Project), ProjectModelTests.NewAction(hall, light, "Hall", 101, 1));
+
+			// as every start with a saved blob: an action and a room deleted take their associations along
+			ip = InnerProject.GetProjectData(Host, new SqlBinary(Serialize(ip)), Code);
+			ICommunicationObject backlight = ProjectModelTests.Backlight(ip.Project);
+			Assert.Equal(2, backlight.Associations.Count);
+			rooms = ip.Project.Domains.Item(0).Rooms;
+			rooms.Item(0).Actions.Delete(rooms.Item(0).Actions.Item(0));
+			Assert.Equal(1, backlight.Associations.Count);
+			Assert.Equal("Hall", backlight.Associations.Item(0).Action.Name);
+			rooms.Delete(rooms.Item(1));
+			Assert.Equal(0, backlight.Associations.Count);
+		}
+
 		/// <summary>Reads the whole project as the form does: devices, parameters, channels, objects, associations.</summary>
 		static void ReadAll(InnerProject ip)
 		{

@@ -120,6 +120,11 @@ namespace RenvaTia.BLogic
             ((Persistence.PrjDatabase)PersDatabase).DetachCollections();
         }
 
+        public void AttachCollections()
+        {
+            ((Persistence.PrjDatabase)PersDatabase).Factory.AttachCollections();
+        }
+
 		/// <summary>
 		/// The first project in the collection (index 0) is taken as this database's project. On
 		/// first access its Database is also set to this object. An empty collection is not handled

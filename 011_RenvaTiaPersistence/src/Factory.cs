@@ -52,8 +52,8 @@ namespace RenvaTia.Persistence
 		/// </summary>
 		[NonSerialized] private Connection connection;
 		/// <summary>
-		/// Registered collections keyed by their ItemID, so their events can be detached and
-		/// attached together.
+		/// Registered collections keyed by themselves (their ItemID is not serialized and would
+		/// not match after a reload), so their events can be detached and attached together.
 		/// </summary>
 		private Hashtable collections;
 		
@@ -151,26 +151,25 @@ namespace RenvaTia.Persistence
 		#endregion Temp Room
 
 		/// <summary>
-		/// Registers a collection once. A second collection with the same ItemID is ignored, and
-		/// the first one stays registered.
+		/// Registers a collection once. Registering it again is ignored.
 		/// </summary>
 		internal void SetCollection(Collection collection)
 		{
-			if (!collections.ContainsKey(collection.ItemID))
+			if (!collections.ContainsKey(collection))
 			{
-				collections.Add(collection.ItemID, collection); 
+				collections.Add(collection, collection); 
 			}
 		}
 		/// <summary>
 		/// Detaches events before dropping the entry, so an unregistered collection no longer
-		/// raises them. An unknown ID does nothing.
+		/// raises them. An unknown collection does nothing.
 		/// </summary>
 		private void RemoveCollection(Collection collection)
 		{
-			if (collections.ContainsKey(collection.ItemID))
+			if (collections.ContainsKey(collection))
 			{
 				collection.DetachEvent();
-				collections.Remove(collection.ItemID);
+				collections.Remove(collection);
 			}
 		}
 

@@ -226,6 +226,7 @@ namespace MELMENEX.rcp.RCPData {
 			MemoryStream memStr = new MemoryStream(((SqlBinary)dataBlob).Value);
 			innerProject = (InnerProject)formatter.Deserialize(memStr);
 			memStr.Close();
+			((RenvaTia.BLogic.Project)innerProject.project).Database.AttachCollections();
 			innerProject.InitStaticProperties();
 			return innerProject;
 		}
