@@ -203,6 +203,7 @@ namespace MELMENEX.rcp
 		{
 			AddHandlerToRCPFont(false);
 			InnerProject = ipToOpen;
+			((RenvaTia.BLogic.Project)ipToOpen.Project).Database.AttachCollections();
 			ipToOpen.InitStaticProperties();
 			InitRCPControls();
 			AddHandlerToRCPFont(true);
