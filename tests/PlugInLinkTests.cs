@@ -310,7 +310,9 @@ namespace RCP.Tests
 				{
 					try
 					{
-						MainForm form = WaitFor(() => PlugInData.rcp != null && PlugInData.rcp.IsHandleCreated && PlugInData.rcp.Visible ? PlugInData.rcp : null);
+						// under Mono the form is loaded while its handle is made, before it knows its thread: till
+						// then Invoke runs on this thread and a value change's rebuild of the rows would come late
+						MainForm form = WaitFor(() => PlugInData.rcp != null && PlugInData.rcp.IsHandleCreated && PlugInData.rcp.Visible && PlugInData.rcp.InvokeRequired ? PlugInData.rcp : null);
 						GridFunctionView grid = form.functionView.GridFunctionView;
 						// the function view fills its grid when it is loaded
 						WaitFor(() => (bool)form.Invoke(new Func<bool>(() => grid.Rows.Count > 1 && Convert.ToString(grid.Rows[1].Cells[0].Value).Trim() == "Button1")) ? grid : null);

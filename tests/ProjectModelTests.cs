@@ -180,6 +180,21 @@ namespace RCP.Tests
 		}
 
 		[Fact]
+		public void SubChannelsOfOneDisplayOrderKeepTheirPlacesOnEveryRead()
+		{
+			IChannel button = CatalogueDevice(NewPlugInProject(), "Prod_HomepageButtons").Channels.Item(0);
+			for (int i = 0; i < button.Applications.Count; i++)
+				if (button.Applications.Item(i).Name == "Control Function")
+					button.SetApplication(button.Applications.Item(i));
+			List<Guid> first = new List<Guid>();
+			foreach (IChannel sub in ((Channel)button).Channels)
+				first.Add(sub.ItemID);
+			Assert.NotEmpty(first);
+			for (int i = 0; i < first.Count; i++)
+				Assert.Equal(first[i], ((Channel)button).Channels.Item(i).ItemID);
+		}
+
+		[Fact]
 		public void SerializedProjectComesBackAsTheSameGraph()
 		{
 			IProject project = NewPlugInProject();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using RenvaTia.PersistenceDataTypes;
@@ -186,17 +187,16 @@ namespace RenvaTia.Persistence
 				throw new System.NotSupportedException("Projekten können nicht sortiert werden.");
 			}
 
-			// Descending order is an ascending sort followed by Reverse. Both use ArrayList's
-			// default comparer, so the items must implement IComparable.
+			// Both use the items' IComparable. ArrayList.Sort is not stable (under Mono items of
+			// equal key change places on every sort), so OrderBy keeps them in the order they stand.
 			switch (sortOrder)
 			{
 				case RenvaTia.PDBEnums.SortOrder.asc:
-					GetCollection().Sort();
+					GetCollection().SetRange(0, GetCollection().ToArray().OrderBy(o => o).ToArray());
 					break;
 	
 			    case RenvaTia.PDBEnums.SortOrder.desc:
-					GetCollection().Sort();
-					GetCollection().Reverse();
+					GetCollection().SetRange(0, GetCollection().ToArray().OrderByDescending(o => o).ToArray());
 				break;
 			}
 		}
