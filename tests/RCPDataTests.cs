@@ -197,11 +197,11 @@ namespace RCP.Tests
 			Assert.NotEqual(IntPtr.Zero, grid.Handle);
 
 			// Button1's first control button: a switch with user symbols, its "on" symbol chosen twice.
-			int row = Choose(grid, -1, "Button1", "Control Function");
-			row = Choose(grid, row, "Control Button0", "Switch");
-			Choose(grid, row, "Button Type", "User Symbol");
-			Choose(grid, row, "User Symbol On", symbols[0].Index.ToString());
-			Choose(grid, row, "User Symbol On", symbols[1].Index.ToString());
+			int row = Choose(view, -1, "Button1", "Control Function");
+			row = Choose(view, row, "Control Button0", "Switch");
+			Choose(view, row, "Button Type", "User Symbol");
+			Choose(view, row, "User Symbol On", symbols[0].Index.ToString());
+			Choose(view, row, "User Symbol On", symbols[1].Index.ToString());
 
 			// Only the symbol chosen last goes into the image: its part (kind 4) in the part table
 			// (kind, number, GUID, start, offset, length) holds its index and its two bitmaps.
@@ -219,11 +219,16 @@ namespace RCP.Tests
 			Assert.Equal(symbols[1].BigImage, r.ReadBytes(symbols[1].BigImage.Length));
 		}
 
-		/// <summary>A choice in the value cell of the first row of that name below a row; the rows are made again after it.</summary>
-		static int Choose(GridFunctionView grid, int after, string name, string choice)
+		/// <summary>A choice in the list of the value cell of the first row of that name below a row, as the mouse makes it; the rows are made again after it.</summary>
+		static int Choose(FunctionView view, int after, string name, string choice)
 		{
+			view.ExpandAll();
+			GridFunctionView grid = view.GridFunctionView;
 			int row = PlugInLinkTests.Scenario.FindRow(grid, after, name);
-			PlugInLinkTests.Scenario.Choose(grid, row, choice);
+			grid.CurrentCell = grid.Rows[row].Cells[1];
+			System.Windows.Forms.ComboBox list = (System.Windows.Forms.ComboBox)grid.EditingControl;
+			list.SelectedItem = choice;
+			typeof(System.Windows.Forms.ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty });
 			System.Windows.Forms.Application.DoEvents();
 			return row;
 		}

@@ -75,6 +75,9 @@ namespace MELMENEX.rcp.Controls
 			this.EditMode = DataGridViewEditMode.EditOnEnter;
 			this.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
 			this.BackgroundColor = SystemColors.Window;
+			// Mono makes the window's binding context only when a list cell first asks for it, and
+			// the grid then ends that cell's edit with the list still empty: the grid has its own.
+			this.BindingContext = new BindingContext();
 
 			DataGridViewTextBoxColumn nameColumn = new DataGridViewTextBoxColumn();
 			nameColumn.Name = "name";
