@@ -61,6 +61,12 @@ namespace RenvaTia.DeviceImage
 					{
 						if(seg.Affinity==CreateImageContext.Affinity.FixedAddr)
 							addr = seg.BaseAddr;
+						else
+						{
+							if(seg.Alignment>1)
+								addr=((addr+seg.Alignment-1)/seg.Alignment)*seg.Alignment;
+							seg.BaseAddr=addr;
+						}
 						if(seg.HasData)
 						{
 							// A fixed segment may lie beyond the current buffer end, so the buffer
