@@ -61,7 +61,7 @@ namespace RenvaTia.DeviceImage
                                     15618, // BCU_InitFunctionTable
                                     15621, // BCU_InitCommunicationObjectValueRam
                                     15624, // BCU_PackCommunicationObjectFlags
-                                    1283, // BCU_LINKREAD
+                                    15627, // BCU_LINKREAD
                                     15630, // BCU_LINKWRITE
                                     15633, // BCU_LINKRESPONSE
                                     15636, // BCU_SetCycleDiv
