@@ -316,7 +316,7 @@ namespace RenvaTia.BLogic
 			{
 				// The current application is kept so the switch can be undone if the device image
 				// runs out of resources.
-				IApplication testApplication = this.application;
+				IApplication testApplication = ((IChannel)this).Application;
 				
 				// Each association's current values are copied into its X fields before the
 				// switch, since after it the old communication objects are gone.
