@@ -450,7 +450,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return this.PersComObj.IsDeleted;
+				return this.PersObject.IsDeleted;
 			}
 		}
 
