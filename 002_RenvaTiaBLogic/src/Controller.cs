@@ -22,9 +22,9 @@ namespace RenvaTia.BLogic
 		private IProject project;
 		private IDomain domain;
 		/// <summary>
-		/// One flag is shared by all five action properties. Setting any of them to null makes the
-		/// getters of the others that have no cached wrapper return null too, until a later
-		/// non-null set clears the flag.
+		/// One flag is shared by all five action properties. Setting a property to null clears its
+		/// stored reference and cached wrapper and leaves the flag unset, so the getters of the
+		/// others are not affected.
 		/// </summary>
 		private bool IsNull = false;
 
@@ -254,8 +254,7 @@ namespace RenvaTia.BLogic
 				}
 
 			}
-			// Setting null on a property with no cached wrapper changes only the flag, so the
-			// stored reference is left as it is. A cached wrapper is also kept after a null set.
+			// Setting null clears the stored reference and any cached wrapper.
 			set
 			{
 		
@@ -265,7 +264,7 @@ namespace RenvaTia.BLogic
 					{
 						if (value == null)
 						{
-							IsNull = true;
+							this.PersController.ClockDateAction = null;
 						}
 						else
 						{
@@ -279,7 +278,7 @@ namespace RenvaTia.BLogic
 						if (value == null)
 						{
 							this.PersController.ClockDateAction = null;
-							IsNull = true;
+							this.clockDateAction = null;
 						}
 						else
 						{
@@ -339,7 +338,7 @@ namespace RenvaTia.BLogic
 					{
 						if (value == null)
 						{
-							IsNull = true;
+							this.PersController.ClockTimeAction = null;
 						}
 						else
 						{
@@ -353,7 +352,7 @@ namespace RenvaTia.BLogic
 						if (value == null)
 						{
 							this.PersController.ClockTimeAction = null;
-							IsNull = true;
+							this.clockTimeAction = null;
 						}
 						else
 						{
@@ -413,7 +412,7 @@ namespace RenvaTia.BLogic
 					{
 						if (value == null)
 						{
-							IsNull = true;
+							this.PersController.AstroSwitchAction = null;
 						}
 						else
 						{
@@ -427,7 +426,7 @@ namespace RenvaTia.BLogic
 						if (value == null)
 						{
 							this.PersController.AstroSwitchAction = null;
-							IsNull = true;
+							this.astroSwitchAction = null;
 						}
 						else
 						{
@@ -487,7 +486,7 @@ namespace RenvaTia.BLogic
 					{
 						if (value == null)
 						{
-							IsNull = true;
+							this.PersController.HolidaySwitchAction = null;
 						}
 						else
 						{
@@ -501,7 +500,7 @@ namespace RenvaTia.BLogic
 						if (value == null)
 						{
 							this.PersController.HolidaySwitchAction = null;
-							IsNull = true;
+							this.holidaySwitchAction = null;
 						}
 						else
 						{
@@ -561,7 +560,7 @@ namespace RenvaTia.BLogic
 					{
 						if (value == null)
 						{
-							IsNull = true;
+							this.PersController.ScheduleSwitchAction = null;
 						}
 						else
 						{
@@ -575,7 +574,7 @@ namespace RenvaTia.BLogic
 						if (value == null)
 						{
 							this.PersController.ScheduleSwitchAction = null;
-							IsNull = true;
+							this.scheduleSwitchAction = null;
 						}
 						else
 						{
