@@ -405,7 +405,7 @@ namespace RenvaTia.BLogic
 			finally
 			{
 				((RenvaTia.Persistence.Device)PersDevice).AllowCallOfParametersChanged = true;
-				((RenvaTia.Persistence.Device)PersDevice).AllowCallOfParametersChanged = true;
+				((RenvaTia.Persistence.Device)PersDevice).AllowCallOfParametersChangedBL = true;
 			}
 		}
 		}
@@ -1410,7 +1410,8 @@ namespace RenvaTia.BLogic
                             room = (IRoom)((BLogic.Rooms)this.Domain.Rooms).Item((RenvaTia.Persistence.IData)PersDevice.Room);
                         }
                     }
-                    ((BLogic.Room)room).PersRoom = PersDevice.Room;
+                    if (room != null)
+                        ((BLogic.Room)room).PersRoom = PersDevice.Room;
 					return room;
 				}
 				catch (Exception ex)
