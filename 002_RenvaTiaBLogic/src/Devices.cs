@@ -226,13 +226,13 @@ public class Devices : Collection, IDevices, IEnumerable {
             switch (assignment) {
                 case AssignmetOption.FullAssigned:
 
-                    // Original is saved and newDevice updated before the early return, so both are
+                    // Original is saved and newDevice updated before the early break, so both are
                     // persisted even when there are no actions to carry over.
                     Original.Room.Devices.UpdateAll(Original);
                     ((Device)newDevice).IsDirty = false;
                     ((IDevices)this).Update(newDevice);
                     if (!((Device)Original).HasAssignedActions) {
-                        return newDevice;
+                        break;
                     }
 
                     foreach (IRoom actRoom in Original.Room.Domain.Rooms) {
