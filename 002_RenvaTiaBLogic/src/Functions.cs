@@ -63,7 +63,7 @@ public class Functions : Collection, IFunctions, System.Collections.IEnumerable
 
 			IFunction IFunctions.Item([In] int index)
 				{
-				try { int indx = index &0x7f; return (IFunction) Item(indx); }
+				try { int indx = index; return (IFunction) Item(indx); }
 				catch (Exception ex) { throw BLogicException.Translate("783D5D0B-2FC2-41B3-AD5F-FAC4A9E6BFE1", ex); }
 				}
 
@@ -87,7 +87,7 @@ public class Functions : Collection, IFunctions, System.Collections.IEnumerable
 				}
 
 			/// <summary>
-			/// The index first passes through Item, including its masking, and then the matching
+			/// The index first passes through Item, and then the matching
 			/// object is deleted.
 			/// </summary>
 			void IFunctions.Delete([In] int index)
