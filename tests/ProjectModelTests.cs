@@ -313,6 +313,18 @@ namespace RCP.Tests
 			Assert.Equal((int)UserSortState.DisplayOrderDescending, project.SortActions);
 		}
 
+		[Fact]
+		public void CopiedActionTakesTheFirstFreeNumber()
+		{
+			IProject project = NewPlugInProject();
+			IRoom room = ((Project)project).RCPDevicesList.Item(0).Room;
+			IFunction function = NewFunction(project, "F");
+			IAction light = NewAction(room, function, "Light", 100, 1);
+			NewAction(room, function, "Light(2)", 101, 2);
+			Assert.Equal("Light(1)", room.Actions.AddCopyOf(light, RenvaTia.PDBEnums.Options.FlatCopy, RenvaTia.PDBEnums.AssignmetOption.WithOutAssignments).Name);
+			Assert.Equal("Light(3)", room.Actions.AddCopyOf(light, RenvaTia.PDBEnums.Options.FlatCopy, RenvaTia.PDBEnums.AssignmetOption.WithOutAssignments).Name);
+		}
+
 		static string Order(IRoom room, Func<IAction, string> key)
 		{
 			List<string> keys = new List<string>();

@@ -1033,7 +1033,7 @@ namespace RenvaTia.BLogic
                 }
 
                 // The new number comes from the sorted numbers already in use, starting at copy =
-                // 1. It is raised once per entry, and the loop stops at the first gap in the
+                // 1. It is raised for each entry equal to it, and the loop stops at the first gap in the
                 // sequence. With copies {1,2,4} the result is 3. With {1,2,3} it is 4. With no
                 // copies the name gets "(1)".
                 if (copies.Count > 0)
@@ -1041,11 +1041,13 @@ namespace RenvaTia.BLogic
                     copies.Sort();
                     for (int i = 0; i < copies.Count; ++i)
                     {
-                        ++copy;
-                        // Only the next entry is looked at, so duplicates or a run that does not
-                        // start at 1 change the result. For example, {2,3} gives 3, which is
-                        // already taken.
-                        if (((i + 1) < copies.Count) && ((int)copies[i + 1] != copy))
+                        // Duplicates and numbers below the candidate are skipped, and a run that
+                        // does not start at 1 leaves the gap at 1. For example, {2,3} gives 1.
+                        if ((int)copies[i] == copy)
+                        {
+                            ++copy;
+                        }
+                        else if ((int)copies[i] > copy)
                         {
                             break;
                         }
