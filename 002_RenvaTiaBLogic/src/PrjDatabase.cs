@@ -690,6 +690,8 @@ namespace RenvaTia.BLogic
             {
                 // The file name and path are stored only after the storage layer has opened the
                 // database. If the open fails, the old values stay.
+                DetachEvents();
+                AttachEvents();
                 int i = PersDatabase.Open(ProjectDatabase, ProjectDatabasePath);
                 SetProjectDatabase = ProjectDatabase;
                 SetProjectDatabasePath = ProjectDatabasePath;
@@ -735,6 +737,9 @@ namespace RenvaTia.BLogic
                 // The cached business objects are dropped so that a later Open does not reuse
                 // objects from the closed database.
                 ObjectFactory.Clear();
+                project = null;
+                projects = null;
+                settings = null;
                 DetachEvents();
             }
             catch(Exception e)
