@@ -29,6 +29,14 @@ namespace RenvaTia.BLogic
       if (candidate == null) return false;
       return ((IRoom)this).ItemID.Equals(candidate.ItemID);
     }
+
+    /// <summary>
+    /// Hash code derived from the ItemID, consistent with Equals.
+    /// </summary>
+    public override int GetHashCode()
+    {
+      return ((IRoom)this).ItemID.GetHashCode();
+    }
     /// <summary>
     /// Constructor, in the usual manner...
     /// </summary>
