@@ -184,12 +184,12 @@ namespace RenvaTia.BLogic
 						result.TriggerAction.Room.Actions.Update(result.TriggerAction);
 						((IScenes) this).Update(result);
 						break;
-					// Free drops the action's associations and does not call Update on the scene,
-					// unlike the other two options.
+					// Free drops the action's associations before the scene is saved.
 					case PDBEnums.AssignmetOption.Free:
 						result.TriggerAction.Name = actionName + "(" + copyCount + ")";
 						result.TriggerAction.Room.Actions.Update(result.TriggerAction);
 						((Associations) result.TriggerAction.Associations).DropAssociations();
+						((IScenes) this).Update(result);
 						break;
 				}
 				return result;
