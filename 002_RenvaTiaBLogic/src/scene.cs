@@ -143,10 +143,11 @@ namespace RenvaTia.BLogic
 				{
                     if(action == null)
                     {
-                        // With nothing cached, assigning null only sets IsNull and leaves the
-                        // persisted TriggerAction unchanged.
+                        // With nothing cached, assigning null clears the persisted TriggerAction
+                        // and sets IsNull.
                         if(value == null)
                         {
+                            this.PersScene.TriggerAction = null;
                             IsNull = true;
                         }
                         else
