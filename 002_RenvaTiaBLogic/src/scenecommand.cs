@@ -87,6 +87,7 @@ namespace RenvaTia.BLogic
                             if (action != null)
                                 return (action);
                         }
+                        return null;
 
 
                     }
@@ -110,10 +111,11 @@ namespace RenvaTia.BLogic
 				{
                     if (this.action == null)
                     {
-                        // With nothing cached, assigning null only sets IsNull and leaves the
-                        // persisted action unchanged.
+                        // With nothing cached, assigning null sets IsNull and clears the
+                        // persisted action.
                         if (value == null)
                         {
+                            this.PersSceneCom.Action = null;
                             IsNull = true;
                         }
                         else
