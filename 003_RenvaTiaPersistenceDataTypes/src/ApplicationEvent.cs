@@ -2,7 +2,7 @@ namespace RenvaTia.PersistenceDataTypes
 {
 	/// <summary>
 	/// Application item event. OnChangedEv goes through OnChanged, which this class routes to the
-	/// CanChange listeners.
+	/// Changed listeners.
 	/// </summary>
 	public class ApplicationEvent : Event
 	{
@@ -14,7 +14,7 @@ namespace RenvaTia.PersistenceDataTypes
 
 		protected override bool OnChanged(object sender, ChangeDescription ChangeDescription)
 		{
-			return OnCanChange(sender,ChangeDescription);
+			return base.OnChanged(sender,ChangeDescription);
 		}
 	
 		// IEvent members
