@@ -296,7 +296,7 @@ namespace RenvaTia.DeviceManagement
 				int matchStart = -1;
 				// Scanning starts at 23, so the header bytes up to 0x0116 are always written as
 				// the new image asks.
-				for (int i = 23; i < Math.Min(dataBytes.Length, rData.Length); i++)	// Min() prevents Index Out of Range exception if lists have different lengths
+				for (int i = 23; maskBytes != null && rMask != null && i < Math.Min(dataBytes.Length, rData.Length); i++)	// Min() prevents Index Out of Range exception if lists have different lengths
 				{
 					// A byte counts as unchanged when it was fully written last time and has the
 					// same value; bytes not to be written extend a run too.
