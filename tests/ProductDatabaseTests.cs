@@ -88,5 +88,25 @@ namespace RCP.Tests
 			Assert.Equal(2, ctxt.FunctionTable[0].ObjectIndexParameterOffset);
 			Assert.NotEmpty(ctxt.CommObjTable);
 		}
+
+		[Fact]
+		public void LinkKeyWithStateDisplayGetsItsLinkObject()
+		{
+			string path;
+			Type link = LoadDatabase(out path).GetType("MELMENEX.RCP.ProductDatabase.App_CtrlALink+Obj_Link", true);
+			ParameterValueList saved = ParameterValueList.List;
+			ParameterValueList.List = new ParameterValueList();
+			ParameterValueList.List.Add("Par_EnableObjectState");
+			ParameterValueList.List.InitValue("Par_EnableObjectState", 0x80);
+			try
+			{
+				Assert.True((bool)link.InvokeMember("CanCreate", BindingFlags.InvokeMethod, null, null, new object[] { }));
+			}
+			finally
+			{
+				ParameterValueList.List = saved;
+			}
+		}
+
 	}
 }

@@ -67,11 +67,11 @@ namespace MELMENEX.RCP.ProductDatabase
             }
 
             /// <summary>
-            /// Created only when the state-display parameter holds 170, a value different from the
-            /// 0x80 that the feedback object and Par_KindOfState test for.
+            /// Created only when the state-display parameter holds 0x80, the same value that the
+            /// feedback object and Par_KindOfState test for.
             /// </summary>
             public static bool CanCreate() =>
-                (ParameterValueList.List["Par_EnableObjectState"] == 170L);
+                (ParameterValueList.List["Par_EnableObjectState"] == 0x80L);
 
             public static Obj_Link Create()
             {
