@@ -64,6 +64,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 			// Fill in the standard parameters
 			ctxt.ApplyByteParameter(memPos, (byte)((channel.ChannelNumber & (uint)0x00FF0000) >> 16));
+			ctxt.ApplyByteParameter(memPos + 1, (byte)((channel.ChannelNumber & (uint)0x0000FF00) >> 8));
+			ctxt.ApplyByteParameter(memPos + 2, (byte)(channel.ChannelNumber & (uint)0x000000FF));
 		}
 
 		#region Objekte
