@@ -21,9 +21,9 @@ namespace MELMENEX.RCP.ProductDatabase
             _options[0] = "445 s";
             _options[1] = "445 Min";
             // From 20000 upward each key doubles the one before and each label roughly doubles
-            // too; for example 20000 gives 625 Min and 40000 gives 1250 Min.
-            _options[20000] = "625 Min";
-            _options[40000] = "1250 Min";
+            // too; for example 20000 gives 312,5 Min and 40000 gives 625 Min.
+            _options[20000] = "312,5 Min";
+            _options[40000] = "625 Min";
             _options[80000] = "20,8 hrs";
             _options[160000] = "41 hrs";
             _options[320000] = "83 hrs";
