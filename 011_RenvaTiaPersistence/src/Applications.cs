@@ -23,9 +23,8 @@ namespace RenvaTia.Persistence
 
 		public void AddNew(Applications applications)
 		{
-			// Adds the passed Applications list as a single item, which the typed indexer cannot
-			// read back.
-			this.Add(applications);
+			// Adds each item of the passed Applications list.
+			this.AddRange(applications);
 		}
 
 		public Application this[ int index ] 
