@@ -264,6 +264,27 @@ namespace RCP.Tests
 		}
 
 		[Fact]
+		public void DeletedDeviceTakesAllItsNewAssociationsFromTheAction()
+		{
+			IProject project = NewPlugInProject();
+			IDevice settings = CatalogueDevice(project, "Prod_BasicSettings");
+			IAction action = NewAction(settings.Room, NewFunction(project, "F"), "A", 100, 1);
+			foreach (IChannel channel in settings.Channels)
+				foreach (ICommunicationObject communicationObject in channel.Application.CommunicationObjects)
+					if (action.Associations.Count < 2)
+						Associate(communicationObject, action);
+			Assert.Equal(2, action.Associations.Count);
+
+			// As 011 ClearNewAssociations reports the device deleted.
+			ChangeDescription cd = new ChangeDescription();
+			cd.Object = new DomainObjectBase(settings.ItemID);
+			cd.Object.TypeName = "Device";
+			cd.eChangeType = ChangeDescription.ChangeType.DeleteCollection;
+			Pers.ProductFactory.AssociationEvent.OnChangedEv(this, cd);
+			Assert.Equal(0, action.Associations.Count);
+		}
+
+		[Fact]
 		public void DeleteNoticesOfProjectAndSpecialDayDoNotFail()
 		{
 			IProject project = NewPlugInProject();

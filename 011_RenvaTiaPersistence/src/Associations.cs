@@ -191,7 +191,7 @@ namespace RenvaTia.Persistence
 			{
 				// special case: parent deletes all associations, e.g action.Associations.Deletecollection().
 				// has to be handled seperatly 
-				foreach(IAssociation association in this)
+				foreach(IAssociation association in new ArrayList(this.GetCollection()))
 				{
 					// if the Association is new we remove it.
 					if(association.IsNew)
