@@ -742,9 +742,8 @@ namespace RenvaTia.Persistence
 		/// </summary>
 		string ICommunicationObject.Name
 		{
-			// Reads the field directly rather than through the lazy getter, so it throws if the
-			// product object was never loaded.
-			get{return this.prodObject.Name;}
+			// Reads through the lazy getter, so the product object is loaded if needed.
+			get{return ((ICommunicationObject)this).ProdObject.Name;}
 		}
 
 		#endregion
