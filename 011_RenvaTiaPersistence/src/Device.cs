@@ -1145,6 +1145,7 @@ namespace RenvaTia.Persistence
 				IPrjChannels channels = ((IDevice)this).PrjChannels;
 				// Only the first channel's application decides whether the image is absolute.
 				if (channels.Count > 0
+					&& channels.Item(0).PrjApplication != null
 					&& channels.Item(0).PrjApplication.Application.Absolute)
 				{				
 					data.AbsoluteImage = true;
