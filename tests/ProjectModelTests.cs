@@ -285,6 +285,22 @@ namespace RCP.Tests
 		}
 
 		[Fact]
+		public void RepeaterDeletedElsewhereLeavesTheDomainWithoutRepeater()
+		{
+			IDomain domain = ((Project)NewPlugInProject()).RCPDevicesList.Item(0).Room.Domain;
+			Assert.False(domain.IsRepeaterPresent);
+
+			// As 011 DeleteData reports a repeater deleted in a room of another domain.
+			ChangeDescription cd = new ChangeDescription();
+			cd.Object = new DomainObjectBase(Guid.NewGuid());
+			cd.Object.TypeName = "Device";
+			cd.eChangeType = ChangeDescription.ChangeType.Delete;
+			cd.ProductType = RenvaTia.PDBEnums.ProductType.Repeater;
+			Pers.ProductFactory.DeviceEvent.OnChangedEv(this, cd);
+			Assert.False(domain.IsRepeaterPresent);
+		}
+
+		[Fact]
 		public void DeleteNoticesOfProjectAndSpecialDayDoNotFail()
 		{
 			IProject project = NewPlugInProject();

@@ -174,10 +174,10 @@ namespace RenvaTia.Persistence
 				Remove(myItemID);
 				// The product type comes from the change description because the device may
 				// already be gone from the factory.
-				if ((changeDescription.ProductType & ProductType.Repeater) != 0)
+				if ((changeDescription.ProductType & ProductType.Repeater) != 0 && this.ReferenceCount > 0)
 					this.ReferenceCount--;
 
-				if ((changeDescription.ProductType & ProductType.Coupler) != 0)
+				if ((changeDescription.ProductType & ProductType.Coupler) != 0 && this.ReferenceCountCoupler > 0)
 					this.ReferenceCountCoupler--;
 
 				// During DeleteForMove the device stays in the factory so it can be attached to
