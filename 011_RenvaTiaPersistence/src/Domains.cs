@@ -412,7 +412,7 @@ namespace RenvaTia.Persistence
 
 		/// <summary>
 		/// Same scheme as GetFreeDomainAddress. rand.Next(17, 127) yields 17 to 126. The loop gives
-		/// up and throws once the collection holds 105 entries and the last draw collided.
+		/// up and throws once no value in that range is free for the given domain.
 		/// </summary>
 		public int GetFreeSubNetAddress(IDomain domain)
 		{
@@ -441,9 +441,31 @@ namespace RenvaTia.Persistence
 				{
 					return shortAdress;
 				}
-			} while (present && this.GetCollection().Count != 105);
+			} while (present && HasFreeSubNetAddress(domain));
 			throw new ArgumentOutOfRangeException("SubNetwork Address", this.GetCollection().Count,
 			                                      "Keine freie SubNetwork Addresse vorhanden.");
+		}
+
+		// true when some value from 17 to 126 is unused by every other domain
+		private bool HasFreeSubNetAddress(IDomain domain)
+		{
+			for (int a = 17; a < 127; a++)
+			{
+				bool used = false;
+				foreach (IDomain d in this.GetCollection())
+				{
+					if (d.ItemID != domain.ItemID && d.SubnetworkAddress == a)
+					{
+						used = true;
+						break;
+					}
+				}
+				if (!used)
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 	}
 } 
