@@ -424,11 +424,11 @@ namespace RenvaTia.Persistence
 		{
 			foreach(ICommunicationObject co in  partnerChannel.PrjApplication.CommunicationObjects )
 			{
-				// Deletes by ascending index while the count shrinks, so only every other
-				// association is removed per pass.
-				for(int i=0; i < co.Associations.Count; i++)
+				// Deletes by descending index, so removing an item never shifts an index still
+				// to be visited.
+				for(int i = co.Associations.Count; i > 0; --i)
 				{
-					co.Associations.Delete(i);
+					co.Associations.Delete(i-1);
 				}
 			}
 		}
