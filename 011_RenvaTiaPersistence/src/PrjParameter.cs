@@ -975,8 +975,8 @@ namespace RenvaTia.Persistence
 							timeMin = ((Variable_UnSigned)variable).Min;
 							break;
 						case "Variable_Signed":
-							timeMax = ulong.Parse(((Variable_UnSigned)variable).Max.ToString());
-							timeMin = ulong.Parse(((Variable_UnSigned)variable).Min.ToString());
+							timeMax = ulong.Parse(((Variable_Signed)variable).Max.ToString());
+							timeMin = ulong.Parse(((Variable_Signed)variable).Min.ToString());
 							break;
 						default:
 							throw new NotSupportedException( "Exception by CalculateTime: Variable des Factor-Parameters konnte nicht geladen werden." );
