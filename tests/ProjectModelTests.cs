@@ -362,6 +362,24 @@ namespace RCP.Tests
 			Assert.Equal("Light(3)", room.Actions.AddCopyOf(light, RenvaTia.PDBEnums.Options.FlatCopy, RenvaTia.PDBEnums.AssignmetOption.WithOutAssignments).Name);
 		}
 
+		[Fact]
+		public void NextFreeRoomNumberSkipsNumbersInUse()
+		{
+			IProject project = NewPlugInProject();
+			IDevice logic = CatalogueDevice(project, "Prod_Logic");
+			logic.Room.Number = 1;
+			foreach (int number in new[] { 1, 2 })
+			{
+				IRoom room;
+				int index;
+				project.Domains.Item(0).Rooms.AddNew(out room, out index);
+				room.Number = number;
+				project.Domains.Item(0).Rooms.Update(room);
+			}
+			// numbers 1, 1, 2 are in use
+			Assert.Equal(3, ((Pers.Rooms)((Device)logic).PersDevice.Room.Domain.Rooms).GetNextFreeNumber());
+		}
+
 		static string Order(IRoom room, Func<IAction, string> key)
 		{
 			List<string> keys = new List<string>();

@@ -225,11 +225,11 @@ namespace RenvaTia.Persistence
 				{
 					functions = new Functions();
 					((Functions)functions).Parent = this;
+					// Like Devices and Actions, Functions is filled only when first created, unless
+					// PlugIn is set.
+					if (!PlugIn)
+						((Functions)functions).Fill();
 				}
-				// Unlike Devices and Actions, Functions is filled again on every read unless
-				// PlugIn is set, not only when first created.
-				if (!PlugIn)
-					((Functions)functions).Fill();
 				return functions;
 			}
 		}
@@ -251,6 +251,7 @@ namespace RenvaTia.Persistence
 				
 				// object functions
 				((Functions)((IRoom)this).Domain.Functions).Fill();
+				((Functions)((IRoom)this).Functions).Fill();
 			}
 		}
 		IActions IRoom.Actions
@@ -668,9 +669,8 @@ namespace RenvaTia.Persistence
 				// returned.
 				if ((i+1)!=GetCollection().Count)//bei letzter Raumnummer ohne Test der nächst höheren zurückgeben
 				{
-					// Duplicate numbers also end the search here: 1, 1, 2 gives 2, a number
-					// already in use.
-					if (((IRoom)this.Item(i+1)).Number!=number)
+					// Duplicate numbers do not end the search: 1, 1, 2 gives 3.
+					if (((IRoom)this.Item(i+1)).Number>number)
 					{
 						return number;
 					}
