@@ -181,8 +181,8 @@ namespace RenvaTia.Persistence
 		}
 
 		/// <summary>
-		/// A missing controller is sent as Guid.Empty. A missing trigger action is given a null
-		/// parameter value instead.
+		/// A missing controller is sent as Guid.Empty. A missing trigger action is sent as a
+		/// database NULL instead.
 		/// </summary>
 		protected override void AddInsertParameter(SqlCommand cmd, IData data) 
 		{
@@ -197,11 +197,11 @@ namespace RenvaTia.Persistence
 			para.Value   = ((scene.Controller == null) ? Guid.Empty : ((IData)scene.Controller).ItemID);
 			para = cmd.Parameters.Add ("@TriggerAction"  , SqlDbType.UniqueIdentifier);
 			if (scene.TriggerAction == null)
-				para.Value = null;
+				para.Value = DBNull.Value;
 			else
 				para.Value   = ((IData)scene.TriggerAction).ItemID;
 			para = cmd.Parameters.Add ("@TriggerValue"   , SqlDbType.NVarChar);    
-			para.Value   = scene.TriggerValue;
+			para.Value   = (object)scene.TriggerValue ?? DBNull.Value;
 			para = cmd.Parameters.Add ("@DisplayOrder",SqlDbType.Int);       
 			para.Value   = scene.DisplayOrder;
  		}
