@@ -15,6 +15,8 @@ namespace RCP.Tests
 			}
 		}
 
+		class TestTimer : Timer { }
+
 		static CreateImageContext NewContext(out CreateImageContext.Segment seg)
 		{
 			CreateImageContext ctxt = new CreateImageContext();
@@ -87,6 +89,19 @@ namespace RCP.Tests
 			ctxt.ApplyWordParameter(2, 0x1234, 0x0FF0, false);
 
 			Assert.Equal(new byte[] { 0xA2, 0x3A, 0x3A, 0xA2 }, seg.Data);
+		}
+
+		[Fact]
+		public void NextStepFromBetweenTwoTimesGoesUp()
+		{
+			OptionStruct bases = new OptionStruct();
+			bases.Add(1, "1 s");
+			bases.Add(10, "10 s");
+			ulong time = 95, delta, range, factor;
+			// 96 to 99 round down to 90, below the start, so stepping goes on to 100.
+			new TestTimer().NextStep(ref time, out delta, bases, 1, 50, out range, out factor, 1, 0, 1000);
+			Assert.Equal(100ul, time);
+			Assert.Equal(5ul, delta);
 		}
 	}
 }

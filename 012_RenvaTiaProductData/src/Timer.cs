@@ -110,7 +110,7 @@ namespace RenvaTia.ProductData
 
 				CalculateTime(ref timeValue, options, minFactor, maxFactor, out range, out factor);
 
-				deltaTimeValue = timeValue - currentTimeValue;
+				deltaTimeValue = timeValue > currentTimeValue ? timeValue - currentTimeValue : 0;
 
 				if (deltaTimeValue == 0)
 				{
