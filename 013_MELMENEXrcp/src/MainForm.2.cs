@@ -335,7 +335,6 @@ namespace MELMENEX.rcp
                     this.ExecuteAutoSave();
 
 					this.CloseChildren();
-					base.Close();
 					return;
 				}
 				case DialogResult.No:
@@ -363,7 +362,6 @@ namespace MELMENEX.rcp
                     this.ExecuteAutoSave();
 
 					this.CloseChildren();
-					base.Close();
 					return;
 				}
 			}	
