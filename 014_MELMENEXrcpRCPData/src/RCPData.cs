@@ -360,10 +360,9 @@ namespace MELMENEX.rcp.RCPData
                 throw new DirectoryNotFoundException(string.Format("RCPPictures.CopyPictures: Das Ziel-Verzeichnis {0} ist ungültig.", destDir));
             }
 
-            // Any attribute other than exactly Directory, for example Directory together with
-            // ReadOnly, or a path that does not exist, is treated as a file path, and its parent
+            // A path that is not an existing folder is treated as a file path, and its parent
             // folder is used instead.
-            if (d.Attributes != FileAttributes.Directory)
+            if (!d.Exists)
             {
                 destDir = d.Parent.FullName;
             }
