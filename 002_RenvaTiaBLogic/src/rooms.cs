@@ -586,23 +586,21 @@ namespace RenvaTia.BLogic
 				if(mArrayList.Count > 0)
 				{
 					mArrayList.Sort();
-					// The suffix becomes one more than the end of the run of consecutive numbers
-					// starting at the smallest. For example, sorted [1,2,4] gives 3 and [1,2,3]
-					// gives 4. If the smallest is 2, the loop stops at once and the suffix is 2.
-					// Duplicates such as [1,1] break the run, giving 2.
+					// The suffix becomes the smallest number from 1 on that is not taken. For
+					// example, sorted [1,2,4] gives 3, [1,2,3] gives 4, [2,3] gives 1 and [1,1]
+					// gives 2.
 					for ( i = 0 ; i < mArrayList.Count ; i++)
 					{
 						// Müssen auch alle folgenden Zahlenwerte stimmen?????
 						// JA !!!!
 						
-						zaehler++;
-						
-						if(i+1 < mArrayList.Count)
+						if((int)mArrayList[i] == zaehler)
 						{
-							if((int)mArrayList[i+1] != zaehler)
-							{
-								break;
-							}
+							zaehler++;
+						}
+						else if((int)mArrayList[i] > zaehler)
+						{
+							break;
 						}
 					}	
 				}
