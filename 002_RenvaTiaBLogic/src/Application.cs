@@ -290,7 +290,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.IData)this.PersApplication).IsDeleted;
+				return this.PersObject.IsDeleted;
 			}
 		}
 
