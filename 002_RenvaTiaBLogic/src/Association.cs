@@ -483,7 +483,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return ((Persistence.IData)this.PersAssociation).IsDeleted;
+				return this.PersObject.IsDeleted;
 			}
 		}
 
