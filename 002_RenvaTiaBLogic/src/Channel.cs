@@ -476,7 +476,7 @@ namespace RenvaTia.BLogic
 
 		bool IChannel.IsDeleted
 		{
-			get { return this.PersChannel.IsDeleted; }
+			get { return this.PersObject.IsDeleted; }
 		}
 
 		uint IChannel.Tag
