@@ -655,7 +655,7 @@ namespace RenvaTia.BLogic
 		
 			get
 			{
-				return this.PersController.IsDeleted;
+				return this.PersObject.IsDeleted;
 			}
 		}
 
