@@ -969,7 +969,7 @@ namespace RenvaTia.BLogic
 		{
 			get 
 			{
-				return PersDevice.IsDeleted;
+				return PersObject.IsDeleted;
 			}
 		}
 
