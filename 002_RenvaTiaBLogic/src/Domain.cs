@@ -336,7 +336,7 @@ public class Domain : Data, IDomain {
 
     bool IDomain.IsNew => PersDomain.IsNew;
 
-    bool IDomain.IsDeleted => PersDomain.IsDeleted;
+    bool IDomain.IsDeleted => PersObject.IsDeleted;
 
     uint IDomain.Tag {
         get => Tag;
