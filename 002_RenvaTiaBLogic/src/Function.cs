@@ -273,7 +273,7 @@
 				}
 			bool IFunction.IsDeleted
 				{
-				get { return PersFunction.IsDeleted; }
+				get { return PersObject.IsDeleted; }
 				}
 			/// <summary>
 			/// The database is taken from the first link that is set: project, then room, then
