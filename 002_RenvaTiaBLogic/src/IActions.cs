@@ -471,7 +471,7 @@ namespace RenvaTia.BLogic
 
         bool IAction.IsDeleted
         {
-            get { return PersAction.IsDeleted; }
+            get { return PersObject.IsDeleted; }
         }
 
         uint IAction.Tag
