@@ -811,7 +811,7 @@ namespace RenvaTia.BLogic
         {
             get
             {
-                return ((Persistence.IData)PersParameter).IsDeleted;
+                return PersObject.IsDeleted;
             }
         }
 
