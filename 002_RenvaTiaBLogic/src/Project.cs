@@ -726,7 +726,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return this.PersProject.IsDeleted;
+				return this.PersObject.IsDeleted;
 			}
 		}
 
