@@ -77,13 +77,13 @@ namespace RenvaTia.BLogic
 
 		#region IData  (abstract functions of Data-class)
 			/// <summary>
-			/// These read through PersSetting, so after a delete they throw instead of reporting
-			/// IsDeleted as true.
+			/// ItemID, IsDirty and IsNew read through PersSetting, so after a delete they throw;
+			/// IsDeleted reads the stored object itself and reports true.
 			/// </summary>
 			System.Guid ISetting.ItemID {get{return ((Persistence.IData) this.PersSetting).ItemID;}}
 			bool ISetting.IsDirty {get{return ((Persistence.IData) this.PersSetting).IsDirty;}}
 			bool ISetting.IsNew {get{return ((Persistence.IData) this.PersSetting).IsNew;}}
-			bool ISetting.IsDeleted {get{return ((Persistence.IData) this.PersSetting).IsDeleted;}}
+			bool ISetting.IsDeleted {get{return this.PersObject.IsDeleted;}}
 			/// <exclude /> 
 			uint ISetting.Tag
 			{
