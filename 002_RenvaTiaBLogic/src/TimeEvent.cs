@@ -231,7 +231,7 @@ namespace RenvaTia.BLogic
 
         bool ITimeEvent.IsDeleted
         {
-            get { return ((RenvaTia.Persistence.IData)PersTimeEvent).IsDeleted; }
+            get { return PersObject.IsDeleted; }
         }
 
         uint ITimeEvent.Tag
