@@ -32,6 +32,7 @@ namespace RCP.Tests
 				Assert.Equal("TestProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["reopened"]);
 				Assert.StartsWith("CopyProject___", r["copy"]);
 				Assert.Equal("CopyProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["copy reopened"]);
+				Assert.Equal("TestProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["other opened"]);
 				Assert.StartsWith("RenamedProject___", r["renamed"]);
 				Assert.Equal("RenamedProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["renamed reopened"]);
 				Assert.Equal(r["copy"] + "|" + r["renamed"], r["listed"]);
@@ -107,6 +108,9 @@ namespace RCP.Tests
 				copied.Open(copy, folder);
 				r["copy reopened"] = Describe(copied);
 				copied.Close(copy);
+				copied.Open(name, folder);
+				r["other opened"] = Describe(copied);
+				copied.Close(name);
 
 				IPrjDatabase original = new PrjDatabase();
 				original.Open(name, folder);

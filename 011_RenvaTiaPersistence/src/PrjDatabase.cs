@@ -1563,6 +1563,8 @@ namespace RenvaTia.Persistence
 						}
 					}
 				}			
+				projects = null;
+				settings = null;
 			}
 			catch(SqlException sqle){
 				System.Diagnostics.Trace.Write("SqlException in PrjDatabase.Close: \n" + sqle.Message + "\n");
