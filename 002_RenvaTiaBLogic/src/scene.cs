@@ -110,7 +110,7 @@ namespace RenvaTia.BLogic
                         // The cached action is resolved by searching every room of the
                         // controller's domain for the persisted trigger action. This needs
                         // Controller, Device, Room and Domain all to be set. If nothing is found,
-                        // action stays null and the cast below throws.
+                        // null is returned.
                         if (IsNull == true)
                             return null;
 
@@ -120,6 +120,7 @@ namespace RenvaTia.BLogic
 						    if(action != null)
 							    return(action);
                         }
+                        return null;
 
 					}
 
