@@ -163,13 +163,14 @@ namespace RenvaTia.BLogic
                         }
                         break;
                     case AssignmetOption.resetFunction:
-                        // This branch saves the action and drops all of its associations, but it
-                        // does not call Update on the time event.
+                        // This branch saves the action and drops all of its associations before
+                        // the time event is saved.
                         copy.Action.Name = baseName + "(" + copyNumber + ")";
                         if (!((TimeEvent)copy).PlugIn)
                         {
                             copy.Action.Room.Actions.Update(copy.Action);
                             ((Associations)copy.Action.Associations).DropAssociations();
+                            ((ITimeEvents)this).Update(copy);
                         }
                         break;
                 }
