@@ -22,6 +22,11 @@
 
 				return (((IFunction) this).ItemID.Equals(fobj.ItemID));
 				}
+
+			public override int GetHashCode()
+				{
+				return (((IFunction) this).ItemID.GetHashCode());
+				}
 			#endregion public Methods
 
 			#region internal Variables
