@@ -126,6 +126,11 @@ namespace RenvaTia.BLogic
 				return false;
 		}
 
+		public override int GetHashCode()
+		{
+			return NestedTypeName.GetHashCode();
+		}
+
 		/// <summary>
 		/// Visible
 		/// </summary>
