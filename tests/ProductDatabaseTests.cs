@@ -108,5 +108,29 @@ namespace RCP.Tests
 			}
 		}
 
+		[Fact]
+		public void InactiveIRChannelWritesItsWholeChannelNumber()
+		{
+			string path;
+			Application app = (Application)LoadDatabase(out path).GetType("MELMENEX.RCP.ProductDatabase.App_IRInaktiv", true)
+				.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
+			CreateImageData.ChannelData channel = new CreateImageData.ChannelData();
+			channel.Application = app;
+			channel.ChannelNumber = 0x123456;
+			channel.ParameterData = new CreateImageData.ParameterData[0];
+			channel.CommunicationObjectData = new CreateImageData.CommunicationObjectData[0];
+			CreateImageData data = new CreateImageData();
+			data.Channels = new CreateImageData.ChannelData[] { channel };
+			CreateImageContext ctxt = new CreateImageContext();
+			ctxt.MemResources = new CreateImageContext.MemoryResource[9];
+			CreateImageContext.MemoryResource code = new CreateImageContext.MemoryResource();
+			ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.ApplCode] = code;
+			ushort segment = code.AddSegment(CreateImageContext.SegmentId.ChannelParameter, true, CreateImageContext.Affinity.FreeAddr, 1, 0, -1);
+
+			app.CompileImage(ctxt, data, 0, ChangeHint.Complete());
+
+			byte[] block = code.GetSegment(segment).Data;
+			Assert.Equal(new byte[] { 0x12, 0x34, 0x56 }, new byte[] { block[0], block[1], block[2] });
+		}
 	}
 }

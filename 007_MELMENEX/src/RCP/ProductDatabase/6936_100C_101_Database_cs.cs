@@ -6,8 +6,8 @@ using RenvaTia.PDBEnums;
 namespace MELMENEX.RCP.ProductDatabase
 {
    /// <summary>
-   /// Inactive infrared channel. Its only content is two binary placeholder objects and a byte
-   /// holding bits 16 to 23 of the channel number.
+   /// Inactive infrared channel. Its only content is two binary placeholder objects and three
+   /// bytes holding the channel number.
    /// </summary>
    [Serializable()]
    [ProductData.Application("FF55A4F9-998A-4106-8BDA-9CBFC483F65E", Conditional = false)]
@@ -76,12 +76,14 @@ namespace MELMENEX.RCP.ProductDatabase
          // Communication objects are created before the 6-byte parameter block in this channel.
          // Only the parameter offset returned below is used afterwards.
          ctxt.CreateRcpCommunicationObjects(ref chData.CommunicationObjectData, ref data, changeHint);
-         // The block is 6 bytes long, but only its first byte is written here.
+         // The block is 6 bytes long; its first three bytes hold the channel number.
          uint paramOffset = ctxt.CreateStdParameters(6, ref chData.ParameterData, changeHint);
 
-         // Keeps only bits 16 to 23 of the channel number and writes them as a single byte at the
-         // start of the parameter block. For example, 0x00123456 gives 0x12.
+         // Writes bits 16 to 23, 8 to 15 and 0 to 7 of the channel number, high byte first, as
+         // the other IR channels do. For example, 0x00123456 gives 0x12, 0x34 and 0x56.
          ctxt.ApplyByteParameter(paramOffset, (byte)((chData.ChannelNumber & 0xff0000) >> 16));
+         ctxt.ApplyByteParameter(paramOffset + 1, (byte)((chData.ChannelNumber & 0xff00) >> 8));
+         ctxt.ApplyByteParameter(paramOffset + 2, (byte)(chData.ChannelNumber & 0xff));
       }
    }
 
