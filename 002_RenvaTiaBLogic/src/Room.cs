@@ -529,7 +529,7 @@ namespace RenvaTia.BLogic
     {
       get
       {
-        return this.PersRoom.IsDeleted;
+        return this.PersObject.IsDeleted;
       }
     }
 
