@@ -334,7 +334,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return(((RenvaTia.Persistence.IData)PersScene).IsDeleted);
+				return(PersObject.IsDeleted);
 			}
 		}
 
