@@ -231,7 +231,7 @@ namespace RenvaTia.BLogic
 		{
 			get
 			{
-				return(((RenvaTia.Persistence.IData)PersSceneCom).IsDeleted);
+				return(PersObject.IsDeleted);
 			}
 		}
 
