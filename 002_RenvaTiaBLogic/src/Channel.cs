@@ -59,8 +59,7 @@ namespace RenvaTia.BLogic
 
 		/// <summary>
 		/// Two channels are equal when they refer to the same product-data channel, so distinct
-		/// project instances of one product channel compare equal. GetHashCode is not overridden to
-		/// match.
+		/// project instances of one product channel compare equal, and GetHashCode matches.
 		/// </summary>
 		public override bool Equals( object obj )
 		{
@@ -71,6 +70,11 @@ namespace RenvaTia.BLogic
 					return true; 
 			}
 			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			return ProductDataGuid.GetHashCode();
 		}
 
 		public System.Guid ProductDataGuid
