@@ -264,6 +264,43 @@ namespace RCP.Tests
 		}
 
 		[Fact]
+		public void DeletedDeviceTakesAllItsNewAssociationsFromTheAction()
+		{
+			IProject project = NewPlugInProject();
+			IDevice settings = CatalogueDevice(project, "Prod_BasicSettings");
+			IAction action = NewAction(settings.Room, NewFunction(project, "F"), "A", 100, 1);
+			foreach (IChannel channel in settings.Channels)
+				foreach (ICommunicationObject communicationObject in channel.Application.CommunicationObjects)
+					if (action.Associations.Count < 2)
+						Associate(communicationObject, action);
+			Assert.Equal(2, action.Associations.Count);
+
+			// As 011 ClearNewAssociations reports the device deleted.
+			ChangeDescription cd = new ChangeDescription();
+			cd.Object = new DomainObjectBase(settings.ItemID);
+			cd.Object.TypeName = "Device";
+			cd.eChangeType = ChangeDescription.ChangeType.DeleteCollection;
+			Pers.ProductFactory.AssociationEvent.OnChangedEv(this, cd);
+			Assert.Equal(0, action.Associations.Count);
+		}
+
+		[Fact]
+		public void RepeaterDeletedElsewhereLeavesTheDomainWithoutRepeater()
+		{
+			IDomain domain = ((Project)NewPlugInProject()).RCPDevicesList.Item(0).Room.Domain;
+			Assert.False(domain.IsRepeaterPresent);
+
+			// As 011 DeleteData reports a repeater deleted in a room of another domain.
+			ChangeDescription cd = new ChangeDescription();
+			cd.Object = new DomainObjectBase(Guid.NewGuid());
+			cd.Object.TypeName = "Device";
+			cd.eChangeType = ChangeDescription.ChangeType.Delete;
+			cd.ProductType = RenvaTia.PDBEnums.ProductType.Repeater;
+			Pers.ProductFactory.DeviceEvent.OnChangedEv(this, cd);
+			Assert.False(domain.IsRepeaterPresent);
+		}
+
+		[Fact]
 		public void DeleteNoticesOfProjectAndSpecialDayDoNotFail()
 		{
 			IProject project = NewPlugInProject();
@@ -311,6 +348,36 @@ namespace RCP.Tests
 			project.SortActions = (int)UserSortState.DisplayOrderDescending;
 			Assert.Equal("3 2 1", Order(room, a => a.DisplayOrder.ToString()));
 			Assert.Equal((int)UserSortState.DisplayOrderDescending, project.SortActions);
+		}
+
+		[Fact]
+		public void CopiedActionTakesTheFirstFreeNumber()
+		{
+			IProject project = NewPlugInProject();
+			IRoom room = ((Project)project).RCPDevicesList.Item(0).Room;
+			IFunction function = NewFunction(project, "F");
+			IAction light = NewAction(room, function, "Light", 100, 1);
+			NewAction(room, function, "Light(2)", 101, 2);
+			Assert.Equal("Light(1)", room.Actions.AddCopyOf(light, RenvaTia.PDBEnums.Options.FlatCopy, RenvaTia.PDBEnums.AssignmetOption.WithOutAssignments).Name);
+			Assert.Equal("Light(3)", room.Actions.AddCopyOf(light, RenvaTia.PDBEnums.Options.FlatCopy, RenvaTia.PDBEnums.AssignmetOption.WithOutAssignments).Name);
+		}
+
+		[Fact]
+		public void NextFreeRoomNumberSkipsNumbersInUse()
+		{
+			IProject project = NewPlugInProject();
+			IDevice logic = CatalogueDevice(project, "Prod_Logic");
+			logic.Room.Number = 1;
+			foreach (int number in new[] { 1, 2 })
+			{
+				IRoom room;
+				int index;
+				project.Domains.Item(0).Rooms.AddNew(out room, out index);
+				room.Number = number;
+				project.Domains.Item(0).Rooms.Update(room);
+			}
+			// numbers 1, 1, 2 are in use
+			Assert.Equal(3, ((Pers.Rooms)((Device)logic).PersDevice.Room.Domain.Rooms).GetNextFreeNumber());
 		}
 
 		static string Order(IRoom room, Func<IAction, string> key)

@@ -59,8 +59,7 @@ namespace RenvaTia.BLogic
 
 		/// <summary>
 		/// Two channels are equal when they refer to the same product-data channel, so distinct
-		/// project instances of one product channel compare equal. GetHashCode is not overridden to
-		/// match.
+		/// project instances of one product channel compare equal, and GetHashCode matches.
 		/// </summary>
 		public override bool Equals( object obj )
 		{
@@ -71,6 +70,11 @@ namespace RenvaTia.BLogic
 					return true; 
 			}
 			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			return ProductDataGuid.GetHashCode();
 		}
 
 		public System.Guid ProductDataGuid
@@ -316,7 +320,7 @@ namespace RenvaTia.BLogic
 			{
 				// The current application is kept so the switch can be undone if the device image
 				// runs out of resources.
-				IApplication testApplication = this.application;
+				IApplication testApplication = ((IChannel)this).Application;
 				
 				// Each association's current values are copied into its X fields before the
 				// switch, since after it the old communication objects are gone.
@@ -476,7 +480,7 @@ namespace RenvaTia.BLogic
 
 		bool IChannel.IsDeleted
 		{
-			get { return this.PersChannel.IsDeleted; }
+			get { return this.PersObject.IsDeleted; }
 		}
 
 		uint IChannel.Tag

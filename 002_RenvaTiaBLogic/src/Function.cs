@@ -22,6 +22,11 @@
 
 				return (((IFunction) this).ItemID.Equals(fobj.ItemID));
 				}
+
+			public override int GetHashCode()
+				{
+				return (((IFunction) this).ItemID.GetHashCode());
+				}
 			#endregion public Methods
 
 			#region internal Variables
@@ -273,7 +278,7 @@
 				}
 			bool IFunction.IsDeleted
 				{
-				get { return PersFunction.IsDeleted; }
+				get { return PersObject.IsDeleted; }
 				}
 			/// <summary>
 			/// The database is taken from the first link that is set: project, then room, then

@@ -126,6 +126,11 @@ namespace RenvaTia.BLogic
 				return false;
 		}
 
+		public override int GetHashCode()
+		{
+			return NestedTypeName.GetHashCode();
+		}
+
 		/// <summary>
 		/// Visible
 		/// </summary>
@@ -811,7 +816,7 @@ namespace RenvaTia.BLogic
         {
             get
             {
-                return ((Persistence.IData)PersParameter).IsDeleted;
+                return PersObject.IsDeleted;
             }
         }
 
