@@ -753,7 +753,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Domain();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -807,7 +807,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Project();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -857,7 +857,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Room();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -907,7 +907,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Device();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -980,7 +980,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new PrjChannel();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1021,7 +1021,7 @@ namespace RenvaTia.Persistence
 			if (data == null)
 			{
 				data = new PrjApplication();
-				((Data)data).SetItemID(itemID);
+				data.SetItemID(itemID);
 				this.applications.Add(itemID, data);
 			}
 			return data;
@@ -1095,7 +1095,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new PrjParameter();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1145,7 +1145,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new CommunicationObject();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1199,7 +1199,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Function();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1255,7 +1255,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Association();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1305,7 +1305,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Action();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1355,7 +1355,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Controller();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1405,7 +1405,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new Scene();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1455,7 +1455,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new SceneCommand();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1502,7 +1502,7 @@ namespace RenvaTia.Persistence
 			if (data == null)
 			{
 				data = new Setting();
-				((Data)data).SetItemID(itemID);
+				data.SetItemID(itemID);
 				this.settings.Add(itemID, data);
 			}
 			return data;
@@ -1545,7 +1545,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new TimeEvent();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1595,7 +1595,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new SpecialDayName();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{
@@ -1645,7 +1645,7 @@ namespace RenvaTia.Persistence
 				if (cn == null)
 				{
 					data = new SpecialDay();
-					((Data)data).SetItemID(itemID);
+					data.SetItemID(itemID);
 				}
 				else
 				{

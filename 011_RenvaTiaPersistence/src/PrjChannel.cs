@@ -649,7 +649,7 @@ namespace RenvaTia.Persistence
                                 ((PrjChannel)pch).IsHidden = true;
                                 DropActions(pch);
                                 ChangeDescription cd = new ChangeDescription();
-                                cd.Object = new DomainObjectBase(((IData)pch).ItemID);
+                                cd.Object = new DomainObjectBase(pch.ItemID);
                                 cd.eChangeType = ChangeDescription.ChangeType.Changed;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren
@@ -668,7 +668,7 @@ namespace RenvaTia.Persistence
                                 ((PrjChannel)pch).IsHidden = true;
                                 DropActions(pch);
                                 ChangeDescription cd = new ChangeDescription();
-                                cd.Object = new DomainObjectBase(((IData)pch).ItemID);
+                                cd.Object = new DomainObjectBase(pch.ItemID);
                                 cd.eChangeType = ChangeDescription.ChangeType.Changed;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren
@@ -729,7 +729,7 @@ namespace RenvaTia.Persistence
                                 }
                             
                                 ChangeDescription cd = new ChangeDescription();
-                                cd.Object = new DomainObjectBase(((IData)pch).ItemID);
+                                cd.Object = new DomainObjectBase(pch.ItemID);
                                 cd.eChangeType = ChangeDescription.ChangeType.Changed;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren
@@ -762,7 +762,7 @@ namespace RenvaTia.Persistence
                                 }
                             
                                 ChangeDescription cd = new ChangeDescription();
-                                cd.Object = new DomainObjectBase(((IData)pch).ItemID);
+                                cd.Object = new DomainObjectBase(pch.ItemID);
                                 cd.eChangeType = ChangeDescription.ChangeType.Changed;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren

@@ -529,7 +529,7 @@ namespace RenvaTia.Persistence
 				SqlCommand Cmd = new SqlCommand("UpdateProjectItemID",con);
 				Cmd.CommandType = CommandType.StoredProcedure;
 				SqlParameter param = Cmd.Parameters.Add("@OldItemID",SqlDbType.UniqueIdentifier);
-				param.Value = ((IData)project).ItemID;
+				param.Value = project.ItemID;
 				param = Cmd.Parameters.Add("@NewItemID",SqlDbType.UniqueIdentifier);
 				param.Value = newGuid;
 				Cmd.CommandTimeout = 900;	// 15 min

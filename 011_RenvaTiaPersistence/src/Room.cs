@@ -618,7 +618,7 @@ namespace RenvaTia.Persistence
 			p = cmd.Parameters.Add("@ItemID",SqlDbType.UniqueIdentifier);
 			p.Value = data.ItemID;
 			p = cmd.Parameters.Add("@Domain",SqlDbType.UniqueIdentifier);
-			p.Value = ((IData)param.Domain).ItemID;
+			p.Value = param.Domain.ItemID;
 			p = cmd.Parameters.Add("@Number",SqlDbType.Int);
 			p.Value = param.Number;
 			p = cmd.Parameters.Add("@Name",SqlDbType.NVarChar);
