@@ -279,7 +279,7 @@ namespace RCP.Tests
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(settings.ItemID);
 			cd.Object.TypeName = "Device";
-			cd.eChangeType = ChangeDescription.ChangeType.DeleteCollection;
+			cd.eChangeType = ChangeDescription.ChangeType.chgDeleteNew;
 			Pers.ProductFactory.AssociationEvent.OnChangedEv(this, cd);
 			Assert.Equal(0, action.Associations.Count);
 		}
@@ -294,7 +294,7 @@ namespace RCP.Tests
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(Guid.NewGuid());
 			cd.Object.TypeName = "Device";
-			cd.eChangeType = ChangeDescription.ChangeType.Delete;
+			cd.eChangeType = ChangeDescription.ChangeType.chgDeleted;
 			cd.ProductType = RenvaTia.PDBEnums.ProductType.Repeater;
 			Pers.ProductFactory.DeviceEvent.OnChangedEv(this, cd);
 			Assert.False(domain.IsRepeaterPresent);
@@ -313,7 +313,7 @@ namespace RCP.Tests
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(Guid.NewGuid());
 			cd.Object.TypeName = "SpecialDay";
-			cd.eChangeType = ChangeDescription.ChangeType.Delete;
+			cd.eChangeType = ChangeDescription.ChangeType.chgDeleted;
 			Assert.False(Pers.ProductFactory.ClientCancelEvent.OnChangedEv(channels, cd));
 			Assert.Single(notices);
 			Assert.Equal(Description.DataType.SpecialDay, notices[0].DataType);

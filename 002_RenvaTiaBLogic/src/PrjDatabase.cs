@@ -277,7 +277,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Domain)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IDomain d = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetDomain(changeDescription.Object.ItemID);
                             // Here, unlike for channels, parameters and communication objects, the
@@ -296,7 +296,7 @@ namespace RenvaTia.BLogic
                             {
                                 persObj = (Room)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                             }
-                            else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                            else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                             {
                                 Persistence.IRoom r = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetRoom(changeDescription.Object.ItemID);
                                 persObj = GetCollection(c.ItemID).AddNew(r);
@@ -312,7 +312,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Controller)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IController ctrl = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetController(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(ctrl);
@@ -327,7 +327,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Device)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IDevice dev = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetDevice(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(dev);
@@ -342,7 +342,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Channel)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IPrjChannel ch = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetPrjChannel(changeDescription.Object.ItemID);
                             Trace.WriteLine("PrjDatabase.Factory.Hashcode: " + ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetHashCode());
@@ -364,7 +364,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Parameter)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IPrjParameter par = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetPrjParameter(changeDescription.Object.ItemID);
                             if (GetCollection(c.ItemID) != null)
@@ -382,7 +382,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (CommunicationObject)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.ICommunicationObject com = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetCommunicationObject(changeDescription.Object.ItemID);
                             if (GetCollection(c.ItemID) != null)
@@ -400,7 +400,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Association)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IAssociation assoc = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetAssociation(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(assoc);
@@ -415,7 +415,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Action)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IAction act = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetAction(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(act);
@@ -430,7 +430,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Function)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IFunction fkt = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetFunction(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(fkt);
@@ -445,7 +445,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (TimeEvent)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.ITimeEvent te = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetTimeEvent(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(te);
@@ -460,7 +460,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (Scene)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.IScene sce = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetScene(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(sce);
@@ -475,7 +475,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (SceneCommand)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.ISceneCommand sceCmd = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetSceneCommand(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(sceCmd);
@@ -490,7 +490,7 @@ namespace RenvaTia.BLogic
                         {
                             persObj = (SpecialDayName)this.ObjectFactory.GetObject(changeDescription.Object.ItemID);
                         }
-                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.added)
+                        else if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
                         {
                             Persistence.ISpecialDayName sdn = ((Persistence.PrjDatabase)this.PersDatabase).Factory.GetSpecialDayName(changeDescription.Object.ItemID);
                             persObj = GetCollection(c.ItemID).AddNew(sdn);
@@ -526,28 +526,28 @@ namespace RenvaTia.BLogic
             // Note that postSave maps to chgDeleteNew.
             switch (changeDescription.eChangeType)
             {
-                case PersistenceDataTypes.ChangeDescription.ChangeType.added:
+                case PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded:
                     {
                         // chgAdded, chdDeleted, chgProperty, chgNone
                         ((Description)description).eChangeType = BLogic.Description.ChangeType.chgAdded;
                         break;
                     }
-                case PersistenceDataTypes.ChangeDescription.ChangeType.deleted:
+                case PersistenceDataTypes.ChangeDescription.ChangeType.chgDeleted:
                     {
                         ((Description)description).eChangeType = BLogic.Description.ChangeType.chgDeleted;
                         break;
                     }
-                case PersistenceDataTypes.ChangeDescription.ChangeType.change:
+                case PersistenceDataTypes.ChangeDescription.ChangeType.chgProperty:
                     {
                         ((Description)description).eChangeType = BLogic.Description.ChangeType.chgProperty;
                         break;
                     }
-                case PersistenceDataTypes.ChangeDescription.ChangeType.incomplete:
+                case PersistenceDataTypes.ChangeDescription.ChangeType.chgNone:
                     {
                         ((Description)description).eChangeType = BLogic.Description.ChangeType.chgNone;
                         break;
                     }
-                case PersistenceDataTypes.ChangeDescription.ChangeType.postSave:
+                case PersistenceDataTypes.ChangeDescription.ChangeType.chgDeleteNew:
                     {
                         ((Description)description).eChangeType = BLogic.Description.ChangeType.chgDeleteNew;
                         break;

@@ -53,19 +53,6 @@ namespace RenvaTia.PersistenceDataTypes
 			chgProperty					=2,	//			changed
 			chgNone						=3,
 			chgDeleteNew				=4,
-
-			// The senders and receivers spell the kinds in several ways; every spelling is the
-			// same value, so a receiver reacts to what a sender sends.
-			added		= chgAdded,	Added		= chgAdded,	Add		= chgAdded,
-			Insert		= chgAdded,	kInsert		= chgAdded,	CREATE	= chgAdded,
-			ItemCreated	= chgAdded,	New			= chgAdded,	NEU		= chgAdded,
-			deleted		= chgDeleted,	Deleted		= chgDeleted,	DELETED	= chgDeleted,
-			Delete		= chgDeleted,	DELETE		= chgDeleted,	Remove	= chgDeleted,
-			kDelete		= chgDeleted,
-			change		= chgProperty,	Changed		= chgProperty,
-			incomplete	= chgNone,
-			// the new (not yet saved) items of a parent go; BLogic maps postSave to chgDeleteNew
-			postSave	= chgDeleteNew,	DeleteCollection	= chgDeleteNew,
 		}
 	}
 }

@@ -126,7 +126,7 @@ namespace RenvaTia.Persistence
 			Guid parentItemId = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
 			// A new child object is inserted into the collection.
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.Insert)
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgAdded)
 			{
 				// Ignore the change if the notification is comming from the 
 				// same collection.	
@@ -143,7 +143,7 @@ namespace RenvaTia.Persistence
 			}
 
 			// Child action object is removed from the collection.
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Remove)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				// Remove action from the collection.
 				Remove(childItemId);

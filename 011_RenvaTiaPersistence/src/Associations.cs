@@ -168,7 +168,7 @@ namespace RenvaTia.Persistence
 		
 			// Only Insert, Delete and DeleteCollection are handled; other change types are
 			// acknowledged without touching the list.
-			if(changeDescription.eChangeType==ChangeDescription.ChangeType.Insert)
+			if(changeDescription.eChangeType==ChangeDescription.ChangeType.chgAdded)
 			{
 				// if sender is this instance we ignore this event because we
 				// have already add the new Association object to the collection
@@ -179,7 +179,7 @@ namespace RenvaTia.Persistence
 					this.Add(this.TopObject.Factory.GetAssociation(itemID));
 				}
 			}
-			else if(changeDescription.eChangeType==ChangeDescription.ChangeType.Delete)
+			else if(changeDescription.eChangeType==ChangeDescription.ChangeType.chgDeleted)
 			{
 				// Removes the association from this list and also from the factory cache, so a
 				// later lookup cannot hand back the deleted instance.
@@ -187,7 +187,7 @@ namespace RenvaTia.Persistence
 				// tell the factory to delete all cached instances of this Association.
 				this.TopObject.Factory.RemoveAssociation(itemID);
 			}
-			else if(changeDescription.eChangeType==ChangeDescription.ChangeType.DeleteCollection)
+			else if(changeDescription.eChangeType==ChangeDescription.ChangeType.chgDeleteNew)
 			{
 				// special case: parent deletes all associations, e.g action.Associations.Deletecollection().
 				// has to be handled seperatly 

@@ -985,7 +985,7 @@ namespace RenvaTia.Persistence
 				ChangeDescription cd = new ChangeDescription();
 				cd.Object = new DomainObjectBase(data.ItemID);
 				((DomainObjectBase)cd.Object).ParentItemID = Parent.ItemID;
-				cd.eChangeType = ChangeDescription.ChangeType.ItemCreated;
+				cd.eChangeType = ChangeDescription.ChangeType.chgAdded;
 				if (data is IAction)
 				{
 					cd.SecondItemID = ((IAction)data).Function.ItemID;
@@ -1065,7 +1065,7 @@ namespace RenvaTia.Persistence
                     cd.Object = new DomainObjectBase();
                     cd.Object.ItemID = itemID;
                     cd.Object.TypeName = this.TableName;
-                    cd.eChangeType = ChangeDescription.ChangeType.DeleteCollection;
+                    cd.eChangeType = ChangeDescription.ChangeType.chgDeleteNew;
                     ((Event)ProductFactory.AssociationEvent).OnChangedEv(this, cd);
                     break;
                 }
@@ -1096,7 +1096,7 @@ namespace RenvaTia.Persistence
 					cd.Object = new DomainObjectBase();
 					cd.Object.ItemID = data.ItemID;
 					cd.Object.TypeName = (data.GetType()).Name;
-					cd.eChangeType = ChangeDescription.ChangeType.Delete;
+					cd.eChangeType = ChangeDescription.ChangeType.chgDeleted;
 
 					if (informClient)
 					{
@@ -1327,7 +1327,7 @@ namespace RenvaTia.Persistence
 						cd.Object                     = new DomainObjectBase();
 						cd.Object.ItemID              = data.ItemID;
 						cd.Object.TypeName			  = (data.GetType()).Name;
-						cd.eChangeType                = ChangeDescription.ChangeType.Delete;
+						cd.eChangeType                = ChangeDescription.ChangeType.chgDeleted;
 						canceld = ((Event)ProductFactory.ClientCancelEvent).OnChangedEv(this, cd);
 						if (canceld)
 						{

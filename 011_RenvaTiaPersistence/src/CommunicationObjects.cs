@@ -98,7 +98,7 @@ namespace RenvaTia.Persistence
 		bool IDomainObjectChangeNotification.OnChanged(object sender, ChangeDescription changeDescription)
 		{
 			Guid itemID = changeDescription.Object.ItemID;
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.DELETE )
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted )
 			{
 				Remove(itemID);
 				this.TopObject.Factory.RemoveCommunicationObject(itemID);

@@ -78,14 +78,14 @@ namespace RenvaTia.Persistence
 			Guid itemID = changeDescription.Object.ItemID;
 			Guid parentItemID = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.CREATE )
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgAdded )
 			{
 				if(sender != this && ((Data)(this.Parent)).IsChild(parentItemID ))
 				{
 					Add(this.TopObject.Factory.GetController(itemID));
 				}
 			}
-			else if(changeDescription.eChangeType == ChangeDescription.ChangeType.DELETE)
+			else if(changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				Remove(itemID);
 				this.TopObject.Factory.RemoveController(itemID);

@@ -540,7 +540,7 @@ namespace RenvaTia.Persistence
 
 			ChangeDescription args = new ChangeDescription();
 			args.Object = new DomainObjectBase(newChannel.ItemID);
-			args.eChangeType = ChangeDescription.ChangeType.New;
+			args.eChangeType = ChangeDescription.ChangeType.chgAdded;
 			args.Object.TypeName = newChannel.GetType().Name;
 			
 			// Returns false if a client cancels, or if the channel event handler rejects the
@@ -574,7 +574,7 @@ namespace RenvaTia.Persistence
 
 			ChangeDescription args = new ChangeDescription();
 			args.Object = new DomainObjectBase(newParameter.ItemID);
-			args.eChangeType = ChangeDescription.ChangeType.New;
+			args.eChangeType = ChangeDescription.ChangeType.chgAdded;
 			args.Object.TypeName = newParameter.GetType().Name;
 			
 			return (!ProductFactory.ClientCancelEvent.OnChangedEv(((IDevice)this).PrjParameters, args)

@@ -145,7 +145,7 @@ namespace RenvaTia.Persistence
 			Guid myItemID = changeDescription.Object.ItemID;
 			Guid myIdOfTheirParent = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.Insert)
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgAdded)
 			{
 				// insert
 				if (sender == this)
@@ -166,7 +166,7 @@ namespace RenvaTia.Persistence
 
 				this.Add(TopObject.Factory.GetDevice(myItemID));
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Delete)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				// delete
 				// if sender == this continue --> the sender removes this device!

@@ -111,14 +111,14 @@ namespace RenvaTia.Persistence
 			// Inserts from this collection itself are skipped, because it already holds the item.
 			// Otherwise an item is added only when this collection's parent owns the new item's
 			// parent.
-			if(changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.kInsert)
+			if(changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
 			{
 				if(sender != this && ((Data)Parent).IsChild(parentItemId))
 				{
 					Add(TopObject.Factory.GetDomain(itemid));
 				}
 			}
-			else if(changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.kDelete)
+			else if(changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgDeleted)
 			{
 				Remove(itemid);
 				TopObject.Factory.RemoveDomain(itemid);

@@ -105,7 +105,7 @@ namespace RenvaTia.Persistence
 			// source must send that type.
 			Guid currentID = changeDescription.Object.ItemID;								// Guid des von sender gelieferten Objekts
 			Guid parentItemID = ((DomainObjectBase)(changeDescription.Object)).ParentItemID;	// ParentGuid des von sender gelieferten Objekts
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.NEU) //Nur das Event NEU kann von der Function, Actions, Projects oder Rooms Klasse kommen
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgAdded) //Nur das Event NEU kann von der Function, Actions, Projects oder Rooms Klasse kommen
 			{
 				// Events this list raised itself, and events whose parent is not a child of this
 				// list's owner, are ignored.
@@ -128,7 +128,7 @@ namespace RenvaTia.Persistence
 				else	
 					throw new NotSupportedException("Unvorhergesehener sender von Changed-Event");
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.DELETED)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				if (sender is Actions)															// sender = Actions
 				{

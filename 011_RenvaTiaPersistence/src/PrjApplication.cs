@@ -177,7 +177,7 @@ namespace RenvaTia.Persistence
 			ChangeDescription changeDescription = new ChangeDescription();
 			changeDescription.Object = new DomainObjectBase(prjParameter.ItemID);
 			changeDescription.Object.TypeName = prjParameter.GetType().Name;
-			changeDescription.eChangeType = ChangeDescription.ChangeType.NEU;
+			changeDescription.eChangeType = ChangeDescription.ChangeType.chgAdded;
 			// A client can cancel through ClientCancelEvent; a true result stops the notification
 			// and returns false even though the parameter has already been added.
 			if (ProductFactory.ClientCancelEvent.OnChangedEv(((IPrjApplication)this).PrjParameters, changeDescription))
@@ -203,7 +203,7 @@ namespace RenvaTia.Persistence
 			
 			ChangeDescription changeDescription = new ChangeDescription();
 			changeDescription.Object = new DomainObjectBase(icomObject.ItemID);
-			changeDescription.eChangeType = ChangeDescription.ChangeType.NEU;
+			changeDescription.eChangeType = ChangeDescription.ChangeType.chgAdded;
 			changeDescription.Object.TypeName = icomObject.GetType().Name;
 			if (ProductFactory.ClientCancelEvent.OnChangedEv(((IPrjApplication)this).CommunicationObjects, changeDescription))
 				return false;

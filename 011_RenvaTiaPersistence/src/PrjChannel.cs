@@ -403,7 +403,7 @@ namespace RenvaTia.Persistence
 			
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(s.ItemID);
-			cd.eChangeType = ChangeDescription.ChangeType.New;
+			cd.eChangeType = ChangeDescription.ChangeType.chgAdded;
 			cd.Object.TypeName =  s.GetType().Name;
 
 			bool bResult = true;
@@ -650,7 +650,7 @@ namespace RenvaTia.Persistence
                                 DropActions(pch);
                                 ChangeDescription cd = new ChangeDescription();
                                 cd.Object = new DomainObjectBase(pch.ItemID);
-                                cd.eChangeType = ChangeDescription.ChangeType.Changed;
+                                cd.eChangeType = ChangeDescription.ChangeType.chgProperty;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren
                                 // Alle Eventhandler werden aufgerufen
@@ -669,7 +669,7 @@ namespace RenvaTia.Persistence
                                 DropActions(pch);
                                 ChangeDescription cd = new ChangeDescription();
                                 cd.Object = new DomainObjectBase(pch.ItemID);
-                                cd.eChangeType = ChangeDescription.ChangeType.Changed;
+                                cd.eChangeType = ChangeDescription.ChangeType.chgProperty;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren
                                 // Alle Eventhandler werden aufgerufen
@@ -730,7 +730,7 @@ namespace RenvaTia.Persistence
                             
                                 ChangeDescription cd = new ChangeDescription();
                                 cd.Object = new DomainObjectBase(pch.ItemID);
-                                cd.eChangeType = ChangeDescription.ChangeType.Changed;
+                                cd.eChangeType = ChangeDescription.ChangeType.chgProperty;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren
                                 // Alle Eventhandler werden aufgerufen
@@ -763,7 +763,7 @@ namespace RenvaTia.Persistence
                             
                                 ChangeDescription cd = new ChangeDescription();
                                 cd.Object = new DomainObjectBase(pch.ItemID);
-                                cd.eChangeType = ChangeDescription.ChangeType.Changed;
+                                cd.eChangeType = ChangeDescription.ChangeType.chgProperty;
                                 cd.Object.TypeName = ((Data)pch).GetType().Name;	
                                 // Product Factory informieren
                                 // Alle Eventhandler werden aufgerufen

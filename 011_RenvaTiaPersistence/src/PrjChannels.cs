@@ -97,7 +97,7 @@ namespace RenvaTia.Persistence
         bool IDomainObjectChangeNotification.OnChanged(object sender, ChangeDescription changeDescription)
         {
             Guid g = changeDescription.Object.ItemID; // ID des geänderten Objekts
-            if (changeDescription.eChangeType == ChangeDescription.ChangeType.Deleted)
+            if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
             {
                 // A channel deleted anywhere is dropped from this list and from the factory by its
                 // ItemID.

@@ -240,7 +240,7 @@ namespace RenvaTia.Persistence
 			ChangeDescription changeDescription = new ChangeDescription();
 			changeDescription.Object = new DomainObjectBase( ( ( IData ) newParameter ).ItemID );
 			changeDescription.Object.TypeName = newParameter.GetType().Name;
-			changeDescription.eChangeType = ChangeDescription.ChangeType.New;
+			changeDescription.eChangeType = ChangeDescription.ChangeType.chgAdded;
 			// A client that cancels the change stops the operation with false before the parameter
 			// event is raised.
 			if ( ProductFactory.ClientCancelEvent.OnChangedEv( ( ( IPrjParameter ) this ).PrjParameters, changeDescription ) )

@@ -133,7 +133,7 @@ namespace RenvaTia.Persistence
 
             Guid changedObject = changeDescription.Object.ItemID;
 
-			if ( changeDescription.eChangeType == ChangeDescription.ChangeType.Deleted )
+			if ( changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted )
 			{
 				Remove( changedObject );
 

@@ -57,7 +57,7 @@ namespace RenvaTia.Persistence
 
 			// Added and Deleted are handled here; any other change type is ignored and still
 			// reports success.
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.Added)
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgAdded)
 			{
 				// A change raised by this collection is skipped because it has already added the
 				// item, and items whose parent is not under this collection's parent belong to
@@ -66,7 +66,7 @@ namespace RenvaTia.Persistence
 					return true;
 				Add(TopObject.Factory.GetProject(ItemID));
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Deleted)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				// Deletes are not filtered by sender or parent, so every attached collection
 				// removes the item by ItemID and the factory entry is dropped as well.

@@ -563,7 +563,7 @@ namespace RenvaTia.Persistence
 			Guid ItemID = changeDescription.Object.ItemID;
 			Guid ParentID = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.Added)
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgAdded)
 			{
 				// Same filter as the project list: changes that came from this collection or that
 				// belong to another domain are ignored.
@@ -571,7 +571,7 @@ namespace RenvaTia.Persistence
 					return true;
 				Add(TopObject.Factory.GetRoom(ItemID));
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Deleted)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				Remove(ItemID);
 				TopObject.Factory.RemoveRoom(ItemID);

@@ -82,13 +82,13 @@ namespace RenvaTia.Persistence
 		{
 			Guid itemID       = changeDescription.Object.ItemID;
 			Guid parentItemID = ((DomainObjectBase)changeDescription.Object).ParentItemID;
-			if (changeDescription.eChangeType == ChangeDescription.ChangeType.Add)
+			if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgAdded)
 			{
 				if ( (sender == this) || (!((Data)Parent).IsChild(parentItemID)) )
 					return true;
 				Add(TopObject.Factory.GetSetting2(itemID));
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Remove)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
                 Remove(itemID);
                 TopObject.Factory.RemoveSetting(itemID);

@@ -86,7 +86,7 @@ namespace RenvaTia.Persistence
 			Guid		itemID		 = changeDescription.Object.ItemID;
 			Guid		parentItemID = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
-			if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.Add)
+			if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
 			{
 				// Adds raised by this collection itself, or for items whose parent is not our
 				// parent, are ignored so nothing is added twice or into the wrong set.
@@ -95,7 +95,7 @@ namespace RenvaTia.Persistence
 				Add(TopObject.Factory.GetSpecialDayName(itemID));
 				
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Delete)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				// Deletes are not filtered by parent; Remove is applied to every listening
 				// collection and the factory entry is dropped as well.

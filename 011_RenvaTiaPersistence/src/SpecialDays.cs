@@ -81,7 +81,7 @@ namespace RenvaTia.Persistence
 			Guid		itemID		 = changeDescription.Object.ItemID;
 			Guid		parentItemID = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
-			if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.Add)
+			if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
 			{
 				// Ignores adds this collection raised itself and adds for items under a different
 				// special-day set.
@@ -89,7 +89,7 @@ namespace RenvaTia.Persistence
 					return true;
 				Add(TopObject.Factory.GetSpecialDay(itemID));
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Delete)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				// Deletes are applied regardless of parent and also drop the item from the
 				// factory.

@@ -81,7 +81,7 @@ namespace RenvaTia.Persistence
 			Guid		itemID		 = changeDescription.Object.ItemID;
 			Guid		parentItemID = ((DomainObjectBase)changeDescription.Object).ParentItemID;
 
-			if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.Add)
+			if (changeDescription.eChangeType == PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded)
 			{
 				// Adds raised here, or for events under another controller, are ignored to avoid
 				// duplicates and foreign items.
@@ -90,7 +90,7 @@ namespace RenvaTia.Persistence
 				Guid m_guid = itemID;
 				Add(TopObject.Factory.GetTimeEvent(m_guid));				
 			}
-			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.Delete)
+			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
 				// Deletes are applied without a parent check and the factory entry is removed as
 				// well.
