@@ -63,7 +63,7 @@ public class Functions : Collection, IFunctions, System.Collections.IEnumerable
 
 			IFunction IFunctions.Item([In] int index)
 				{
-				try { int indx = index; return (IFunction) Item(indx); }
+				try { return (IFunction) Item(index); }
 				catch (Exception ex) { throw BLogicException.Translate("783D5D0B-2FC2-41B3-AD5F-FAC4A9E6BFE1", ex); }
 				}
 
