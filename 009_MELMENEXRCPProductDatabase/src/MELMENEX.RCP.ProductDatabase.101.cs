@@ -493,9 +493,9 @@ namespace MELMENEX.RCP.ProductDatabase
                 Page_General obj = new Page_General();
 
                 obj.Initialize(
-                    PayloadLength: 0,
+                    addr: 0,
                     AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-                    FlashAddress: 0x000000,
+                    size: 0x000000,
                     bits: 0x0000000000000000,
                     bitPosition: 0x00,
                     defaultValue: 0x0,
@@ -503,8 +503,8 @@ namespace MELMENEX.RCP.ProductDatabase
                     paraName: ResourceFactory.RManager.GetString("Text_General"),
                     varName: null,
                     varOrder: 0x0000,
-                    RangeValues: 0x00000000,
-                    mandatory: true,
+                    applIndex: 0x00000000,
+                    visible: true,
                     guid: new Guid("5d46b30e-ba5d-46ed-b5cc-abbd775faaee")
                 );
 
@@ -522,11 +522,11 @@ namespace MELMENEX.RCP.ProductDatabase
 					Par_TimeChannelName obj = new Par_TimeChannelName();
 
 					// The channel name is a text parameter bound to Var_String40. Unlike the other
-					// general fields, it has PayloadLength 0 and FlashAddress 0x76.
+					// general fields, it has addr 0 and size 0x76.
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000076,
+						size: 0x000076,
 						bits: 0x0000000000000000,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -534,8 +534,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_TimeChannelName"),
 						varName: "Var_String40",
 						varOrder: 0x0001,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("8095dc8a-5610-44c4-9cac-54e5058b53da")
 					);
 					// The initial text comes from a resource string. It is not derived from
@@ -563,9 +563,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					// option 6 (light scene) is tested as 12. A new option n must be tested as
 					// 2*n, and n can be at most 7 because only three bits are available.
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x000000000000000e,
 						bitPosition: 0x01,
 						defaultValue: 0x0,
@@ -573,8 +573,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_Function"),
 						varName: "Var_Function",
 						varOrder: 0x0002,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("8f6ee09c-218c-4833-a582-da52683eae30")
 					);
 
@@ -606,9 +606,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Par_Function_1Bit obj = new Par_Function_1Bit();
 
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x000000000000000e,
 						bitPosition: 0x01,
 						defaultValue: 0x0,
@@ -616,8 +616,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: null,
 						varName: null,
 						varOrder: 0x0000,
-						RangeValues: 0x00000000,
-						mandatory: false,
+						applIndex: 0x00000000,
+						visible: false,
 						guid: new Guid("b1fd85c6-a9e8-4eb5-a2f0-db1b132189cf")
 					);
 
@@ -646,9 +646,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Par_Function_1Byte_Dec obj = new Par_Function_1Byte_Dec();
 
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x000000000000000e,
 						bitPosition: 0x01,
 						defaultValue: 0x2,
@@ -656,8 +656,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: null,
 						varName: null,
 						varOrder: 0x0000,
-						RangeValues: 0x00000000,
-						mandatory: false,
+						applIndex: 0x00000000,
+						visible: false,
 						guid: new Guid("c5fdccc7-7a9b-40aa-b6e7-9458f2f19fe1")
 					);
 
@@ -683,9 +683,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Par_Function_1Byte_Percent obj = new Par_Function_1Byte_Percent();
 
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x000000000000000e,
 						bitPosition: 0x01,
 						defaultValue: 0x4,
@@ -693,8 +693,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: null,
 						varName: null,
 						varOrder: 0x0000,
-						RangeValues: 0x00000000,
-						mandatory: false,
+						applIndex: 0x00000000,
+						visible: false,
 						guid: new Guid("f8138446-745b-41ff-9407-41df4fad1025")
 					);
 
@@ -720,9 +720,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Par_Function_RTR obj = new Par_Function_RTR();
 
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x000000000000000e,
 						bitPosition: 0x01,
 						defaultValue: 0x6,
@@ -730,8 +730,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: null,
 						varName: null,
 						varOrder: 0x0000,
-						RangeValues: 0x00000000,
-						mandatory: false,
+						applIndex: 0x00000000,
+						visible: false,
 						guid: new Guid("52d695d9-88ab-4bcb-b514-4d2a38be6e1e")
 					);
 
@@ -757,9 +757,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Par_Function_RTR_1Byte obj = new Par_Function_RTR_1Byte();
 
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x000000000000000e,
 						bitPosition: 0x01,
 						defaultValue: 0x8,
@@ -767,8 +767,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: null,
 						varName: null,
 						varOrder: 0x0000,
-						RangeValues: 0x00000000,
-						mandatory: false,
+						applIndex: 0x00000000,
+						visible: false,
 						guid: new Guid("769aabb0-cb86-4115-961b-6e29bc4f501d")
 					);
 
@@ -794,9 +794,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Par_Function_Temperatur obj = new Par_Function_Temperatur();
 
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x000000000000000e,
 						bitPosition: 0x01,
 						defaultValue: 0xa,
@@ -804,8 +804,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: null,
 						varName: null,
 						varOrder: 0x0000,
-						RangeValues: 0x00000000,
-						mandatory: false,
+						applIndex: 0x00000000,
+						visible: false,
 						guid: new Guid("c1cc4f39-b38e-41ea-801f-b6c7514296c6")
 					);
 
@@ -826,9 +826,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					// Enable flag in bit 0 of byte 0x76, using Var_YesNo. Value 1 makes Obj_Enable
 					// visible and creates Par_EnableObjectAfterReset.
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x0000000000000001,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -836,8 +836,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_EnableObject"),
 						varName: "Var_YesNo",
 						varOrder: 0x0003,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("9ac0e086-f79a-4b65-a696-2359c05f66e2")
 					);
 
@@ -868,9 +868,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					// A two-bit field (mask 0x30, bits 4 to 5) in the same byte 0x76 as the
 					// function and the enable flag.
 					obj.Initialize(
-						PayloadLength: 0x000076,
+						addr: 0x000076,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x0000000000000030,
 						bitPosition: 0x04,
 						defaultValue: 0x0,
@@ -878,8 +878,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_EnableObjectAfterReset"),
 						varName: "Var_EnabledDisabled",
 						varOrder: 0x0004,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("48a419b3-8272-4eb4-a512-db2a9d9a5e5b")
 					);
 
@@ -903,9 +903,9 @@ namespace MELMENEX.RCP.ProductDatabase
                 Matrix_SwitchTimes obj = new Matrix_SwitchTimes();
 
                 obj.Initialize(
-                    PayloadLength: 0,
+                    addr: 0,
                     AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-                    FlashAddress: 0x000001,
+                    size: 0x000001,
                     bits: 0x0000000000000000,
                     bitPosition: 0x00,
                     defaultValue: 0x0,
@@ -913,8 +913,8 @@ namespace MELMENEX.RCP.ProductDatabase
                     paraName: null,
                     varName: null,
                     varOrder: 0x0010,
-                    RangeValues: 0x00000000,
-                    mandatory: true,
+                    applIndex: 0x00000000,
+                    visible: true,
                     guid: new Guid("9b9a6f77-aefd-4eb3-b086-3afbe2d81c44")
                 );
 
@@ -937,9 +937,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Col_TimeChannels obj = new Col_TimeChannels();
 
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-						FlashAddress: 0x000001,
+						size: 0x000001,
 						bits: 0x0000000000000000,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -947,8 +947,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_Parameter"),
 						varName: null,
 						varOrder: 0x0001,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("5a1842a6-5dac-48a8-adcb-9ce3aa12464d")
 					);
 
@@ -966,9 +966,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Page_Time obj = new Page_Time();
 
 						obj.Initialize(
-							PayloadLength: 0,
+							addr: 0,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-							FlashAddress: 0x000000,
+							size: 0x000000,
 							bits: 0x0000000000000000,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -976,8 +976,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: ResourceFactory.RManager.GetString("Text_Uhrzeit"),
 							varName: null,
 							varOrder: 0x0001,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("07e805d5-741e-4d5f-b27c-1a05e66a5068")
 						);
 
@@ -996,9 +996,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Page_Weekday obj = new Page_Weekday();
 
 						obj.Initialize(
-							PayloadLength: 0,
+							addr: 0,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-							FlashAddress: 0x000000,
+							size: 0x000000,
 							bits: 0x0000000000000000,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1006,8 +1006,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: ResourceFactory.RManager.GetString("Text_Wochentag"),
 							varName: null,
 							varOrder: 0x0002,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b57d1938-a16e-472f-a147-fb87d69403cd")
 						);
 
@@ -1026,9 +1026,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Page_State obj = new Page_State();
 
 						obj.Initialize(
-							PayloadLength: 0,
+							addr: 0,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-							FlashAddress: 0x000000,
+							size: 0x000000,
 							bits: 0x0000000000000000,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1036,8 +1036,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: ResourceFactory.RManager.GetString("Text_Zustand"),
 							varName: null,
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("434c6d0d-23a8-40a9-9f2c-5fa0e87ee17f")
 						);
 
@@ -1056,9 +1056,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Page_Astro obj = new Page_Astro();
 
 						obj.Initialize(
-							PayloadLength: 0,
+							addr: 0,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-							FlashAddress: 0x000000,
+							size: 0x000000,
 							bits: 0x0000000000000000,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1066,8 +1066,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: ResourceFactory.RManager.GetString("Text_Astro"),
 							varName: null,
 							varOrder: 0x0004,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("3f934b2c-1581-4302-83d2-73064a835686")
 						);
 
@@ -1086,9 +1086,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Page_AstroBlocking obj = new Page_AstroBlocking();
 
 						obj.Initialize(
-							PayloadLength: 0,
+							addr: 0,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-							FlashAddress: 0x000000,
+							size: 0x000000,
 							bits: 0x0000000000000000,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1096,8 +1096,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: ResourceFactory.RManager.GetString("Text_Sperrung"),
 							varName: null,
 							varOrder: 0x0005,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("8340b893-d548-40ec-b721-bb89bd0396fa")
 						);
 
@@ -1116,9 +1116,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Page_AstroBlockingTime obj = new Page_AstroBlockingTime();
 
 						obj.Initialize(
-							PayloadLength: 0,
+							addr: 0,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-							FlashAddress: 0x000000,
+							size: 0x000000,
 							bits: 0x0000000000000000,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1126,8 +1126,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: ResourceFactory.RManager.GetString("Text_Sperrzeit"),
 							varName: null,
 							varOrder: 0x0006,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("d2074901-f2e3-4600-8614-9928a540d2a6")
 						);
 
@@ -1146,9 +1146,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Page_TimerEnable obj = new Page_TimerEnable();
 
 						obj.Initialize(
-							PayloadLength: 0,
+							addr: 0,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-							FlashAddress: 0x000000,
+							size: 0x000000,
 							bits: 0x0000000000000000,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1156,8 +1156,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: ResourceFactory.RManager.GetString("Text_Schaltfunktion"),
 							varName: null,
 							varOrder: 0x0007,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b60a111e-ffd3-477d-9859-ff4dabfcc312")
 						);
 
@@ -1182,9 +1182,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					Col_SwitchTime1 obj = new Col_SwitchTime1();
 
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-						FlashAddress: 0x000000,
+						size: 0x000000,
 						bits: 0x0000000000000000,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -1192,8 +1192,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_SwitchTime1"),
 						varName: null,
 						varOrder: 0x0002,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("eff2027f-71a9-413f-92c7-3a740bdfaa7f")
 					);
 
@@ -1213,9 +1213,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// The two-byte time starts at the block base, 0x77. The time value itself
 						// takes the full 0xffff mask.
 						obj.Initialize(
-							PayloadLength: 0x000077,
+							addr: 0x000077,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1223,8 +1223,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0001,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b80ce9fe-ea37-4065-87ae-7cb0fdb69ec5")
 						);
 
@@ -1245,9 +1245,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// The weekday is a 7-bit mask (0x7f) at base+7 (0x7e). The default 0x3e is
 						// 62, which is Monday to Friday, because 2+4+8+16+32 = 62.
 						obj.Initialize(
-							PayloadLength: 0x00007e,
+							addr: 0x00007e,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x000000000000007f,
 							bitPosition: 0x00,
 							defaultValue: 0x3e,
@@ -1255,8 +1255,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Weekday",
 							varOrder: 0x0002,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("551920bb-0045-48c5-a6aa-668626203737")
 						);
 
@@ -1286,9 +1286,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_SwitchObjectValue obj = new Par_SwitchObjectValue();
 
 						obj.Initialize(
-							PayloadLength: 0x000079,
+							addr: 0x000079,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1296,8 +1296,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_OnDownOffUp",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b2131d7f-b7e6-44ba-ba62-0cd3438f1fd7")
 						);
 
@@ -1325,9 +1325,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// This is the only value variant typed as ValueObject. The other 1-byte
 						// variants are typed as Enum.
 						obj.Initialize(
-							PayloadLength: 0x000079,
+							addr: 0x000079,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1335,8 +1335,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_UnsignedByte",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("237ec850-b465-4a6c-bdbe-dc652cd346cf")
 						);
 
@@ -1362,9 +1362,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_Lichtszene_Macro obj = new Par_ValueObject_Lichtszene_Macro();
 
 						obj.Initialize(
-							PayloadLength: 0x000079,
+							addr: 0x000079,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1372,8 +1372,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Value_1_32",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("3b775057-d303-4588-b68a-3f8b5709582f")
 						);
 
@@ -1399,9 +1399,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_100_Percent obj = new Par_ValueObject_0_100_Percent();
 
 						obj.Initialize(
-							PayloadLength: 0x000079,
+							addr: 0x000079,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1409,8 +1409,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Percent",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("6159e74d-ade1-41ca-8ade-02dfc2f809f5")
 						);
 
@@ -1439,9 +1439,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// covers 0x79 to 0x7c and ends just before the shared flag byte at 0x7d.
 						// Its limits come from Var_Float0_50 (0 to 50).
 						obj.Initialize(
-							PayloadLength: 0x000079,
+							addr: 0x000079,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000004,
+							size: 0x000004,
 							bits: 0x0000000000ffffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1449,8 +1449,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Float0_50",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("3ad1f90b-35d7-4562-9e2b-c4ff8350f5e1")
 						);
 					// The initial float value is set separately from defaultValue.
@@ -1480,9 +1480,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// A 16-bit field using Var_StandbyComfortNight, whose values 0, 256 and 1
 						// differ in either the high byte or the low byte.
 						obj.Initialize(
-							PayloadLength: 0x000079,
+							addr: 0x000079,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1490,8 +1490,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("476a2e21-b24d-48cb-aa09-496e4b91eb13")
 						);
 
@@ -1518,9 +1518,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 						// The default 1 selects comfort in Var_StandbyComfortNight1Bye.
 						obj.Initialize(
-							PayloadLength: 0x000079,
+							addr: 0x000079,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -1528,8 +1528,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight1Bye",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("37833fba-db8c-4d51-b334-79013fcff1f1")
 						);
 
@@ -1551,9 +1551,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// blocking on bits 0 to 1 (mask 0x03) and timer enable on bits 4 to 5
 						// (mask 0x30). Bit 3 and bits 6 to 7 are not used by any field shown.
 						obj.Initialize(
-							PayloadLength: 0x00007d,
+							addr: 0x00007d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000004,
 							bitPosition: 0x02,
 							defaultValue: 0x0,
@@ -1561,8 +1561,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_ActiveInactive",
 							varOrder: 0x0004,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("e330909c-60f8-4a3c-8f33-a4b128d622a1")
 						);
 
@@ -1583,9 +1583,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// The default 1 means "not before" in Var_AstroBlocking. Value 3 has no
 						// label, even though the two-bit mask allows it.
 						obj.Initialize(
-							PayloadLength: 0x00007d,
+							addr: 0x00007d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000003,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -1593,8 +1593,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_AstroBlocking",
 							varOrder: 0x0005,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("c0157658-d177-4cc2-b058-33df3547a782")
 						);
 
@@ -1615,9 +1615,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// The blocking time is two bytes at base+8 (0x7f), the last bytes of the
 						// block.
 						obj.Initialize(
-							PayloadLength: 0x00007f,
+							addr: 0x00007f,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1625,8 +1625,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0006,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("073ce22b-5a6b-4992-9f66-70b1df4e764a")
 						);
 
@@ -1647,9 +1647,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						// The default 0 means "always inactive", so every new switch time stays
 						// off until someone sets it.
 						obj.Initialize(
-							PayloadLength: 0x00007d,
+							addr: 0x00007d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000030,
 							bitPosition: 0x04,
 							defaultValue: 0x0,
@@ -1657,8 +1657,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_TimerEnable",
 							varOrder: 0x0007,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b91ea322-6a82-4ce7-b5ff-cc9782f6bdf4")
 						);
 
@@ -1680,9 +1680,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					// Switch time 2 occupies 0x83 to 0x8b. Its rows use the same offsets from that
 					// base as switch time 1.
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-						FlashAddress: 0x000000,
+						size: 0x000000,
 						bits: 0x0000000000000000,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -1690,8 +1690,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_SwitchTime2"),
 						varName: null,
 						varOrder: 0x0003,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("56098d49-4408-4b4d-b1a1-b6eee21cc8f8")
 					);
 
@@ -1709,9 +1709,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Time obj = new Par_Time();
 
 						obj.Initialize(
-							PayloadLength: 0x000083,
+							addr: 0x000083,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1719,8 +1719,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0001,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("523fe106-7672-4990-81b9-16de2f33510b")
 						);
 
@@ -1739,9 +1739,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Weekday obj = new Par_Weekday();
 
 						obj.Initialize(
-							PayloadLength: 0x00008a,
+							addr: 0x00008a,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x000000000000007f,
 							bitPosition: 0x00,
 							defaultValue: 0x3e,
@@ -1749,8 +1749,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Weekday",
 							varOrder: 0x0002,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("2970f5cf-cbdc-4061-9dda-dd644d22c5d3")
 						);
 
@@ -1776,9 +1776,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_SwitchObjectValue obj = new Par_SwitchObjectValue();
 
 						obj.Initialize(
-							PayloadLength: 0x000085,
+							addr: 0x000085,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1786,8 +1786,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_OnDownOffUp",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("3d2bf69e-8ddd-4bcc-93ce-a44407d86a8a")
 						);
 
@@ -1813,9 +1813,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_255 obj = new Par_ValueObject_0_255();
 
 						obj.Initialize(
-							PayloadLength: 0x000085,
+							addr: 0x000085,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1823,8 +1823,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_UnsignedByte",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("af0019bb-971e-4be8-948c-3586be38cb94")
 						);
 
@@ -1850,9 +1850,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_Lichtszene_Macro obj = new Par_ValueObject_Lichtszene_Macro();
 
 						obj.Initialize(
-							PayloadLength: 0x000085,
+							addr: 0x000085,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1860,8 +1860,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Value_1_32",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("28a6a5bf-bad4-4985-bad5-7b6fb3246bce")
 						);
 
@@ -1887,9 +1887,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_100_Percent obj = new Par_ValueObject_0_100_Percent();
 
 						obj.Initialize(
-							PayloadLength: 0x000085,
+							addr: 0x000085,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1897,8 +1897,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Percent",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("4c35a8be-cc62-4570-9f00-d2d3dd87c78c")
 						);
 
@@ -1924,9 +1924,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_2Byte obj = new Par_ValueObject_2Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x000085,
+							addr: 0x000085,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000004,
+							size: 0x000004,
 							bits: 0x0000000000ffffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1934,8 +1934,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Float0_50",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("e24ccfdd-de90-4de2-800d-8495d000f07d")
 						);
 					obj.FloatValue = 0.000000f;
@@ -1962,9 +1962,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort obj = new Par_ValueObject_StandbyComfort();
 
 						obj.Initialize(
-							PayloadLength: 0x000085,
+							addr: 0x000085,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -1972,8 +1972,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("c04101c3-8e6b-4171-af62-643def2d2109")
 						);
 
@@ -1999,9 +1999,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort_1Byte obj = new Par_ValueObject_StandbyComfort_1Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x000085,
+							addr: 0x000085,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -2009,8 +2009,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight1Bye",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("1f7b8980-e103-477b-b7c1-0bf4e10cb435")
 						);
 
@@ -2029,9 +2029,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Astro obj = new Par_Astro();
 
 						obj.Initialize(
-							PayloadLength: 0x000089,
+							addr: 0x000089,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000004,
 							bitPosition: 0x02,
 							defaultValue: 0x0,
@@ -2039,8 +2039,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_ActiveInactive",
 							varOrder: 0x0004,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("959229f9-eb13-4983-9f7d-27ca8160feda")
 						);
 
@@ -2059,9 +2059,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroBlocking obj = new Par_AstroBlocking();
 
 						obj.Initialize(
-							PayloadLength: 0x000089,
+							addr: 0x000089,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000003,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -2069,8 +2069,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_AstroBlocking",
 							varOrder: 0x0005,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("72002fd3-ff5f-4172-956b-4eb506606310")
 						);
 
@@ -2089,9 +2089,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroTime obj = new Par_AstroTime();
 
 						obj.Initialize(
-							PayloadLength: 0x00008b,
+							addr: 0x00008b,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2099,8 +2099,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0006,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("02f6f12f-5e2d-4b9f-91cd-31269d4ee809")
 						);
 
@@ -2119,9 +2119,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_TimerEnable obj = new Par_TimerEnable();
 
 						obj.Initialize(
-							PayloadLength: 0x000089,
+							addr: 0x000089,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000030,
 							bitPosition: 0x04,
 							defaultValue: 0x0,
@@ -2129,8 +2129,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_TimerEnable",
 							varOrder: 0x0007,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("4c1ec3a6-2c37-4f37-814a-272651df773d")
 						);
 
@@ -2151,9 +2151,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 					// Switch time 3 occupies 0x8f to 0x97.
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-						FlashAddress: 0x000000,
+						size: 0x000000,
 						bits: 0x0000000000000000,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -2161,8 +2161,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_SwitchTime3"),
 						varName: null,
 						varOrder: 0x0004,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("028f0bab-ad6c-4521-bf11-a88a4c6c0e70")
 					);
 
@@ -2180,9 +2180,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Time obj = new Par_Time();
 
 						obj.Initialize(
-							PayloadLength: 0x00008f,
+							addr: 0x00008f,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2190,8 +2190,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0001,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("09455e9a-3d96-40f0-8a87-1f628fcf7da6")
 						);
 
@@ -2210,9 +2210,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Weekday obj = new Par_Weekday();
 
 						obj.Initialize(
-							PayloadLength: 0x000096,
+							addr: 0x000096,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x000000000000007f,
 							bitPosition: 0x00,
 							defaultValue: 0x3e,
@@ -2220,8 +2220,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Weekday",
 							varOrder: 0x0002,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("f870be99-de8d-4cf7-8c13-02ed39dd9800")
 						);
 
@@ -2247,9 +2247,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_SwitchObjectValue obj = new Par_SwitchObjectValue();
 
 						obj.Initialize(
-							PayloadLength: 0x000091,
+							addr: 0x000091,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2257,8 +2257,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_OnDownOffUp",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("d70ccdd4-6256-4e80-bbd9-72105596f997")
 						);
 
@@ -2284,9 +2284,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_255 obj = new Par_ValueObject_0_255();
 
 						obj.Initialize(
-							PayloadLength: 0x000091,
+							addr: 0x000091,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2294,8 +2294,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_UnsignedByte",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("32c084c4-ee2e-40c2-bee4-a3939ba9390b")
 						);
 
@@ -2321,9 +2321,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_Lichtszene_Macro obj = new Par_ValueObject_Lichtszene_Macro();
 
 						obj.Initialize(
-							PayloadLength: 0x000091,
+							addr: 0x000091,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2331,8 +2331,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Value_1_32",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("0d7982df-f49f-4554-a8c3-381d17ab3368")
 						);
 
@@ -2358,9 +2358,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_100_Percent obj = new Par_ValueObject_0_100_Percent();
 
 						obj.Initialize(
-							PayloadLength: 0x000091,
+							addr: 0x000091,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2368,8 +2368,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Percent",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("6122a7b6-40be-4ed5-ac84-8890028b1b84")
 						);
 
@@ -2395,9 +2395,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_2Byte obj = new Par_ValueObject_2Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x000091,
+							addr: 0x000091,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000004,
+							size: 0x000004,
 							bits: 0x0000000000ffffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2405,8 +2405,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Float0_50",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("4ad0134b-dbd8-4ada-978e-3fb5454792f6")
 						);
 					obj.FloatValue = 0.000000f;
@@ -2433,9 +2433,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort obj = new Par_ValueObject_StandbyComfort();
 
 						obj.Initialize(
-							PayloadLength: 0x000091,
+							addr: 0x000091,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2443,8 +2443,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("9933a5fd-5c06-4d0f-8942-e1bf82fffc46")
 						);
 
@@ -2470,9 +2470,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort_1Byte obj = new Par_ValueObject_StandbyComfort_1Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x000091,
+							addr: 0x000091,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -2480,8 +2480,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight1Bye",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("6d9d4a24-1ad7-4509-9b66-a93798c5f39c")
 						);
 
@@ -2500,9 +2500,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Astro obj = new Par_Astro();
 
 						obj.Initialize(
-							PayloadLength: 0x000095,
+							addr: 0x000095,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000004,
 							bitPosition: 0x02,
 							defaultValue: 0x0,
@@ -2510,8 +2510,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_ActiveInactive",
 							varOrder: 0x0004,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("5f0ee149-9877-4e78-a00d-1cc586978917")
 						);
 
@@ -2530,9 +2530,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroBlocking obj = new Par_AstroBlocking();
 
 						obj.Initialize(
-							PayloadLength: 0x000095,
+							addr: 0x000095,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000003,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -2540,8 +2540,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_AstroBlocking",
 							varOrder: 0x0005,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("af612b7d-7bda-4a9f-b6c9-2b079f1617fa")
 						);
 
@@ -2560,9 +2560,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroTime obj = new Par_AstroTime();
 
 						obj.Initialize(
-							PayloadLength: 0x000097,
+							addr: 0x000097,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2570,8 +2570,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0006,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("1e79bd7f-3069-47cb-9406-4b0f638fa114")
 						);
 
@@ -2590,9 +2590,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_TimerEnable obj = new Par_TimerEnable();
 
 						obj.Initialize(
-							PayloadLength: 0x000095,
+							addr: 0x000095,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000030,
 							bitPosition: 0x04,
 							defaultValue: 0x0,
@@ -2600,8 +2600,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_TimerEnable",
 							varOrder: 0x0007,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("ff4057b2-9ada-43c0-a8c2-8522d1bddba7")
 						);
 
@@ -2622,9 +2622,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 					// Switch time 4 occupies 0x9b to 0xa3.
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-						FlashAddress: 0x000000,
+						size: 0x000000,
 						bits: 0x0000000000000000,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -2632,8 +2632,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_SwitchTime4"),
 						varName: null,
 						varOrder: 0x0005,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("082660bc-ca8a-48db-a168-c57fd34c41f9")
 					);
 
@@ -2651,9 +2651,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Time obj = new Par_Time();
 
 						obj.Initialize(
-							PayloadLength: 0x00009b,
+							addr: 0x00009b,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2661,8 +2661,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0001,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("6cda5018-0786-4c68-9ef8-0c427dcb6a9e")
 						);
 
@@ -2681,9 +2681,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Weekday obj = new Par_Weekday();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a2,
+							addr: 0x0000a2,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x000000000000007f,
 							bitPosition: 0x00,
 							defaultValue: 0x3e,
@@ -2691,8 +2691,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Weekday",
 							varOrder: 0x0002,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("2b854bce-960c-4515-b15e-b3bf4029aa98")
 						);
 
@@ -2718,9 +2718,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_SwitchObjectValue obj = new Par_SwitchObjectValue();
 
 						obj.Initialize(
-							PayloadLength: 0x00009d,
+							addr: 0x00009d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2728,8 +2728,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_OnDownOffUp",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("7532bcbc-1e78-436b-ad2e-b06976c974d0")
 						);
 
@@ -2755,9 +2755,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_255 obj = new Par_ValueObject_0_255();
 
 						obj.Initialize(
-							PayloadLength: 0x00009d,
+							addr: 0x00009d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2765,8 +2765,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_UnsignedByte",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("469c0940-b015-4390-b537-e2978028d1e8")
 						);
 
@@ -2792,9 +2792,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_Lichtszene_Macro obj = new Par_ValueObject_Lichtszene_Macro();
 
 						obj.Initialize(
-							PayloadLength: 0x00009d,
+							addr: 0x00009d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2802,8 +2802,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Value_1_32",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b9a77814-064d-4d15-b508-5efcd7c8e5c6")
 						);
 
@@ -2829,9 +2829,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_100_Percent obj = new Par_ValueObject_0_100_Percent();
 
 						obj.Initialize(
-							PayloadLength: 0x00009d,
+							addr: 0x00009d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2839,8 +2839,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Percent",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("a0ca7d59-74a7-49bf-8690-da5ab85743de")
 						);
 
@@ -2866,9 +2866,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_2Byte obj = new Par_ValueObject_2Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x00009d,
+							addr: 0x00009d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000004,
+							size: 0x000004,
 							bits: 0x0000000000ffffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2876,8 +2876,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Float0_50",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("8b916121-5009-45cb-98da-5d6afa868802")
 						);
 					obj.FloatValue = 0.000000f;
@@ -2904,9 +2904,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort obj = new Par_ValueObject_StandbyComfort();
 
 						obj.Initialize(
-							PayloadLength: 0x00009d,
+							addr: 0x00009d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -2914,8 +2914,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b25c0ce7-2cdd-4bf4-9feb-d7cf8b13295d")
 						);
 
@@ -2941,9 +2941,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort_1Byte obj = new Par_ValueObject_StandbyComfort_1Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x00009d,
+							addr: 0x00009d,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -2951,8 +2951,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight1Bye",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b2036233-fac9-4eee-85ad-ad8c04101aab")
 						);
 
@@ -2971,9 +2971,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Astro obj = new Par_Astro();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a1,
+							addr: 0x0000a1,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000004,
 							bitPosition: 0x02,
 							defaultValue: 0x0,
@@ -2981,8 +2981,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_ActiveInactive",
 							varOrder: 0x0004,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("c85186aa-890e-4580-9434-30ade390f2a4")
 						);
 
@@ -3001,9 +3001,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroBlocking obj = new Par_AstroBlocking();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a1,
+							addr: 0x0000a1,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000003,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -3011,8 +3011,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_AstroBlocking",
 							varOrder: 0x0005,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("beff407d-c823-42da-b139-8f6c43afa7de")
 						);
 
@@ -3031,9 +3031,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroTime obj = new Par_AstroTime();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a3,
+							addr: 0x0000a3,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3041,8 +3041,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0006,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("a8720a7e-d007-4821-9077-27607285323c")
 						);
 
@@ -3061,9 +3061,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_TimerEnable obj = new Par_TimerEnable();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a1,
+							addr: 0x0000a1,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000030,
 							bitPosition: 0x04,
 							defaultValue: 0x0,
@@ -3071,8 +3071,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_TimerEnable",
 							varOrder: 0x0007,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("461b7169-644d-4bbb-928f-cd9832473fde")
 						);
 
@@ -3094,9 +3094,9 @@ namespace MELMENEX.RCP.ProductDatabase
 					// Switch time 5 occupies 0xa7 to 0xaf, the highest offsets in this
 					// application.
 					obj.Initialize(
-						PayloadLength: 0,
+						addr: 0,
 						AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.CommonPage,
-						FlashAddress: 0x000000,
+						size: 0x000000,
 						bits: 0x0000000000000000,
 						bitPosition: 0x00,
 						defaultValue: 0x0,
@@ -3104,8 +3104,8 @@ namespace MELMENEX.RCP.ProductDatabase
 						paraName: ResourceFactory.RManager.GetString("Text_SwitchTime5"),
 						varName: null,
 						varOrder: 0x0006,
-						RangeValues: 0x00000000,
-						mandatory: true,
+						applIndex: 0x00000000,
+						visible: true,
 						guid: new Guid("cd77b706-62ea-4b1b-8edb-c768a047f6ea")
 					);
 
@@ -3123,9 +3123,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Time obj = new Par_Time();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a7,
+							addr: 0x0000a7,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3133,8 +3133,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0001,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("2c881876-c77f-4731-b205-452a31b635c0")
 						);
 
@@ -3153,9 +3153,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Weekday obj = new Par_Weekday();
 
 						obj.Initialize(
-							PayloadLength: 0x0000ae,
+							addr: 0x0000ae,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x000000000000007f,
 							bitPosition: 0x00,
 							defaultValue: 0x3e,
@@ -3163,8 +3163,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Weekday",
 							varOrder: 0x0002,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("299f7c45-b92e-4d0b-a6f9-9200a1068524")
 						);
 
@@ -3190,9 +3190,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_SwitchObjectValue obj = new Par_SwitchObjectValue();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a9,
+							addr: 0x0000a9,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3200,8 +3200,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_OnDownOffUp",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("56d53518-ad94-4c0d-895f-513dadf2b9c4")
 						);
 
@@ -3227,9 +3227,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_255 obj = new Par_ValueObject_0_255();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a9,
+							addr: 0x0000a9,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3237,8 +3237,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_UnsignedByte",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("88264403-8aad-4d68-88ec-f1d870e14dc1")
 						);
 
@@ -3264,9 +3264,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_Lichtszene_Macro obj = new Par_ValueObject_Lichtszene_Macro();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a9,
+							addr: 0x0000a9,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3274,8 +3274,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Value_1_32",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("b264ba17-b4e1-4d8a-ba16-55260ad5a068")
 						);
 
@@ -3301,9 +3301,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_0_100_Percent obj = new Par_ValueObject_0_100_Percent();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a9,
+							addr: 0x0000a9,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3311,8 +3311,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Percent",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("13fb95b9-bbf3-4775-876a-edb289701020")
 						);
 
@@ -3338,9 +3338,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_2Byte obj = new Par_ValueObject_2Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a9,
+							addr: 0x0000a9,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000004,
+							size: 0x000004,
 							bits: 0x0000000000ffffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3348,8 +3348,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_Float0_50",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("3c1b5279-777e-4087-b4e1-4c27a3fdc6f5")
 						);
 					obj.FloatValue = 0.000000f;
@@ -3376,9 +3376,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort obj = new Par_ValueObject_StandbyComfort();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a9,
+							addr: 0x0000a9,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3386,8 +3386,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("e29e9506-834b-486c-a799-7512ae49a60b")
 						);
 
@@ -3413,9 +3413,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_ValueObject_StandbyComfort_1Byte obj = new Par_ValueObject_StandbyComfort_1Byte();
 
 						obj.Initialize(
-							PayloadLength: 0x0000a9,
+							addr: 0x0000a9,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x00000000000000ff,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -3423,8 +3423,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_StandbyComfortNight1Bye",
 							varOrder: 0x0003,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("51a52ae7-c539-45c2-ba20-9d40809209e4")
 						);
 
@@ -3443,9 +3443,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_Astro obj = new Par_Astro();
 
 						obj.Initialize(
-							PayloadLength: 0x0000ad,
+							addr: 0x0000ad,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000004,
 							bitPosition: 0x02,
 							defaultValue: 0x0,
@@ -3453,8 +3453,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_ActiveInactive",
 							varOrder: 0x0004,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("74a5b50e-e5a0-48d1-a7fb-e32788f688c3")
 						);
 
@@ -3473,9 +3473,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroBlocking obj = new Par_AstroBlocking();
 
 						obj.Initialize(
-							PayloadLength: 0x0000ad,
+							addr: 0x0000ad,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000003,
 							bitPosition: 0x00,
 							defaultValue: 0x1,
@@ -3483,8 +3483,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_AstroBlocking",
 							varOrder: 0x0005,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("6a2712dd-99c8-4ced-8cda-a47ca28e71a8")
 						);
 
@@ -3503,9 +3503,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_AstroTime obj = new Par_AstroTime();
 
 						obj.Initialize(
-							PayloadLength: 0x0000af,
+							addr: 0x0000af,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000002,
+							size: 0x000002,
 							bits: 0x000000000000ffff,
 							bitPosition: 0x00,
 							defaultValue: 0x0,
@@ -3513,8 +3513,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: null,
 							varOrder: 0x0006,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("719d1f3f-4b52-43e2-bceb-14d8d73c6662")
 						);
 
@@ -3533,9 +3533,9 @@ namespace MELMENEX.RCP.ProductDatabase
 						Par_TimerEnable obj = new Par_TimerEnable();
 
 						obj.Initialize(
-							PayloadLength: 0x0000ad,
+							addr: 0x0000ad,
 							AddrAttribute: RenvaTia.PDBEnums.AddrAttribute.NonVolatile,
-							FlashAddress: 0x000001,
+							size: 0x000001,
 							bits: 0x0000000000000030,
 							bitPosition: 0x04,
 							defaultValue: 0x0,
@@ -3543,8 +3543,8 @@ namespace MELMENEX.RCP.ProductDatabase
 							paraName: null,
 							varName: "Var_TimerEnable",
 							varOrder: 0x0007,
-							RangeValues: 0x00000000,
-							mandatory: true,
+							applIndex: 0x00000000,
+							visible: true,
 							guid: new Guid("1cd7f57f-6325-4144-ab24-787d02f24fd2")
 						);
 

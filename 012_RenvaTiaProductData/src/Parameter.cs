@@ -24,16 +24,14 @@ namespace RenvaTia.ProductData
 		/// Size bytes at Addr.
 		/// </summary>
 		/// <remarks>
-		/// Parameter names as the product database passes them by name: PayloadLength is the
-		/// address, FlashAddress the size, bits the mask, bitPosition the shift, defaultValue the
-		/// initial value, varOrder the display order, RangeValues the application index and
-		/// mandatory the visibility.
+		/// Parameter names as the product database passes them by name: bits is the mask,
+		/// bitPosition the shift, defaultValue the initial value and varOrder the display order.
 		/// </remarks>
-		protected void Initialize(UInt32 PayloadLength, AddrAttribute AddrAttribute, UInt32 FlashAddress, UInt64 bits, byte bitPosition, Int64 defaultValue, ParamType paraType, string paraName, string varName, int varOrder, UInt32 RangeValues, bool mandatory, Guid guid)
+		protected void Initialize(UInt32 addr, AddrAttribute AddrAttribute, UInt32 size, UInt64 bits, byte bitPosition, Int64 defaultValue, ParamType paraType, string paraName, string varName, int varOrder, UInt32 applIndex, bool visible, Guid guid)
 		{
-			Addr = PayloadLength;
+			Addr = addr;
 			this.addressAttribute = AddrAttribute;
-			Size = FlashAddress;
+			Size = size;
 			Mask = bits;
 			Shift = bitPosition;
 			Init = defaultValue;
@@ -42,8 +40,8 @@ namespace RenvaTia.ProductData
 			ItemID = guid;
 			Text = paraName;
 			Variable = varName;
-			ApplIndex = RangeValues;
-			this.visible = mandatory;
+			ApplIndex = applIndex;
+			this.visible = visible;
 		}
 
 		public string StringValue
