@@ -90,7 +90,7 @@ namespace MELMENEX.RCP.ProductDatabase
 		{
 			/// <summary>
 			/// The object exists only while the function is option 0 (1 bit), stored as 0 in bits 1
-			/// to 3. Every function object below shares Key 0; this works because exactly one of
+			/// to 3. Every function object below shares position 0; this works because exactly one of
 			/// them passes CanCreate for any function value.
 			/// </summary>
 			public static bool CanCreate()
@@ -106,18 +106,18 @@ namespace MELMENEX.RCP.ProductDatabase
         	{
 				Obj_Switch obj = new Obj_Switch();
 			
-				// Key 0 is shared with the other function objects, which are mutually exclusive.
-				// Obj_Night uses Key 1 and Obj_Enable uses Key 2.
+				// Position 0 is shared with the other function objects, which are mutually exclusive.
+				// Obj_Night uses position 1 and Obj_Enable uses position 2.
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_Switch"),
-					Key: 0x0000,
-					Priority: 0x0000,	
+					position: 0x0000,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: false,
-					DPTSetGenerationNumber: 0x0000,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: false,
+					displayOrder: 0x0000,
 					type: RenvaTia.PDBEnums.ObjectType.t_bool,
 					guid: new Guid("ba038459-1112-428e-bf1e-66ed4583f557")
 				);
@@ -151,14 +151,14 @@ namespace MELMENEX.RCP.ProductDatabase
 			
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_Value_0_255"),
-					Key: 0x0000,
-					Priority: 0x0000,	
+					position: 0x0000,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: false,
-					DPTSetGenerationNumber: 0x0000,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: false,
+					displayOrder: 0x0000,
 					type: RenvaTia.PDBEnums.ObjectType.t_uint8,
 					guid: new Guid("fe066a1b-35a4-4d50-91ed-4ade093f2dc8")
 				);
@@ -193,14 +193,14 @@ namespace MELMENEX.RCP.ProductDatabase
 			
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_Lichtszene_Macro"),
-					Key: 0x0000,
-					Priority: 0x0000,	
+					position: 0x0000,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: false,
-					DPTSetGenerationNumber: 0x0000,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: false,
+					displayOrder: 0x0000,
 					type: RenvaTia.PDBEnums.ObjectType.t_uint8,
 					guid: new Guid("ab8e5a62-9980-4973-b98e-426445337deb")
 				);
@@ -234,14 +234,14 @@ namespace MELMENEX.RCP.ProductDatabase
 			
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_Value_0_100_Percent"),
-					Key: 0x0000,
-					Priority: 0x0000,	
+					position: 0x0000,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: false,
-					DPTSetGenerationNumber: 0x0000,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: false,
+					displayOrder: 0x0000,
 					type: RenvaTia.PDBEnums.ObjectType.t_uint8,
 					guid: new Guid("7d1c90c7-86f3-4883-9549-0f44a9b41a20")
 				);
@@ -277,14 +277,14 @@ namespace MELMENEX.RCP.ProductDatabase
 			
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_StandbyComfort"),
-					Key: 0x0000,
-					Priority: 0x0000,	
+					position: 0x0000,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: false,
-					DPTSetGenerationNumber: 0x0000,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: false,
+					displayOrder: 0x0000,
 					type: RenvaTia.PDBEnums.ObjectType.t_bool,
 					guid: new Guid("fbdb4ab9-c2d5-42b1-a94f-fa55b0c3618f")
 				);
@@ -303,7 +303,7 @@ namespace MELMENEX.RCP.ProductDatabase
 			/// <summary>
 			/// Obj_Night is declared with Conditional = false, so it is always created. This getter
 			/// only decides whether it is shown, and it is shown only in the 1-bit RTR mode (stored
-			/// value 6). Its Key 1 therefore stays reserved in every mode.
+			/// value 6). Its position 1 therefore stays reserved in every mode.
 			/// </summary>
 			public override bool Visible
 			{
@@ -323,14 +323,14 @@ namespace MELMENEX.RCP.ProductDatabase
 			
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_Night"),
-					Key: 0x0001,
-					Priority: 0x0000,	
+					position: 0x0001,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: false,
-					DPTSetGenerationNumber: 0x0001,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: false,
+					displayOrder: 0x0001,
 					type: RenvaTia.PDBEnums.ObjectType.t_bool,
 					guid: new Guid("6d4c437b-a877-41fc-b18e-5652b3feae71")
 				);
@@ -363,17 +363,17 @@ namespace MELMENEX.RCP.ProductDatabase
 				Obj_RTR_1Byte obj = new Obj_RTR_1Byte();
 			
 				// Unlike the plain function objects, this object and the 2-byte temperature object
-				// set IndividualAddress and then override the RCP flags below.
+				// set isSingleGroup and then override the RCP flags below.
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_RTR_Standby_Comfort_Night"),
-					Key: 0x0000,
-					Priority: 0x0000,	
+					position: 0x0000,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: true,
-					DPTSetGenerationNumber: 0x0000,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: true,
+					displayOrder: 0x0000,
 					type: RenvaTia.PDBEnums.ObjectType.t_uint8,
 					guid: new Guid("c6d3175b-090b-4d43-8202-6b42882c4748")
 				);
@@ -412,14 +412,14 @@ namespace MELMENEX.RCP.ProductDatabase
 			
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_CtrlWert2Byte"),
-					Key: 0x0000,
-					Priority: 0x0000,	
+					position: 0x0000,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: false,
-					IndividualAddress: true,
-					DPTSetGenerationNumber: 0x0000,
+					visible: true,
+					isSend: true,
+					isReceive: false,
+					isSingleGroup: true,
+					displayOrder: 0x0000,
 					type: RenvaTia.PDBEnums.ObjectType.t_float,
 					guid: new Guid("712a639f-7b8a-45ae-a10f-10a537a56a87")
 				);
@@ -459,17 +459,17 @@ namespace MELMENEX.RCP.ProductDatabase
         	{
 				Obj_Enable obj = new Obj_Enable();
 			
-				// This is the only object with RcpInit set to true.
+				// This is the only object with isReceive set to true.
 				obj.Initialize(
 					Name: ResourceFactory.RManager.GetString("Text_Enable"),
-					Key: 0x0002,
-					Priority: 0x0000,	
+					position: 0x0002,
+					ramptr: 0x0000,	
 					MemoryLocation: RenvaTia.PDBEnums.ObjectMemoryLocation.RAM,
-					RcpRead: true,
-					RcpWrite: true,
-					RcpInit: true,
-					IndividualAddress: false,
-					DPTSetGenerationNumber: 0x0002,
+					visible: true,
+					isSend: true,
+					isReceive: true,
+					isSingleGroup: false,
+					displayOrder: 0x0002,
 					type: RenvaTia.PDBEnums.ObjectType.t_bool,
 					guid: new Guid("4f509c48-25a8-41bb-b0e1-2ee78f825a4a")
 				);

@@ -14,21 +14,20 @@ namespace RenvaTia.ProductData
 		}
 	
 		/// <summary>
-		/// Parameter names as the product database passes them by name: Key is the position,
-		/// Priority the RAM pointer, MemoryLocation the attribute, RcpRead visible, RcpWrite send,
-		/// RcpInit receive, IndividualAddress single group, DPTSetGenerationNumber the display order.
+		/// Parameter names as the product database passes them by name: MemoryLocation is the
+		/// attribute.
 		/// </summary>
-		protected void Initialize(string Name, Int32 Key, Int32 Priority, ObjectMemoryLocation MemoryLocation, bool RcpRead, bool RcpWrite, bool RcpInit, bool IndividualAddress, Int32 DPTSetGenerationNumber, ObjectType type, Guid guid)
+		protected void Initialize(string Name, Int32 position, Int32 ramptr, ObjectMemoryLocation MemoryLocation, bool visible, bool isSend, bool isReceive, bool isSingleGroup, Int32 displayOrder, ObjectType type, Guid guid)
 		{
 			this.Name = Name;
-			Position = Key;
-			Ramptr = Priority;
+			Position = position;
+			Ramptr = ramptr;
 			Attrib = MemoryLocation;
-			SetVisible(RcpRead);
-			this.isSend = RcpWrite;
-			this.isReceive = RcpInit;
-			DisplayOrder = DPTSetGenerationNumber;
-			IsSingleGroup = IndividualAddress;
+			SetVisible(visible);
+			this.isSend = isSend;
+			this.isReceive = isReceive;
+			DisplayOrder = displayOrder;
+			IsSingleGroup = isSingleGroup;
 			this.objectType = type;
 			ItemID = guid;
 		}
