@@ -35,9 +35,9 @@ namespace MELMENEX.RCP.ProductDatabase
 				Status:				Status.Working,
 				AppType:				AppType.MediaFormat,
 				MaskVersion:				6064,
-				ApplicationStackStoreID:		0,
-				ruleBased:		false,
-				supportsGeneratedObjects:		false,
+				minMaskRevision:		0,
+				absolute:		false,
+				auto:		false,
 
 				guid:				new Guid("7468EF2B-A4B6-42F3-8E72-75692E445566")
 				);

@@ -55,9 +55,9 @@ namespace MELMENEX.RCP.ProductDatabase
 				Status: RenvaTia.PDBEnums.Status.Productive,
 				AppType: RenvaTia.PDBEnums.AppType.UIO,
 				MaskVersion: 0x17b0,
-                ApplicationStackStoreID: 0,
-                ruleBased: false,
-                supportsGeneratedObjects: false,
+                minMaskRevision: 0,
+                absolute: false,
+                auto: false,
                 guid: new Guid("225d8ad7-f80f-4f0a-9793-2ec01717da60")
 			);
 			

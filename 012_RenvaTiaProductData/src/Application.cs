@@ -20,8 +20,7 @@ namespace RenvaTia.ProductData
 		#region methods
 		/// <remarks>
 		/// Parameter names as the product database passes them by name: AppNumber is the
-		/// reference, AppVersion the version, MaskVersion and ApplicationStackStoreID the minimum
-		/// mask version and revision, ruleBased absolute and supportsGeneratedObjects auto.
+		/// reference, AppVersion the version and MaskVersion the minimum mask version.
 		/// </remarks>
 		protected void Initialize (
 			string name, 
@@ -30,9 +29,9 @@ namespace RenvaTia.ProductData
 			Status Status, 
 			AppType AppType, 
 			UInt16 MaskVersion, 
-			byte ApplicationStackStoreID,
-			bool ruleBased,
-			bool supportsGeneratedObjects,
+			byte minMaskRevision,
+			bool absolute,
+			bool auto,
 			Guid guid
 			)
 		{
@@ -41,9 +40,9 @@ namespace RenvaTia.ProductData
 			Version = AppVersion;
 			this.Status = Status;
 			MinMaskVersion = MaskVersion;
-			MinMaskRevision = ApplicationStackStoreID;
-			Absolute = ruleBased;
-			Auto = supportsGeneratedObjects;
+			MinMaskRevision = minMaskRevision;
+			Absolute = absolute;
+			Auto = auto;
 			Type = AppType;
 			ItemID = guid;
 		}
