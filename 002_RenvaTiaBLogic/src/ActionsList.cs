@@ -101,7 +101,7 @@ namespace RenvaTia.BLogic
 				((Persistence.Actions)this.PersActions).Sort(sortOrder);
 				// Display-order sorting resets the stored sort code to 0, while the name and
 				// group-address sorts store their own codes.
-				Database.Project.SortActions = 0;
+				Database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
 			}
 			catch(Exception e)
 			{
@@ -119,10 +119,10 @@ namespace RenvaTia.BLogic
 				switch (sortOrder)
 				{
 					case PDBEnums.SortOrder.Ascending:
-						Database.Project.SortActions = 2;
+						Database.Project.SortActions = (int)UserSortState.GroupAddressAscending;
 						break;
 					case PDBEnums.SortOrder.Descending:
-						Database.Project.SortActions = 5;
+						Database.Project.SortActions = (int)UserSortState.GroupAddressDescending;
 						break;
 				}
 			}
@@ -142,10 +142,10 @@ namespace RenvaTia.BLogic
 				switch (sortOrder)
 				{
 					case PDBEnums.SortOrder.Ascending:
-						Database.Project.SortActions = 1;
+						Database.Project.SortActions = (int)UserSortState.NameAscending;
 						break;
 					case PDBEnums.SortOrder.Descending:
-						Database.Project.SortActions = 4;
+						Database.Project.SortActions = (int)UserSortState.NameDescending;
 						break;
 				}
 			}

@@ -186,7 +186,7 @@ public class Devices : Collection, IDevices, IEnumerable {
     /// </summary>
     internal IDevice UpdateActionsAssignments(IDevice newDevice, IDevice Original, AssignmetOption assignment, int sortActions) {
         try {
-            Database.Project.SortActions = 0;
+            Database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
             string nameToCheckAction = "";
             IAction newAction, equalAction;
             int newActionPos;
@@ -369,7 +369,7 @@ public class Devices : Collection, IDevices, IEnumerable {
             var actsort = Database.Project.SortActions;
             //device wird in den ausgewählten Raum kopiert mit der möglichkeit eine Überschreibung bzw. der vorangestellte Name um ($)
             ////Parameter werden übergeben
-            Database.Project.SortActions = 0;
+            Database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
             int maxValue;
             // Same room limit as Move: 254 with several domains, else 32766, here counted on this
             // collection.

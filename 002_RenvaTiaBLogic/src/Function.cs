@@ -108,19 +108,19 @@
 
 						switch (Database.Project.SortActions)
 							{
-							case	0:	actions.SortByDisplayOrder(SortOrder.Ascending);
-										Database.Project.SortActions = 0;
+							case	(int)UserSortState.DisplayOrderAscending:	actions.SortByDisplayOrder(SortOrder.Ascending);
+										Database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
 										break;
-							case	1:	((ActionsList)actions).SortByName(SortOrder.Ascending);
+							case	(int)UserSortState.NameAscending:	((ActionsList)actions).SortByName(SortOrder.Ascending);
 										break;
-							case	2:	((ActionsList)actions).SortByGroupAddress(SortOrder.Ascending);
+							case	(int)UserSortState.GroupAddressAscending:	((ActionsList)actions).SortByGroupAddress(SortOrder.Ascending);
 										break;
-							case	3:	actions.SortByDisplayOrder(SortOrder.Descending);
-										Database.Project.SortActions = 3;
+							case	(int)UserSortState.DisplayOrderDescending:	actions.SortByDisplayOrder(SortOrder.Descending);
+										Database.Project.SortActions = (int)UserSortState.DisplayOrderDescending;
 										break;
-							case	4:	((ActionsList)actions).SortByName(SortOrder.Descending);
+							case	(int)UserSortState.NameDescending:	((ActionsList)actions).SortByName(SortOrder.Descending);
 										break;
-							case	5:	((ActionsList)actions).SortByGroupAddress(SortOrder.Descending);
+							case	(int)UserSortState.GroupAddressDescending:	((ActionsList)actions).SortByGroupAddress(SortOrder.Descending);
 										break;
 							default	: actions.SortByDisplayOrder(SortOrder.Ascending);	
 										break;
@@ -153,19 +153,19 @@
 
 					switch (Database.Project.SortActions)
 						{
-						case	0:	actionsInRoom.SortByDisplayOrder(SortOrder.Ascending);
-									Database.Project.SortActions = 0;
+						case	(int)UserSortState.DisplayOrderAscending:	actionsInRoom.SortByDisplayOrder(SortOrder.Ascending);
+									Database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
 									break;
-						case	1:	((ActionsList)actionsInRoom).SortByName(SortOrder.Ascending);
+						case	(int)UserSortState.NameAscending:	((ActionsList)actionsInRoom).SortByName(SortOrder.Ascending);
 									break;
-						case	2:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Ascending);
+						case	(int)UserSortState.GroupAddressAscending:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Ascending);
 									break;
-						case	3:	actionsInRoom.SortByDisplayOrder(SortOrder.Descending);
-									Database.Project.SortActions = 3;
+						case	(int)UserSortState.DisplayOrderDescending:	actionsInRoom.SortByDisplayOrder(SortOrder.Descending);
+									Database.Project.SortActions = (int)UserSortState.DisplayOrderDescending;
 									break;
-						case	4:	((ActionsList)actionsInRoom).SortByName(SortOrder.Descending);
+						case	(int)UserSortState.NameDescending:	((ActionsList)actionsInRoom).SortByName(SortOrder.Descending);
 									break;
-						case	5:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Descending);
+						case	(int)UserSortState.GroupAddressDescending:	((ActionsList)actionsInRoom).SortByGroupAddress(SortOrder.Descending);
 									break;
 						default	: actionsInRoom.SortByDisplayOrder(SortOrder.Ascending);	
 									break;

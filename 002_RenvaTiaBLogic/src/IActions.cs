@@ -902,7 +902,7 @@ namespace RenvaTia.BLogic
             try
             {
                 ((Persistence.Actions)PersActions).Sort(sortOrder);
-                Database.Project.SortActions = 0;
+                Database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
             }
             catch (Exception e)
             {
@@ -919,10 +919,10 @@ namespace RenvaTia.BLogic
                 switch (sortOrder)
                 {
                     case SortOrder.Ascending:
-                        Database.Project.SortActions = 2;
+                        Database.Project.SortActions = (int)UserSortState.GroupAddressAscending;
                         break;
                     case SortOrder.Descending:
-                        Database.Project.SortActions = 5;
+                        Database.Project.SortActions = (int)UserSortState.GroupAddressDescending;
                         break;
                 }
             }
@@ -941,10 +941,10 @@ namespace RenvaTia.BLogic
                 switch (sortOrder)
                 {
                     case SortOrder.Ascending:
-                        Database.Project.SortActions = 1;
+                        Database.Project.SortActions = (int)UserSortState.NameAscending;
                         break;
                     case SortOrder.Descending:
-                        Database.Project.SortActions = 4;
+                        Database.Project.SortActions = (int)UserSortState.NameDescending;
                         break;
                 }
             }

@@ -244,10 +244,10 @@ namespace RenvaTia.BLogic
 					// other value falls back to display order.
 					switch (Database.Project.SortDevices)
 					{
-						case 0: // Projektanzeige
+						case (int)UserSortState.DisplayOrderAscending: // Projektanzeige
 							devices.SortByDisplayOrder(RenvaTia.PDBEnums.SortOrder.Ascending);
 							break;
-						case 1: // Tabellenansicht
+						case (int)UserSortState.PhysAddressAscending: // Tabellenansicht
 							((RenvaTia.BLogic.DevicesList)this.devices).SortByPhysAddress();
 							break;
 						default:
@@ -375,26 +375,26 @@ namespace RenvaTia.BLogic
 					// order ascending without being stored.
 					switch (Database.Project.SortActions)
 					{
-						case 0://Designsicht
+						case (int)UserSortState.DisplayOrderAscending://Designsicht
 							this.actions.SortByDisplayOrder(RenvaTia.PDBEnums.SortOrder.Ascending);
 							// Cases 0 and 3 write the value back to the database project. The
 							// other cases leave the stored setting untouched.
-							database.Project.SortActions = 0;
+							database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
 							break;
-						case 1:// Name aufsteigend
+						case (int)UserSortState.NameAscending:// Name aufsteigend
 							((RenvaTia.BLogic.ActionsList)this.actions).SortByName(RenvaTia.PDBEnums.SortOrder.Ascending);
 							break;
-						case 2:// Gruppenadresse aufsteigend
+						case (int)UserSortState.GroupAddressAscending:// Gruppenadresse aufsteigend
 							((RenvaTia.BLogic.ActionsList)this.actions).SortByGroupAddress(RenvaTia.PDBEnums.SortOrder.Ascending);
 							break;
-						case 3:// Designsicht invers
+						case (int)UserSortState.DisplayOrderDescending:// Designsicht invers
 							this.actions.SortByDisplayOrder(RenvaTia.PDBEnums.SortOrder.Descending);
-							database.Project.SortActions = 3;
+							database.Project.SortActions = (int)UserSortState.DisplayOrderDescending;
 							break;
-						case 4:// Name absteigend
+						case (int)UserSortState.NameDescending:// Name absteigend
 							((RenvaTia.BLogic.ActionsList)this.actions).SortByName(RenvaTia.PDBEnums.SortOrder.Descending);
 							break;
-						case 5:// Gruppenadresse absteigend
+						case (int)UserSortState.GroupAddressDescending:// Gruppenadresse absteigend
 							((RenvaTia.BLogic.ActionsList)this.actions).SortByGroupAddress(RenvaTia.PDBEnums.SortOrder.Descending);
 							break;
 						default:

@@ -169,7 +169,7 @@ namespace RenvaTia.BLogic
 				// Project-wide action sorting stays off for the whole copy and is restored just
 				// before return. An exception jumps straight to the catch, so SortActions then
 				// stays 0.
-				base.Database.Project.SortActions = 0;
+				base.Database.Project.SortActions = (int)UserSortState.DisplayOrderAscending;
 				//-----
 				// Wenn der Raum nicht aus einem 'AddOn' kommt
 				if(((BLogic.Room)Original).PlugIn == false)
