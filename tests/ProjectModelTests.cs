@@ -151,7 +151,7 @@ namespace RCP.Tests
 				// The panel's functions are RCP products: they have no physical address of their own.
 				Assert.Equal(0, device.PhysAddr);
 				Assert.Equal(plugInRoom.ItemID, device.Room.ItemID);
-				Assert.Equal(((Pers.IDevice)((Device)device).PersDevice).Product.DisplayOrder, device.DisplayOrder);
+				Assert.Equal(((Device)device).PersDevice.Product.DisplayOrder, device.DisplayOrder);
 			}
 			Assert.Equal(products, types);
 			Assert.Same(devices, ((Project)project).RCPDevicesList);
@@ -309,7 +309,7 @@ namespace RCP.Tests
 			db.OnClientCancel += delegate(object sender, IDescription description) { notices.Add(description); return false; };
 
 			// As 011 DeleteData reports a special day deleted with its owner.
-			Pers.Collection channels = (Pers.Collection)((Pers.IDevice)((Device)CatalogueDevice(project, "Prod_Logic")).PersDevice).PrjChannels;
+			Pers.Collection channels = (Pers.Collection)((Device)CatalogueDevice(project, "Prod_Logic")).PersDevice.PrjChannels;
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(Guid.NewGuid());
 			cd.Object.TypeName = "SpecialDay";

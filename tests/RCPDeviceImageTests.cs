@@ -62,7 +62,7 @@ namespace RCP.Tests
 
 		static IRCPImageCommunication NewImageCommunication()
 		{
-			IRCPImageCommunication c = (IRCPImageCommunication)new RCPImageCommunication();
+			IRCPImageCommunication c = new RCPImageCommunication();
 			c.SetPlugInVersion(Host);
 			c.SetPhysAddress(0x1114);
 			c.SetDomainAddress(0);
@@ -159,7 +159,7 @@ namespace RCP.Tests
 			InnerProject updated;
 			using (FileStream stream = File.OpenRead(file))
 				updated = (InnerProject)new BinaryFormatter().Deserialize(stream);
-			IAction action = ((IActions)updated.Project.Domains.Item(0).Rooms.Item(0).Actions).Item(0);
+			IAction action = updated.Project.Domains.Item(0).Rooms.Item(0).Actions.Item(0);
 			Assert.Equal("205", ((RenvaTia.BLogic.Action)action).ExternalGroupAddressID);
 			Assert.Equal("Ceiling light", action.Name);
 		}

@@ -615,7 +615,7 @@ namespace MELMENEX.rcp
 				GetAssociationFlags(action, out send, out groupSpeaker);
 				foreach (ICommunicationObject communicationObject in objects)
 				{
-					if (communicationObject.CanDrop((IData)hostAction, DropAction.Down))
+					if (communicationObject.CanDrop(hostAction, DropAction.Down))
 					{
 						IAssociation association;
 						int index;

@@ -628,7 +628,7 @@ namespace MELMENEX.rcp
             }
             string txt = ResourceFactory.RManager.GetString("toolbarFreeCharacters_#Freie Zeichen:");
             // The count is read fresh on each call, so every font change shows the current number.
-            int fc = (int)RCPData.InnerProject.RCPFont.FreeNumberOfCharacters;
+            int fc = RCPData.InnerProject.RCPFont.FreeNumberOfCharacters;
             // Produces the localised label followed by the count, for example "label 12".
             this.tbFreeChararcters.Text = string.Format("{0} {1}", txt, fc);
         }

@@ -199,7 +199,7 @@ namespace MELMENEX.rcp.Controls
 			{
 				return;
 			}
-			if (!communicationObject.CanDrop((IData)action, DropAction.Down))
+			if (!communicationObject.CanDrop(action, DropAction.Down))
 			{
 				MessageBox.Show(ResourceFactory.RManager.GetString("functionView_#Das Objekt kann nicht mit dieser Adresse verbunden werden."), ResourceFactory.RManager.GetString("general_#Hinweis"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
