@@ -990,7 +990,7 @@ namespace MELMENEX.rcp
 			// Bit 64 of the product type marks devices that get a drop-down menu. Only the last
 			// such device is kept in ButtonDevice, and every matching device adds another
 			// ButtonDropDown handler.
-			if( ((int)device.Product.Type & 64 ) != 0 )
+			if( (device.Product.Type & RenvaTia.PDBEnums.ProductType.BUTTON) != 0 )
 			{						
 				target.Style = System.Windows.Forms.ToolBarButtonStyle.DropDownButton;
 				target.DropDownMenu = contextMenuToolBarBottom;
@@ -1006,7 +1006,7 @@ namespace MELMENEX.rcp
         {
             // Bit 32 of the application type marks channels that have sub-channels. Those are
             // listed after a separator.
-            if (((int)channel.Application.Type & 32) != 0)
+            if ((channel.Application.Type & RenvaTia.PDBEnums.AppType.BUTTON) != 0)
             {
                 menuItem.MenuItems.Add("-");
                 EventHandler eventHandler = new EventHandler(menuItem_ClickSubChannel);
