@@ -40,7 +40,7 @@ namespace RCP.Tests
 			addresses.InsertAddresses(new ArrayList(new[] { main }), 3);
 			ArrayList changes = new ArrayList();
 			addresses.ProjectChanged += delegate(object sender, EventArgs e) { changes.Add(sender); };
-			TreeNodeOf(addresses, middle);
+			SelectGroupNode(addresses, middle);
 			addresses.IncludeExternalAddress();
 
 			// the lowest free sub group of 1/0, 1/0/0, in the host's group and as an external action
@@ -105,7 +105,7 @@ namespace RCP.Tests
 		}
 
 		/// <summary>Selects the node of a host group, as a drop on it does.</summary>
-		static void TreeNodeOf(Addresses addresses, object group)
+		static void SelectGroupNode(Addresses addresses, object group)
 		{
 			foreach (System.Windows.Forms.TreeNode main in addresses.externalAddresses.Nodes[0].Nodes)
 				foreach (System.Windows.Forms.TreeNode node in main.Nodes)
