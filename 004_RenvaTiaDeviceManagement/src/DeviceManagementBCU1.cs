@@ -230,7 +230,7 @@ namespace RenvaTia.DeviceManagement
 
 			// With bit 0x0020 set and neither 0x0100 nor 0x0200, only the single byte at 0x0101 is
 			// written and nothing else is touched, not even a restart.
-			if ((DownloadFlags & 0x0320) == 0x0020)
+			if ((DownloadFlags & (DownloadOptions.Repeater | DownloadOptions.Ap | DownloadOptions.Parameters)) == DownloadOptions.Repeater)
 			{
 				m_connection.WriteMemoryWithMask(MemoryType.Device, 0x0101, Extract(dataBytes, baseAddr, 0x0101, 1), Extract(maskBytes, baseAddr, 0x0101, 1), WriteOptions.Verify, Callback);
 				return;
@@ -268,7 +268,7 @@ namespace RenvaTia.DeviceManagement
 			bool DiffAvailable = false;
 			DeviceImage.DeviceImage loadedImage = null;
 			CreateImageContext loadedContext = null;
-			if ((DownloadFlags & 0x0200) != 0)
+			if ((DownloadFlags & DownloadOptions.Parameters) != 0)
 			{
 				byte[] li = ((IDevice)device).LoadedImage;
 				if (li != null)

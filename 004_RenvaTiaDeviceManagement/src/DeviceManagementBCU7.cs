@@ -197,7 +197,7 @@ namespace RenvaTia.DeviceManagement
 
 			// compare to currently loaded image (if any)
 			CreateImageContext loadedContext = null;
-			if ((DownloadFlags & 0x0200) != 0)
+			if ((DownloadFlags & DownloadOptions.Parameters) != 0)
 			{
 				byte[] li = ((IDevice)device).LoadedImage;
 				if (li != null)
