@@ -182,7 +182,7 @@ namespace RCPHost
 					if (f != null && f.IsHandleCreated)
 					{
 						Console.WriteLine("host: closing the plug-in window");
-						f.BeginInvoke(new MethodInvoker(f.Close));
+						f.BeginInvoke(new System.Windows.Forms.MethodInvoker(f.Close));
 						t.Dispose();
 					}
 				}, null, closeAfter * 1000, 1000);
@@ -199,8 +199,6 @@ namespace RCPHost
 			}
 			return 0;
 		}
-
-		delegate void MethodInvoker();
 
 		static void FeedObjects(IPlugInData p, SampleDevice dev)
 		{
