@@ -523,7 +523,6 @@ namespace RenvaTia.BLogic
             }
             // The storage change kind is mapped to the client kind after the data has been
             // resolved. A kind not listed leaves the description's default change type as it is.
-            // Note that postSave maps to chgDeleteNew.
             switch (changeDescription.eChangeType)
             {
                 case PersistenceDataTypes.ChangeDescription.ChangeType.chgAdded:
