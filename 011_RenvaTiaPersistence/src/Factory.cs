@@ -1493,7 +1493,7 @@ namespace RenvaTia.Persistence
 		/// <summary>
 		/// Vrátí Setting na základě itemID. Pokud Setting není ve Factory, pak se vrátí objekt s ItemID.
 		/// </summary>
-		public Setting GetSetting2(Guid itemID)
+		public Setting GetOrAddSetting(Guid itemID)
 		{
 			if (itemID==Guid.Empty) 
 				return null;

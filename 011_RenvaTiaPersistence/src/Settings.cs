@@ -86,7 +86,7 @@ namespace RenvaTia.Persistence
 			{
 				if ( (sender == this) || (!((Data)Parent).IsChild(parentItemID)) )
 					return true;
-				Add(TopObject.Factory.GetSetting2(itemID));
+				Add(TopObject.Factory.GetOrAddSetting(itemID));
 			}
 			else if (changeDescription.eChangeType == ChangeDescription.ChangeType.chgDeleted)
 			{
