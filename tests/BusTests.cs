@@ -13,8 +13,8 @@ using Pers = RenvaTia.Persistence;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// 006 BusAccess and 004 DeviceManagement on the stand-in bus (stubs/EIBA.Falcon.Interop),
-	/// driven through 002 IDevice.Download/Unload and the network management of the bus connection.
+	/// BusAccess and DeviceManagement on the stand-in bus (stubs/EIBA.Falcon.Interop),
+	/// driven through BLogic IDevice.Download/Unload and the network management of the bus connection.
 	/// </summary>
 	public class BusTests
 	{

@@ -10,7 +10,7 @@ using Xunit;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// 013 MELMENEX.rcp.Controls: the inserts of the address tree, on an in-memory (plug-in) project
+	/// MELMENEX.rcp.Controls: the inserts of the address tree, on an in-memory (plug-in) project
 	/// of the product database of family code 10 in Products/RCP.
 	/// </summary>
 	public class ControlsTests

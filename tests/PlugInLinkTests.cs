@@ -16,7 +16,7 @@ using Xunit;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// 013: a panel button is given an application in the function view and one of its objects is
+	/// The plug-in: a panel button is given an application in the function view and one of its objects is
 	/// linked with an address dropped from the address tree, then the plug-in is closed with Yes.
 	/// The host starts the plug-in as COM would (IPlugInData, Show) and the scenario works the
 	/// window through the methods its controls call: the application cell's value, the address

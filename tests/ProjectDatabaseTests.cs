@@ -8,7 +8,7 @@ using Xunit;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// The project model's database paths (002 BLogic over 011 Persistence) against the database
+	/// The project model's database paths (BLogic over Persistence) against the database
 	/// server's stand-in (stubs/SqlServer, bin/SqlServerStub.exe), started here as its own process
 	/// on a free loopback port. The project model takes the server from its program's config, so the
 	/// scenario runs in an application domain whose config names the stand-in.

@@ -11,7 +11,7 @@ using Pers = RenvaTia.Persistence;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// The plug-in's own project in memory (002 BLogic over 011 Persistence and 003), used the way
+	/// The plug-in's own project in memory (BLogic over Persistence and PersistenceDataTypes), used the way
 	/// the plug-in uses it: PrjDatabase.PlugIn = true, the panel's devices from the product database
 	/// in Products/RCP, the whole graph serialized with BinaryFormatter into the host's blob.
 	/// </summary>
@@ -275,7 +275,7 @@ namespace RCP.Tests
 						Associate(communicationObject, action);
 			Assert.Equal(2, action.Associations.Count);
 
-			// As 011 ClearNewAssociations reports the device deleted.
+			// As Persistence ClearNewAssociations reports the device deleted.
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(settings.ItemID);
 			cd.Object.TypeName = "Device";
@@ -290,7 +290,7 @@ namespace RCP.Tests
 			IDomain domain = ((Project)NewPlugInProject()).RCPDevicesList.Item(0).Room.Domain;
 			Assert.False(domain.IsRepeaterPresent);
 
-			// As 011 DeleteData reports a repeater deleted in a room of another domain.
+			// As Persistence DeleteData reports a repeater deleted in a room of another domain.
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(Guid.NewGuid());
 			cd.Object.TypeName = "Device";
@@ -308,7 +308,7 @@ namespace RCP.Tests
 			List<IDescription> notices = new List<IDescription>();
 			db.OnClientCancel += delegate(object sender, IDescription description) { notices.Add(description); return false; };
 
-			// As 011 DeleteData reports a special day deleted with its owner.
+			// As Persistence DeleteData reports a special day deleted with its owner.
 			Pers.Collection channels = (Pers.Collection)((Device)CatalogueDevice(project, "Prod_Logic")).PersDevice.PrjChannels;
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(Guid.NewGuid());

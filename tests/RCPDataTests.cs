@@ -19,7 +19,7 @@ using Xunit;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// 014 RCPData: the panel's inner project as the plug-in and the image program use it, for the
+	/// RCPData: the panel's inner project as the plug-in and the image program use it, for the
 	/// product database of family code 10 (Unicode texts and user symbols, code > 6), with the
 	/// RCPInit.xml, system-text file, Products/RCP and native stand-ins of bin/.
 	/// </summary>

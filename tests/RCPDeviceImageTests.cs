@@ -10,7 +10,7 @@ using Xunit;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// 015: the image program's COM class as the host drives it, on a saved inner project of the
+	/// The image program's COM class as the host drives it, on a saved inner project of the
 	/// product database of code 10.
 	/// </summary>
 	public class RCPDeviceImageTests

@@ -1,6 +1,6 @@
 // Stand-in for the actions host's own project database. The actions host ("POWERPRO_40") keeps its
 // project (domain, rooms, functions, actions and the panel device) in a project database of the
-// project model (002 BLogic over 011 Persistence) on its SQL Server, and hands the plug-in that
+// project model (BLogic over Persistence) on its SQL Server, and hands the plug-in that
 // database and the panel device. Here the server is the stand-in stubs/SqlServer, started on the
 // loopback port named by appSettings "ProjectDatabaseServer" in RCPHost.exe.config; the project
 // database is created from the data file on the first run and opened on later runs.

@@ -1,6 +1,6 @@
 /*
  * Stand-in for RCPPreviewHelper.dll (Windows), the helper through which the plug-in program
- * MELMENEX.rcp.exe (013) opens the panel simulator (Simulation.exe / SimulationWithUnicode.exe)
+ * MELMENEX.rcp.exe opens the panel simulator (Simulation.exe / SimulationWithUnicode.exe)
  * as a preview window and hands it the panel's image files. Its .config maps
  * "RCPPreviewHelper.dll" to libRCPPreviewHelper.so.
  *

@@ -1,6 +1,6 @@
 /*
  * Stand-in for the kernel32.dll functions (Windows) that the plug-in program MELMENEX.rcp.exe
- * (013) uses to eject the memory card after writing the panel's image to it: GetDriveType,
+ * uses to eject the memory card after writing the panel's image to it: GetDriveType,
  * CreateFile on "\\.\X:", DeviceIoControl (FSCTL_LOCK_VOLUME, FSCTL_DISMOUNT_VOLUME),
  * CloseHandle, GetLastError, and Sleep. Its .config maps "kernel32.dll" to libkernel32.so.
  *

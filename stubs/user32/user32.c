@@ -1,6 +1,6 @@
 /*
  * Stand-in for user32.dll (Windows) on systems without it, for the plug-in program
- * MELMENEX.rcp.exe (013). Its .config maps "user32.dll" to libuser32.so.
+ * MELMENEX.rcp.exe. Its .config maps "user32.dll" to libuser32.so.
  *
  * The program uses: LoadCursorFromFile and SetCursor (animated wait cursor), PostMessage
  * (RCP_REQUEST / RCP_CLOSED to the host's plug-in window), SendMessage and FindWindow.
