@@ -11,7 +11,7 @@ using Pers = RenvaTia.Persistence;
 namespace RCP.Tests
 {
 	/// <summary>
-	/// The plug-in's own project in memory (002 BLogic over 011 Persistence and 003), used the way
+	/// The plug-in's own project in memory (BLogic over Persistence and PersistenceDataTypes), used the way
 	/// the plug-in uses it: PrjDatabase.PlugIn = true, the panel's devices from the product database
 	/// in Products/RCP, the whole graph serialized with BinaryFormatter into the host's blob.
 	/// </summary>
@@ -151,7 +151,7 @@ namespace RCP.Tests
 				// The panel's functions are RCP products: they have no physical address of their own.
 				Assert.Equal(0, device.PhysAddr);
 				Assert.Equal(plugInRoom.ItemID, device.Room.ItemID);
-				Assert.Equal(((Pers.IDevice)((Device)device).PersDevice).Product.DisplayOrder, device.DisplayOrder);
+				Assert.Equal(((Device)device).PersDevice.Product.DisplayOrder, device.DisplayOrder);
 			}
 			Assert.Equal(products, types);
 			Assert.Same(devices, ((Project)project).RCPDevicesList);
@@ -275,11 +275,11 @@ namespace RCP.Tests
 						Associate(communicationObject, action);
 			Assert.Equal(2, action.Associations.Count);
 
-			// As 011 ClearNewAssociations reports the device deleted.
+			// As Persistence ClearNewAssociations reports the device deleted.
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(settings.ItemID);
 			cd.Object.TypeName = "Device";
-			cd.eChangeType = ChangeDescription.ChangeType.DeleteCollection;
+			cd.eChangeType = ChangeDescription.ChangeType.chgDeleteNew;
 			Pers.ProductFactory.AssociationEvent.OnChangedEv(this, cd);
 			Assert.Equal(0, action.Associations.Count);
 		}
@@ -290,11 +290,11 @@ namespace RCP.Tests
 			IDomain domain = ((Project)NewPlugInProject()).RCPDevicesList.Item(0).Room.Domain;
 			Assert.False(domain.IsRepeaterPresent);
 
-			// As 011 DeleteData reports a repeater deleted in a room of another domain.
+			// As Persistence DeleteData reports a repeater deleted in a room of another domain.
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(Guid.NewGuid());
 			cd.Object.TypeName = "Device";
-			cd.eChangeType = ChangeDescription.ChangeType.Delete;
+			cd.eChangeType = ChangeDescription.ChangeType.chgDeleted;
 			cd.ProductType = RenvaTia.PDBEnums.ProductType.Repeater;
 			Pers.ProductFactory.DeviceEvent.OnChangedEv(this, cd);
 			Assert.False(domain.IsRepeaterPresent);
@@ -308,12 +308,12 @@ namespace RCP.Tests
 			List<IDescription> notices = new List<IDescription>();
 			db.OnClientCancel += delegate(object sender, IDescription description) { notices.Add(description); return false; };
 
-			// As 011 DeleteData reports a special day deleted with its owner.
-			Pers.Collection channels = (Pers.Collection)((Pers.IDevice)((Device)CatalogueDevice(project, "Prod_Logic")).PersDevice).PrjChannels;
+			// As Persistence DeleteData reports a special day deleted with its owner.
+			Pers.Collection channels = (Pers.Collection)((Device)CatalogueDevice(project, "Prod_Logic")).PersDevice.PrjChannels;
 			ChangeDescription cd = new ChangeDescription();
 			cd.Object = new DomainObjectBase(Guid.NewGuid());
 			cd.Object.TypeName = "SpecialDay";
-			cd.eChangeType = ChangeDescription.ChangeType.Delete;
+			cd.eChangeType = ChangeDescription.ChangeType.chgDeleted;
 			Assert.False(Pers.ProductFactory.ClientCancelEvent.OnChangedEv(channels, cd));
 			Assert.Single(notices);
 			Assert.Equal(Description.DataType.SpecialDay, notices[0].DataType);
