@@ -30,6 +30,7 @@ namespace RCP.Tests
 				}
 				Assert.StartsWith("TestProject___", r["created"]);
 				Assert.Equal("TestProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["reopened"]);
+				Assert.Equal("House", r["function's room"]);
 				Assert.StartsWith("CopyProject___", r["copy"]);
 				Assert.Equal("CopyProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["copy reopened"]);
 				Assert.Equal("TestProject|Living room|Prod_Logic|Ceiling light on/off 2049 Lighting", r["other opened"]);
@@ -100,6 +101,8 @@ namespace RCP.Tests
 
 				IPrjDatabase reopened = new PrjDatabase();
 				reopened.Open(name, folder);
+				// the room reached first through its function, not through its domain
+				r["function's room"] = reopened.Projects.Item(0).Functions.Item(0).Rooms.Item(0).Domain.Name;
 				r["reopened"] = Describe(reopened);
 				string copy = reopened.SaveAs("CopyProject", folder, "");
 				r["copy"] = copy;

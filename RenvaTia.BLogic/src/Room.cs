@@ -347,15 +347,16 @@ namespace RenvaTia.BLogic
       {
         try
         {
-          // The domain is looked up only when a project is set; without one, the cached value is
-          // still null and the cast on the next line fails with a translated error.
+          // The domain is looked up in the project, or for a room under a function in the
+          // function's project.
           if (domain == null)
           {
             if (this.PersRoom.Domain != null)
             {
-              if(project != null)
+              IProject prj = project != null ? project : (function != null ? ((IFunction)function).Project : null);
+              if(prj != null)
               {
-                  domain = (Domain)(((Domains)this.Project.Domains).Item(this.PersRoom.Domain));
+                  domain = (Domain)(((Domains)prj.Domains).Item(this.PersRoom.Domain));
                   if(domain != null)
                   {
                       return domain;
@@ -369,7 +370,8 @@ namespace RenvaTia.BLogic
                 return null;
             }
           }
-          ((Domain)domain).PersDomain = this.PersRoom.Domain;
+          if (domain != null)
+              ((Domain)domain).PersDomain = this.PersRoom.Domain;
 
           return domain;
         }
