@@ -109,6 +109,41 @@ namespace RCP.Tests
 		}
 
 		[Fact]
+		public void ParametersFollowTheOptionsTheyStandFor()
+		{
+			string path;
+			Assembly asm = LoadDatabase(out path);
+			// option 0 of the IR blind's behaviour: left key up, right key down
+			ParameterValueList saved = ParameterValueList.List;
+			ParameterValueList.List = new ParameterValueList();
+			ParameterValueList.List.Add("Par_Verhalten");
+			ParameterValueList.List.InitValue("Par_Verhalten", 0);
+			try
+			{
+				foreach (string name in new[] { "Par_LinksAuf", "Par_RechtsAb", "Par_LinksAb" })
+				{
+					Type type = asm.GetType("MELMENEX.RCP.ProductDatabase.App_IRJalousie+Par_Verhalten+" + name, true);
+					Assert.Equal(name != "Par_LinksAb", (bool)type.InvokeMember("CanCreate", BindingFlags.InvokeMethod, null, null, new object[] { }));
+				}
+				// display type 6, the wind direction, has no value of the display-and-send choice of type 2
+				ParameterValueList.List = new ParameterValueList();
+				ParameterValueList.List.Add("Par_Anzeigetyp");
+				ParameterValueList.List.InitValue("Par_Anzeigetyp", 6);
+				ParameterValueList.List.Add("Par_WertNurAnzeigen_AnzeigenSenden");
+				Assert.False((bool)asm.GetType("MELMENEX.RCP.ProductDatabase.App_CtrlSWert1Byte+Par_BedienungWithoutDialog", true)
+					.InvokeMember("CanCreate", BindingFlags.InvokeMethod, null, null, new object[] { }));
+			}
+			finally
+			{
+				ParameterValueList.List = saved;
+			}
+			// the wind direction's one-byte object spans 0 to 255 for 0 to 360 degrees
+			Parameter objMax = (Parameter)asm.GetType("MELMENEX.RCP.ProductDatabase.App_CtrlSWert1Byte+Par_Wertbereich0_360+Par_Wertebereich0_360ObjMax", true)
+				.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
+			Assert.Equal(255f, objMax.FloatValue);
+		}
+
+		[Fact]
 		public void InactiveIRChannelWritesItsWholeChannelNumber()
 		{
 			string path;

@@ -230,8 +230,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				// Returns:		True if the parameter is created.
 				public static new bool CanCreate()
 				{
-					// Abhängigkeiten: Verhalten = Hoch-Runter
-					if (ParameterValueList.List["Par_Verhalten"] == 0)
+					// Abhängigkeiten: Verhalten = Runter-Hoch
+					if (ParameterValueList.List["Par_Verhalten"] > 0)
 						return true;
 					else
 						return false;
@@ -286,8 +286,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				// Returns:		True if the parameter is created.
 				public static new bool CanCreate()
 				{
-					// Abhängigkeiten: Verhalten = Runter-Hoch
-					if (ParameterValueList.List["Par_Verhalten"] > 0)
+					// Abhängigkeiten: Verhalten = Hoch-Runter
+					if (ParameterValueList.List["Par_Verhalten"] == 0)
 						return true;
 					else
 						return false;

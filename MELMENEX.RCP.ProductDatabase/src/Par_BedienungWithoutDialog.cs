@@ -20,7 +20,7 @@ namespace MELMENEX.RCP.ProductDatabase
 			{
 				bool result = false;
 
-				result = (((ParameterValueList.List["Par_Anzeigetyp"]==0)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Helligkeit"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==3)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Wert"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==8)&&(ParameterValueList.List["Par_WertAnzeigenSenden_FreiSkalierbar"]==1))||((ParameterValueList.List["Par_Anzeigetyp"]==1)||(ParameterValueList.List["Par_Anzeigetyp"]==5)||(ParameterValueList.List["Par_Anzeigetyp"]==4)||((ParameterValueList.List["Par_Anzeigetyp"]==6)&&(ParameterValueList.List["Par_WertNurAnzeigen_AnzeigenSenden"]==0))))));
+				result = (((ParameterValueList.List["Par_Anzeigetyp"]==0)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Helligkeit"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==3)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Wert"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==8)&&(ParameterValueList.List["Par_WertAnzeigenSenden_FreiSkalierbar"]==1))||((ParameterValueList.List["Par_Anzeigetyp"]==1)||(ParameterValueList.List["Par_Anzeigetyp"]==5)||(ParameterValueList.List["Par_Anzeigetyp"]==4)||((ParameterValueList.List["Par_Anzeigetyp"]==2)&&(ParameterValueList.List["Par_WertNurAnzeigen_AnzeigenSenden"]==0))))));
 
 				return result;
 			}

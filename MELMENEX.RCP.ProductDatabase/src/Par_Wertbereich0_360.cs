@@ -93,8 +93,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 					item.Initialize(185, AddrAttribute.RB, 4, 4294967295, 0, 0, ParamType.FloatValue, null, null, 0, 0, false, new Guid("07689D25-C49E-46ED-A127-0CF24FD74D27"));
 
-					// The object maximum is 250, not 255, while the display reaches 360.
-					item.FloatValue = 250;
+					// The object's full byte, 255, stands for the display's 360 degrees.
+					item.FloatValue = 255;
 
 					return item;
 				}
