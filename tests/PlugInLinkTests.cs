@@ -45,6 +45,7 @@ namespace RCP.Tests
 				Assert.Contains("SetAcknowledgeFlag(501, 101, 0)", calls);
 				// an association of the host that the plug-in has no link for goes
 				Assert.Contains("DeleteAssociation(502, 102)", calls);
+				Assert.Contains("DeleteAssociation(503, 101)", calls);
 				Assert.Equal("SetDeviceBlobData", calls[calls.Count - 1]);
 			}
 			finally
@@ -188,7 +189,7 @@ namespace RCP.Tests
 			}
 
 			/// <summary>
-			/// Sub groups 1/0/1 (2049, linked in the host with object 501, send off, acknowledge on) and
+			/// Sub groups 1/0/1 (2049, linked in the host with object 501, send off, acknowledge on, and with 503) and
 			/// 1/0/2 (2050, linked with 502); objects 501 and 503 take one bit, 502 a byte.
 			/// </summary>
 			public List<string> RunGroupAddressHost()
@@ -202,7 +203,7 @@ namespace RCP.Tests
 					new short[] { 0, 7 }, new bool[2], new bool[2], new[] { 2049, 2050 }, new bool[2]);
 				p.SetMiddleGroup(1, 11, 0, "Ground floor", "", false);
 				p.SetMainGroup(1, 1, "Lighting", "", false);
-				p.SetAssociations3(new[] { "101", "102" }, new[] { 501, 502 }, new[] { false, true }, new[] { true, false });
+				p.SetAssociations3(new[] { "101", "102", "101" }, new[] { 501, 502, 503 }, new[] { false, true, false }, new[] { true, false, false });
 				Parameters(p);
 
 				Drive(p, delegate(MainForm form)

@@ -125,13 +125,17 @@ namespace RCP.Tests
 					Type type = asm.GetType("MELMENEX.RCP.ProductDatabase.App_IRJalousie+Par_Verhalten+" + name, true);
 					Assert.Equal(name != "Par_LinksAb", (bool)type.InvokeMember("CanCreate", BindingFlags.InvokeMethod, null, null, new object[] { }));
 				}
-				// display type 6, the wind direction, has no value of the display-and-send choice of type 2
-				ParameterValueList.List = new ParameterValueList();
-				ParameterValueList.List.Add("Par_Anzeigetyp");
-				ParameterValueList.List.InitValue("Par_Anzeigetyp", 6);
-				ParameterValueList.List.Add("Par_WertNurAnzeigen_AnzeigenSenden");
-				Assert.False((bool)asm.GetType("MELMENEX.RCP.ProductDatabase.App_CtrlSWert1Byte+Par_BedienungWithoutDialog", true)
-					.InvokeMember("CanCreate", BindingFlags.InvokeMethod, null, null, new object[] { }));
+				// display type 6, the wind direction, has no value of the display-and-send choice of type 2;
+				// type 4, the temperature offset, always sends and takes the operation with the dialog alone
+				foreach (int displayType in new[] { 6, 4 })
+				{
+					ParameterValueList.List = new ParameterValueList();
+					ParameterValueList.List.Add("Par_Anzeigetyp");
+					ParameterValueList.List.InitValue("Par_Anzeigetyp", displayType);
+					ParameterValueList.List.Add("Par_WertNurAnzeigen_AnzeigenSenden");
+					Assert.False((bool)asm.GetType("MELMENEX.RCP.ProductDatabase.App_CtrlSWert1Byte+Par_BedienungWithoutDialog", true)
+						.InvokeMember("CanCreate", BindingFlags.InvokeMethod, null, null, new object[] { }));
+				}
 			}
 			finally
 			{
@@ -141,6 +145,19 @@ namespace RCP.Tests
 			Parameter objMax = (Parameter)asm.GetType("MELMENEX.RCP.ProductDatabase.App_CtrlSWert1Byte+Par_Wertbereich0_360+Par_Wertebereich0_360ObjMax", true)
 				.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
 			Assert.Equal(255f, objMax.FloatValue);
+			// the video keys of every page offer the title applications of their own direction
+			int videoKeys = 0;
+			foreach (Type type in asm.GetTypes())
+			{
+				bool back = type.Name.EndsWith("_Md_Video_Back");
+				if (back || type.Name.EndsWith("_Md_Video_Foreword"))
+				{
+					Channel key = (Channel)type.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[] { });
+					Assert.Contains(back ? "App_MdTitleBackDimmer" : "App_MdTitleVorDimmer", key.Applications);
+					videoKeys++;
+				}
+			}
+			Assert.Equal(42, videoKeys);
 		}
 
 		[Fact]

@@ -82,7 +82,8 @@ namespace RCP.Tests
 			byte[] blob = SavedProject();
 			IRCPImageCommunication c = NewImageCommunication();
 			SetGroups(c, "101", "Light");
-			c.SetAssociations3(new[] { "101" }, new[] { 501 }, new[] { true }, new[] { false });
+			// one group linked with two objects
+			c.SetAssociations3(new[] { "101", "101" }, new[] { 501, 503 }, new[] { true, false }, new[] { false, false });
 			c.SetDeviceBlobData(blob);
 			c.CreateRcpImage();
 

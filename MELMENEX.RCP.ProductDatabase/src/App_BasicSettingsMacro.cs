@@ -149,7 +149,7 @@ namespace MELMENEX.RCP.ProductDatabase
 			public static Timer_Telegramrate Create()
 			{
 				Timer_Telegramrate param = new Timer_Telegramrate();
-				// These arguments mirror the XML header: minimum 2, maximum 65535, factor 793,
+				// These arguments mirror the XML header: 2 bytes under a mask of 65535, factor 793,
 				// default 38 and variable Var_Telegramrate. The 38 matches the SELECTION_INDEX 38
 				// condition.
 				param.Initialize(

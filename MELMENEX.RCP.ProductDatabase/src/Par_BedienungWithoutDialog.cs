@@ -9,7 +9,7 @@ namespace MELMENEX.RCP.ProductDatabase
 	{
 		/// <summary>
 		/// Operation setting without the dialog choice. It covers show-only modes and the fixed
-		/// types 1, 4 and 5. Its default is 0, where Par_Bedienung defaults to 48.
+		/// types 1 and 5. Its default is 0, where Par_Bedienung defaults to 48.
 		/// </summary>
 		[System.Serializable()]
 		[ParameterAttribute("7288BED7-9F43-424F-B189-7B597C5E53DD", Conditional = true)]
@@ -20,7 +20,7 @@ namespace MELMENEX.RCP.ProductDatabase
 			{
 				bool result = false;
 
-				result = (((ParameterValueList.List["Par_Anzeigetyp"]==0)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Helligkeit"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==3)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Wert"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==8)&&(ParameterValueList.List["Par_WertAnzeigenSenden_FreiSkalierbar"]==1))||((ParameterValueList.List["Par_Anzeigetyp"]==1)||(ParameterValueList.List["Par_Anzeigetyp"]==5)||(ParameterValueList.List["Par_Anzeigetyp"]==4)||((ParameterValueList.List["Par_Anzeigetyp"]==2)&&(ParameterValueList.List["Par_WertNurAnzeigen_AnzeigenSenden"]==0))))));
+				result = (((ParameterValueList.List["Par_Anzeigetyp"]==0)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Helligkeit"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==3)&&(ParameterValueList.List["Par_WertAnzeigenSenden_Wert"]==1))||(((ParameterValueList.List["Par_Anzeigetyp"]==8)&&(ParameterValueList.List["Par_WertAnzeigenSenden_FreiSkalierbar"]==1))||((ParameterValueList.List["Par_Anzeigetyp"]==1)||(ParameterValueList.List["Par_Anzeigetyp"]==5)||((ParameterValueList.List["Par_Anzeigetyp"]==2)&&(ParameterValueList.List["Par_WertNurAnzeigen_AnzeigenSenden"]==0))))));
 
 				return result;
 			}

@@ -270,7 +270,7 @@ namespace MELMENEX.RCP.ProductDatabase {
             /// </summary>
             public override string[] Applications {
         		get { 
-            		return Prod_HomepageButtons.titleVorApplications; 
+            		return Prod_HomepageButtons.titleBackApplications; 
 				}
             }
         }
@@ -292,7 +292,7 @@ namespace MELMENEX.RCP.ProductDatabase {
             
             public override string[] Applications {
         		get { 
-            		return Prod_HomepageButtons.titleBackApplications; 
+            		return Prod_HomepageButtons.titleVorApplications; 
 				}
             }
         }

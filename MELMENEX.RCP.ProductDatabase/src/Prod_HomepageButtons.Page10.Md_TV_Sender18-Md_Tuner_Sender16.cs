@@ -295,14 +295,14 @@ namespace MELMENEX.RCP.ProductDatabase {
 				}
 		
 				/// <summary>
-				/// The back button returns titleVorApplications, while the forward button returns
-				/// titleBackApplications. Check both when changing either list.
+				/// The back button returns titleBackApplications, while the forward button returns
+				/// titleVorApplications. Check both when changing either list.
 				/// </summary>
 				public override string[] Applications
 				{
 					get
 					{
-						return Prod_HomepageButtons.titleVorApplications;
+						return Prod_HomepageButtons.titleBackApplications;
 					}
 				}
 			}
@@ -336,14 +336,14 @@ namespace MELMENEX.RCP.ProductDatabase {
 				}
 		
 				/// <summary>
-				/// Returns the shared static titleBackApplications array. It is read by reference,
+				/// Returns the shared static titleVorApplications array. It is read by reference,
 				/// so do not modify it.
 				/// </summary>
 				public override string[] Applications
 				{
 					get
 					{
-						return Prod_HomepageButtons.titleBackApplications;
+						return Prod_HomepageButtons.titleVorApplications;
 					}
 				}
 			}

@@ -391,7 +391,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					get
 					{
-						return Prod_HomepageButtons.titleVorApplications;
+						return Prod_HomepageButtons.titleBackApplications;
 					}
 				}
 			}
@@ -425,7 +425,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					get
 					{
-						return Prod_HomepageButtons.titleBackApplications;
+						return Prod_HomepageButtons.titleVorApplications;
 					}
 				}
 			}

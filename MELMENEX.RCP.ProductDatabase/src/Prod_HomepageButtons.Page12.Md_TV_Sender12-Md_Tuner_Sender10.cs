@@ -414,7 +414,7 @@ namespace MELMENEX.RCP.ProductDatabase
 					{
 						// The video buttons return the title lists. Any other button that returns
 						// the same array shares its entries, so a change here reaches all of them.
-						return titleVorApplications;
+						return titleBackApplications;
 					}
 				}
 
@@ -443,7 +443,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					get
 					{
-						return titleBackApplications;
+						return titleVorApplications;
 					}
 				}
 

@@ -483,10 +483,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
                 public override string[] Applications
                 {
-                    // Back returns titleVorApplications and Foreword returns
-                    // titleBackApplications. The applications come from these fields exactly as
-                    // named, whatever the key is called.
-                    get { return Prod_HomepageButtons.titleVorApplications; }
+                    // Back returns titleBackApplications and Foreword returns
+                    // titleVorApplications.
+                    get { return Prod_HomepageButtons.titleBackApplications; }
                 }
             }
 
@@ -513,7 +512,7 @@ namespace MELMENEX.RCP.ProductDatabase
 
                 public override string[] Applications
                 {
-                    get { return Prod_HomepageButtons.titleBackApplications; }
+                    get { return Prod_HomepageButtons.titleVorApplications; }
                 }
             }
 

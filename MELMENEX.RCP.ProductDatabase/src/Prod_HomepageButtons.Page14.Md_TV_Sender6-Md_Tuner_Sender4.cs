@@ -505,8 +505,8 @@ namespace MELMENEX.RCP.ProductDatabase
                 }
                 public override string[] Applications
                 {
-                    // The back key returns titleVorApplications.
-                    get { return Prod_HomepageButtons.titleVorApplications; }
+                    // The back key returns titleBackApplications.
+                    get { return Prod_HomepageButtons.titleBackApplications; }
                 }
             }
             [global::System.Serializable]
@@ -530,8 +530,8 @@ namespace MELMENEX.RCP.ProductDatabase
                 }
                 public override string[] Applications
                 {
-                    // The forward key returns titleBackApplications.
-                    get { return Prod_HomepageButtons.titleBackApplications; }
+                    // The forward key returns titleVorApplications.
+                    get { return Prod_HomepageButtons.titleVorApplications; }
                 }
             }
             #endregion

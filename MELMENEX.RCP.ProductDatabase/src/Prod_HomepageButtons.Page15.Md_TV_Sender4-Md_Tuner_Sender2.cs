@@ -764,13 +764,13 @@ namespace MELMENEX.RCP.ProductDatabase
 		         }
 
 		         /// <summary>
-		         /// The back entry returns titleVorApplications.
+		         /// The back entry returns titleBackApplications.
 		         /// </summary>
 		         public override string[] Applications
 		         {
 		         get
 		         {
-		            return Prod_HomepageButtons.titleVorApplications;
+		            return Prod_HomepageButtons.titleBackApplications;
 		         }
 	            }
 		    }
@@ -802,13 +802,13 @@ namespace MELMENEX.RCP.ProductDatabase
 		         }
 
 		         /// <summary>
-		         /// The forward entry returns titleBackApplications.
+		         /// The forward entry returns titleVorApplications.
 		         /// </summary>
 		         public override string[] Applications
 		         {
 		         get
 		         {
-		            return Prod_HomepageButtons.titleBackApplications;
+		            return Prod_HomepageButtons.titleVorApplications;
 		         }
 	            }
 		    }

@@ -735,8 +735,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					get
 					{
-						// Returns titleVorApplications.
-						return titleVorApplications;
+						// Returns titleBackApplications.
+						return titleBackApplications;
 					}
 				}
 				#endregion
@@ -767,8 +767,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					get
 					{
-						// Returns titleBackApplications.
-						return titleBackApplications;
+						// Returns titleVorApplications.
+						return titleVorApplications;
 					}
 				}
 				#endregion

@@ -108,7 +108,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 {
                     get 
                     { 
-                         return titleVorApplications; 
+                         return titleBackApplications; 
                     }
                 }
 			}
@@ -145,7 +145,7 @@ namespace MELMENEX.RCP.ProductDatabase
                 {
                     get 
                     { 
-                         return titleBackApplications; 
+                         return titleVorApplications; 
                     }
                 }
 			}

@@ -251,7 +251,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return titleVorApplications;
+                    return titleBackApplications;
                 }
             }
         }
@@ -300,7 +300,7 @@ namespace MELMENEX.RCP.ProductDatabase
             {
                 get
                 {
-                    return titleBackApplications;
+                    return titleVorApplications;
                 }
             }
         }

@@ -277,7 +277,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				/// <summary>
 				/// Property 'Applications'
 				/// </summary>
-				public override string[] Applications { get { return Prod_HomepageButtons.titleVorApplications; } }
+				public override string[] Applications { get { return Prod_HomepageButtons.titleBackApplications; } }
 			}
 
 			/// <summary>
@@ -308,7 +308,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				/// <summary>
 				/// Property 'Applications'
 				/// </summary>
-				public override string[] Applications { get { return Prod_HomepageButtons.titleBackApplications; } }
+				public override string[] Applications { get { return Prod_HomepageButtons.titleVorApplications; } }
 			}
 
 			/// <summary>

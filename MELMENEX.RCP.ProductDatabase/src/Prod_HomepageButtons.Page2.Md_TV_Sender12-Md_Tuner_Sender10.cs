@@ -582,15 +582,15 @@ namespace MELMENEX.RCP.ProductDatabase
 					return chn;
 				}
 				/// <summary>
-				/// The back key returns titleVorApplications, and the forward key returns
-				/// titleBackApplications. Changing either list changes the applications allowed for
-				/// the other-named key.
+				/// The back key returns titleBackApplications, and the forward key returns
+				/// titleVorApplications. Changing either list changes the applications allowed for
+				/// that key.
 				/// </summary>
 				public override string[] Applications
 				{
 					get
 					{															
-						return titleVorApplications;
+						return titleBackApplications;
 					}
 				}
 			}
@@ -628,14 +628,14 @@ namespace MELMENEX.RCP.ProductDatabase
 					return chn;
 				}
 				/// <summary>
-				/// Returns titleBackApplications. This list is paired crosswise with the back key
+				/// Returns titleVorApplications. It pairs with the back key
 				/// above.
 				/// </summary>
 				public override string[] Applications
 				{
 					get
 					{															
-						return titleBackApplications;
+						return titleVorApplications;
 					}
 				}
 			}

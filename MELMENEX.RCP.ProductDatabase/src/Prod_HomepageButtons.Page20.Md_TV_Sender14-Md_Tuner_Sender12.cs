@@ -362,7 +362,7 @@ return c;
 
 		public override string[] Applications 
 		{
-			get { return titleVorApplications; }
+			get { return titleBackApplications; }
 		}
 
 }
@@ -392,7 +392,7 @@ return c;
 
 		public override string[] Applications 
 		{
-			get { return titleBackApplications; }
+			get { return titleVorApplications; }
 		}
 
 }

@@ -600,9 +600,8 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public override string[] Applications
 				{
-					// Back returns titleVorApplications. This is not the list with the matching
-					// word in its name, so check the mapping before swapping lists.
-					get { return Prod_HomepageButtons.titleVorApplications; }
+					// Back returns titleBackApplications.
+					get { return Prod_HomepageButtons.titleBackApplications; }
 				}
 
 				#endregion
@@ -640,9 +639,9 @@ namespace MELMENEX.RCP.ProductDatabase
 
 				public override string[] Applications
 				{
-					// Foreword returns titleBackApplications. Changing either video list changes
+					// Foreword returns titleVorApplications. Changing either video list changes
 					// what the other button is wired to.
-					get { return Prod_HomepageButtons.titleBackApplications; }
+					get { return Prod_HomepageButtons.titleVorApplications; }
 				}
 
                 #endregion

@@ -652,9 +652,9 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					get
 					{
-						// Back returns titleVorApplications; compare with Md_Video_Foreword, which
-						// returns titleBackApplications, when editing either list.
-						return titleVorApplications;
+						// Back returns titleBackApplications; compare with Md_Video_Foreword, which
+						// returns titleVorApplications, when editing either list.
+						return titleBackApplications;
 					}
 				}
 	
@@ -695,8 +695,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				{
 					get
 					{
-						// This list is the partner of titleVorApplications used by Md_Video_Back.
-						return titleBackApplications;
+						// This list is the partner of titleBackApplications used by Md_Video_Back.
+						return titleVorApplications;
 					}
 				}
 	

@@ -469,13 +469,12 @@ namespace MELMENEX.RCP.ProductDatabase
 					return p_ChannelNode;
 				}
 				/// <summary>
-				/// Video_Back returns titleVorApplications while Video_Foreword returns
-				/// titleBackApplications; the list names and class names point in opposite
-				/// directions, so check which list each one needs before swapping them.
+				/// Video_Back returns titleBackApplications while Video_Foreword returns
+				/// titleVorApplications.
 				/// </summary>
 				public override string[] Applications
 				{
-					get { return titleVorApplications; }
+					get { return titleBackApplications; }
 				}
 			}
 #endregion
@@ -500,7 +499,7 @@ namespace MELMENEX.RCP.ProductDatabase
 				}
 				public override string[] Applications
 				{
-					get { return titleBackApplications; }
+					get { return titleVorApplications; }
 				}
 			}
 #endregion

@@ -852,10 +852,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				//################################################# 
 				public override string[] Applications 
 				{
-                    // Back is bound to titleVorApplications and Foreword to titleBackApplications.
-                    // The pairing is crossed relative to the names, so check which array is meant
-                    // before swapping them.
-                    get { return Prod_HomepageButtons.titleVorApplications; }
+                    // Back is bound to titleBackApplications and Foreword to titleVorApplications.
+                    get { return Prod_HomepageButtons.titleBackApplications; }
 				}
 			}
 			//################################################# 
@@ -898,8 +896,8 @@ namespace MELMENEX.RCP.ProductDatabase
 				//################################################# 
 				public override string[] Applications 
 				{
-                    // See the note on Video_Back about the crossed pairing.
-                    get { return Prod_HomepageButtons.titleBackApplications; }
+                    // See the note on Video_Back.
+                    get { return Prod_HomepageButtons.titleVorApplications; }
 				}
 			}
 			//################################################# 

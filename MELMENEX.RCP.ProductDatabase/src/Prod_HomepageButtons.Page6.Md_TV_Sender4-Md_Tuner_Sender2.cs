@@ -1139,8 +1139,8 @@ namespace MELMENEX.RCP.ProductDatabase
                 {
                     get
                     {
-                        // This returns the shared titleVorApplications array itself, not a copy.
-                        return titleVorApplications;
+                        // This returns the shared titleBackApplications array itself, not a copy.
+                        return titleBackApplications;
                     }
                 }
             }
@@ -1192,8 +1192,8 @@ namespace MELMENEX.RCP.ProductDatabase
                 {
                     get
                     {
-                        // This returns the shared titleBackApplications array itself, not a copy.
-                        return titleBackApplications;
+                        // This returns the shared titleVorApplications array itself, not a copy.
+                        return titleVorApplications;
                     }
                 }
             }

@@ -591,13 +591,13 @@ namespace MELMENEX.RCP.ProductDatabase
                      return channel_Page7_Md_Video_Back;
                  }
                  /// <summary>
-                 /// Video_Back returns titleVorApplications.
+                 /// Video_Back returns titleBackApplications.
                  /// </summary>
                  public override string[] Applications
                  {
                      get
                      {
-                         return Prod_HomepageButtons.titleVorApplications;
+                         return Prod_HomepageButtons.titleBackApplications;
                      }
                  }
              }

@@ -20,10 +20,10 @@ namespace MELMENEX.RCP.ProductDatabase
                 {
                     get
                     {
-                        // This returns the shared static titleBackApplications array itself, not a
+                        // This returns the shared static titleVorApplications array itself, not a
                         // copy. A caller that writes into the returned array changes it for every
                         // button that returns the same field.
-                        return Prod_HomepageButtons.titleBackApplications;
+                        return Prod_HomepageButtons.titleVorApplications;
                     }
                 }
             }

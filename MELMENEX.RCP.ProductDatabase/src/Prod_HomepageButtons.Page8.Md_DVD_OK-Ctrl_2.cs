@@ -74,7 +74,7 @@ namespace MELMENEX.RCP.ProductDatabase {
         /// </summary>
         public override string[] Applications {
           get {
-            return Prod_HomepageButtons.titleVorApplications;
+            return Prod_HomepageButtons.titleBackApplications;
           }
         }
       }
@@ -101,7 +101,7 @@ namespace MELMENEX.RCP.ProductDatabase {
         /// </summary>
         public override string[] Applications {
           get {
-            return Prod_HomepageButtons.titleBackApplications;
+            return Prod_HomepageButtons.titleVorApplications;
           }
         }
       }

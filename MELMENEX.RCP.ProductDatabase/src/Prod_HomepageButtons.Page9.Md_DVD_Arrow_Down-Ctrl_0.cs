@@ -211,8 +211,8 @@ namespace MELMENEX.RCP.ProductDatabase
         {
           get
           {
-            // This returns the titleVorApplications field by reference, shared with other callers.
-            return titleVorApplications;
+            // This returns the titleBackApplications field by reference, shared with other callers.
+            return titleBackApplications;
           }
         }
         #endregion
@@ -253,8 +253,8 @@ namespace MELMENEX.RCP.ProductDatabase
         {
           get
           {
-            // This returns the titleBackApplications field by reference, not a copy.
-            return titleBackApplications;
+            // This returns the titleVorApplications field by reference, not a copy.
+            return titleVorApplications;
           }
         }
         #endregion

@@ -292,6 +292,8 @@ namespace RenvaTia.BLogic
 					{
 						return null;
 					}
+					if(parameter == null)
+						parameter = new Parameter();
 					((Parameter)parameter).PersParameter = this.PersParameter.PrjParameter;
 
 					return (IParameter)parameter;

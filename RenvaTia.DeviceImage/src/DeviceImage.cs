@@ -1441,9 +1441,8 @@ namespace RenvaTia.DeviceImage
 						Trace.WriteLine(string.Format("Compiled Image (Base={0:X4})", mem.BaseAddr));
 						Trace.Indent();
 						int len = mem.CompiledData.Length;
-						// Trailing bytes with a zero mask are left out of the dump; this reads
-						// CompiledMask without a null check.
-						while (len > 0 && mem.CompiledMask[len-1] == 0)
+						// Trailing bytes with a zero mask are left out of the dump.
+						while (len > 0 && mem.CompiledMask != null && mem.CompiledMask[len-1] == 0)
 							len --;
 						for (int i=0; i < len; i++)
 						{
@@ -1662,7 +1661,7 @@ namespace RenvaTia.DeviceImage
 							continue;
 						CreateImageContext.Segment seg = mem.GetSegmentById((CreateImageContext.SegmentId) (ushort) iSeg);
 						short pSegIndex = (short) mem.GetSegmentIndex(CreateImageContext.SegmentId.Functions);
-						if (seg.Relocs != null)
+						if (seg != null && seg.Relocs != null)
 						{
 							int iChannel = 0;
 							for (int iReloc = 0; iReloc < seg.Relocs.Count; iReloc ++)

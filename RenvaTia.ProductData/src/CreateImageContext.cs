@@ -1280,9 +1280,7 @@ namespace RenvaTia.ProductData
 		}
 		public void ApplyStdParameters(Product product, uint offset, uint cbParams, ref CreateImageData.ParameterData[] parameters, ChangeHint changeHint)
 		{
-			// The product argument is not forwarded, so big-endian parameters are used, and
-			// changeHint has no effect on the result.
-			ApplyStdParameters(null, offset, cbParams, ref parameters, SegmentId.ChannelParameter, changeHint);
+			ApplyStdParameters(product, offset, cbParams, ref parameters, SegmentId.ChannelParameter, changeHint);
 		}
 		public void ApplyStdParameters(uint offset, uint cbParams, ref CreateImageData.ParameterData[] parameters, ChangeHint changeHint)
 		{

@@ -114,9 +114,7 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
                     // k1 is never closed; the handle is released only when it is finalized.
                     RegistryKey k1 = k.CreateSubKey("LocalServer32");
                     k1.SetValue(null, sExe);
-                    // OpenSubKey returns null if InprocServer32 does not exist under this CLSID,
-                    // and the next line would then throw.
-                    RegistryKey k3 = k.OpenSubKey("InprocServer32", true);
+                    RegistryKey k3 = k.CreateSubKey("InprocServer32");
 
                     k3.SetValue("CodeBase", Assembly.GetExecutingAssembly().CodeBase);
 
@@ -621,12 +619,11 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
                 assAcknowledgeMap = new Hashtable();
             for (int i = 0; i < subGroupId.Length; i++)
             {
-                // The three maps share one key per sub group, so a repeated subGroupId throws on
-                // the first Add. The maps are never cleared, so a second call with the same ids
-                // also throws.
-                assMap.Add(subGroupId[i].ToString().ToLower(), deviceCommObjectId[i]);
-                assSendMap.Add(subGroupId[i].ToString().ToLower(), send[i]);
-                assAcknowledgeMap.Add(subGroupId[i].ToString().ToLower(), acknowledge[i]);
+                // The three maps share one key per sub group; a repeated subGroupId keeps the last
+                // association's values.
+                assMap[subGroupId[i].ToString().ToLower()] = deviceCommObjectId[i];
+                assSendMap[subGroupId[i].ToString().ToLower()] = send[i];
+                assAcknowledgeMap[subGroupId[i].ToString().ToLower()] = acknowledge[i];
                 Utilities.WriteLine(String.Format("Info RCPImageCommunication_SetAssociation({0}): : subGroupId={1}; deviceCommObjectId={2}.", i, subGroupId[i].ToString(), deviceCommObjectId[i].ToString()));
             }
         }
@@ -645,9 +642,9 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
                 assAcknowledgeMap = new Hashtable();
             for (int i = 0; i < subGroupId.Length; i++)
             {
-                assMap.Add(subGroupId[i].ToString().ToLower(), deviceCommObjectId[i]);
-                assSendMap.Add(subGroupId[i].ToString().ToLower(), send[i]);
-                assAcknowledgeMap.Add(subGroupId[i].ToString().ToLower(), acknowledge[i]);
+                assMap[subGroupId[i].ToString().ToLower()] = deviceCommObjectId[i];
+                assSendMap[subGroupId[i].ToString().ToLower()] = send[i];
+                assAcknowledgeMap[subGroupId[i].ToString().ToLower()] = acknowledge[i];
                 Trace.WriteLine(String.Format("SetAssociation(): subGroupId={0}; deviceCommObjectId={1}.", subGroupId[i].ToString(), deviceCommObjectId[i].ToString()));
                 Utilities.WriteLine(String.Format("Info RCPImageCommunication_SetAssociation({0}): : subGroupId={1}; deviceCommObjectId={2}.", i, subGroupId[i].ToString(), deviceCommObjectId[i].ToString()));
             }
@@ -682,8 +679,8 @@ namespace MELMENEX.RCPDeviceImage.RCPImageCommunication
     public interface IClassFactory
     {
         IntPtr CreateInstance(IntPtr pUnkOuter, ref Guid riid);
-        IntPtr RemoteCreateInstance(ref Guid riid);
         void LockServer([MarshalAs(UnmanagedType.Bool)] bool fLock);
+        IntPtr RemoteCreateInstance(ref Guid riid);
         void RemoteLockServer([MarshalAs(UnmanagedType.Bool)] bool fLock);
     }
 

@@ -18,10 +18,10 @@ namespace MELMENEX.rcp.PlugInCommunication
 			IntPtr pUnkOuter,
 			ref Guid riid);
 
+		void LockServer([MarshalAs(UnmanagedType.Bool)] bool fLock);
+
 		IntPtr RemoteCreateInstance(
 			ref Guid riid);
-
-		void LockServer([MarshalAs(UnmanagedType.Bool)] bool fLock);
 		
 		void RemoteLockServer(
 			[MarshalAs(UnmanagedType.Bool)] 

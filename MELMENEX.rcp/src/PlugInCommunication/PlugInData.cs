@@ -67,7 +67,7 @@ namespace MELMENEX.rcp.PlugInCommunication
 		object item;
 		public string installationPlace;
 		public object oInnerProject;
-		private static Guid PlugInGuid;
+		private static Guid PlugInGuid = new Guid("80CCA60B-0080-4b41-B85F-350A13683BB4");
         
 		public PlugInData()
 		{
@@ -424,8 +424,6 @@ namespace MELMENEX.rcp.PlugInCommunication
 			RegistryKey rKey = Microsoft.Win32.Registry.LocalMachine;
 			RegistryKey clsIDKey = rKey.OpenSubKey("SOFTWARE\\Classes", true);
 
-			// PlugInGuid is never assigned in this class, so the registered key uses an empty
-			// Guid, not the class attribute's Guid.
 			string guid = "{" + PlugInGuid.ToString() + "}";
 
 			using (clsIDKey)
@@ -887,12 +885,11 @@ namespace MELMENEX.rcp.PlugInCommunication
 					}
 				}
 				this.Associations.Add(association);
-				// Keys are the sub group id in lower case, so a second association for the same
-				// sub group throws here. In that case the association has already been added to
-				// Associations, but only some of the three maps hold an entry for it.
-				assMap.Add(association.lSubGroupId.ToString().ToLower(), association.objectSize);
-				assSendMap.Add(association.lSubGroupId.ToString().ToLower(), association.bSend);
-				assAcknowledgeMap.Add(association.lSubGroupId.ToString().ToLower(), association.bAcknowledge);
+				// Keys are the sub group id in lower case; a second association for the same sub
+				// group keeps the last one's values.
+				assMap[association.lSubGroupId.ToString().ToLower()] = association.objectSize;
+				assSendMap[association.lSubGroupId.ToString().ToLower()] = association.bSend;
+				assAcknowledgeMap[association.lSubGroupId.ToString().ToLower()] = association.bAcknowledge;
 				Utilities.WriteLine(string.Format("Association({0}): subGroupId={1}; lDeviceCommObjectId={2}", i, association.lSubGroupId.ToString(), association.lDeviceCommObjectId.ToString()));
 			}
 		}
@@ -922,9 +919,9 @@ namespace MELMENEX.rcp.PlugInCommunication
 					}
 				}
 				this.Associations.Add(association);
-				assMap.Add(association.lSubGroupId.ToString().ToLower(), association.objectSize);
-				assSendMap.Add(association.lSubGroupId.ToString().ToLower(), association.bSend);
-				assAcknowledgeMap.Add(association.lSubGroupId.ToString().ToLower(), association.bAcknowledge);
+				assMap[association.lSubGroupId.ToString().ToLower()] = association.objectSize;
+				assSendMap[association.lSubGroupId.ToString().ToLower()] = association.bSend;
+				assAcknowledgeMap[association.lSubGroupId.ToString().ToLower()] = association.bAcknowledge;
 				Utilities.WriteLine(string.Format("Association({0}): subGroupId={1}; lDeviceCommObjectId={2}", i, association.lSubGroupId.ToString(), association.lDeviceCommObjectId.ToString()));
 			}
 		}
@@ -1014,8 +1011,8 @@ namespace MELMENEX.rcp.PlugInCommunication
 				// The value source is picked in this order: a non-empty string, then a
 				// non-negative double, then a non-negative long, otherwise null. A real value of
 				// -1 therefore becomes null, and a string of 0 characters falls through to the
-				// numbers. An empty string as a parameter value throws if the host sends null.
-				if(parameterValueString[i].Length>0)
+				// numbers, as does a null string.
+				if(!string.IsNullOrEmpty(parameterValueString[i]))
 					deviceParms.Value = parameterValueString[i];
 				else if(parameterValueDouble[i]>=0)
 					deviceParms.Value = parameterValueDouble[i];
