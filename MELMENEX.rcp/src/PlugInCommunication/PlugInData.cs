@@ -67,7 +67,7 @@ namespace MELMENEX.rcp.PlugInCommunication
 		object item;
 		public string installationPlace;
 		public object oInnerProject;
-		private static Guid PlugInGuid = new Guid("80CCA60B-0080-4b41-B85F-350A13683BB4");
+		private static Guid PlugInGuid = typeof(PlugInData).GUID;
         
 		public PlugInData()
 		{
